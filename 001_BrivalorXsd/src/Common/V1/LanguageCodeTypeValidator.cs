@@ -1,0 +1,27 @@
+namespace Brivalor.Xsd.Common.V1 
+{
+	using System;
+	using System.Diagnostics;
+	using System.Xml.Schema;
+	using Xml.Schema.Linq;
+	
+	
+	public sealed partial class LanguageCodeTypeValidator
+	{
+		
+		/// <summary>
+		/// Only four lowercase two-letter codes; "DE" fails because enumeration matching is
+		/// case-sensitive.
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken), new RestrictionFacets(RestrictionFlags.Enumeration, new Object[] {
+                        "de",
+                        "fr",
+                        "it",
+                        "en"}, 0, 0, null, null, 0, null, null, 0, null, 0, XmlSchemaWhiteSpace.Collapse));
+		
+		private LanguageCodeTypeValidator()
+		{
+		}
+	}
+}

@@ -1,0 +1,24 @@
+namespace Brivalor.Xsd.Common.V1 
+{
+	using System;
+	using System.Diagnostics;
+	using System.Xml.Schema;
+	using Xml.Schema.Linq;
+	
+	
+	public sealed partial class SalaryAmountType
+	{
+		
+		/// <summary>
+		/// Optional minus sign and exactly two decimal places, e.g. "-1500.00"; "1500" fails for
+		/// lacking decimals.
+		/// </summary>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.Decimal), new RestrictionFacets(RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0, new String[] {
+                        "[\\-]?[0-9]+\\.[0-9]{2}"}, 0, XmlSchemaWhiteSpace.Collapse));
+		
+		private SalaryAmountType()
+		{
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Collections.Generic;
+using System.Xml.Linq;
+
+namespace Elm.Data
+{
+	public sealed class UvgzLaacTotals
+		: SwissdecData, ITotals
+	{
+		public UvgzLaacTotals(XElement element)
+			: base(element)
+		{ }
+
+		public UvgzLaacTotals(XElement element, ElmVersion version)
+			: base(element, version)
+		{ }
+
+		public DomainId DomainId => DomainId.UvgzLaac;
+
+		/// <summary>
+		/// Pairs the UVGZ/LAAC domain with the institution id from the root attribute; a missing
+		/// attribute gives a null id.
+		/// </summary>
+		public ReceiverId ReferenceId => new ReceiverId(DomainId, InstitutionIdRef);
+
+		/// <summary>
+		/// Left empty, so no checks run for this element.
+		/// </summary>
+		public override void AssertValid()
+        {}
+
+
+        protected override IEnumerable<SdTag> AllowedSdRootTags
+		{
+			get
+			{
+				yield return SdTag.UvgzLaacTotals;
+			}
+		}
+
+		private string InstitutionIdRef => (string) Attribute(SdAttribute.InstitutionIdRef);
+	}
+}

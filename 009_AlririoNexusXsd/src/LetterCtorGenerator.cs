@@ -1,0 +1,40 @@
+using System;
+
+namespace Alririo.Nexus.Xsd
+{
+  public class LetterCtorGenerator : CtorGenerator
+  {
+    private readonly string header;
+    private readonly string body;
+
+    internal LetterCtorGenerator(ITypeGenerator declaringGen, MemberBase ctor, ITypeNameInfo typeNameInfo, IDomType? domBaseClass) : base(declaringGen, ctor, typeNameInfo)
+    {
+       var hd = $"{VisibilityModifier}{typeNameInfo.TypeName}({typeNameInfo.ConcreteName} letter)";
+       var b = domBaseClass == null ? string.Empty : " : base(letter)";
+       header = $"{hd}{b}";
+       body = "this.letter = letter;";
+    }
+
+    public override int ConcreteStrategyColumn0Size => header.Length;
+
+    public override void ImplementConcreteStrategy(Writer writer)
+    {
+      // Root types also record their own version as the current global version whenever they are
+      // constructed from a letter.
+      if (TypeGen.Model.TypeInfo.Type.IsL2XsdXRootType()) {
+        var verEnum = TypeGen.GetVersionEnumName();
+        var currentGlobalVersion = $"{TypeGen.GlobalVersionName} = {verEnum}.{TypeName};";
+        var result = $"{header.Align(writer[0])} {{ {body} {currentGlobalVersion} }}";
+        writer.WriteLine(result);
+        return;
+      }
+      var result2 = $"{header.Align(writer[0])} => {body}";
+      writer.WriteLine(result2);
+    }
+
+    public override void ImplementStrategy(Writer writer)
+    {
+      throw new InvalidOperationException("Should be used with concrete strategy only");
+    }
+  }
+}

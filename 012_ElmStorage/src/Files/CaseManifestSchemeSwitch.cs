@@ -1,0 +1,53 @@
+namespace Elm.Storage.Files
+{
+    internal class CaseManifestSchemeSwitch : StateVisitor
+    {
+        private readonly ICaseManifestScheme newScheme;
+        private CaseManifestId newManifestId;
+        private CaseManifestState oldManifest;
+
+        public CaseManifestSchemeSwitch(ICaseManifestScheme newScheme)
+        {
+            this.newScheme = newScheme;
+        }
+
+        /// <summary>
+        /// Remembers the manifest so Visit can reach its data; skips when the scheme or id stays
+        /// the same.
+        /// </summary>
+        public override bool VisitEnter(CaseManifestState oldManifest)
+        {
+            if (this.newScheme != oldManifest.Scheme)
+            {
+                this.oldManifest = oldManifest;
+                var newManifestName = this.newScheme.ManifestName;
+                this.newManifestId = oldManifest.Id.With (manifestName: newManifestName);
+
+                return this.newManifestId != oldManifest.Id;
+            }
+
+            return false;
+        }
+
+        public override CaseManifestInfo Visit(CaseManifestInfo oldManifestInfo)
+        {
+            // The old manifest file is deleted before the new scheme writes its data; a failed
+            // save leaves the case with no manifest.
+            var parentLocation = this.newManifestId.CaseId.Location;
+            var manifestData = this.oldManifest.Data;
+
+            oldManifestInfo.Location.Delete ();
+            this.newScheme.Save (parentLocation, manifestData);
+
+            return base.Visit (oldManifestInfo.With (id: this.newManifestId, scheme: this.newScheme));
+        }
+
+        /// <summary>
+        /// Always false, so no manifest change is reported upward.
+        /// </summary>
+        public override bool VisitLeave(CaseManifestState oldManifest, CaseManifestState newManifest)
+        {
+            return false;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Microsoft.CodeAnalysis
+{
+    /// <summary>
+    ///     Marks a type that the compiler has embedded in this assembly.
+    /// </summary>
+    sealed class EmbeddedAttribute : System.Attribute
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace System.Runtime.CompilerServices
+{
+    /// <summary>
+    ///     Similar to NullableAttribute, used to emit metadata.
+    /// </summary>
+    sealed class IsReadOnlyAttribute : Attribute
+    {
+    }
+}

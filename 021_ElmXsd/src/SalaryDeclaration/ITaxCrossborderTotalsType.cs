@@ -1,0 +1,14 @@
+using System.Xml;
+using System.Xml.Schema;
+
+
+namespace Elm.Xsd.SalaryDeclaration
+{
+    /// <summary>
+    /// Adds an institution reference to the cross-border totals.
+    /// </summary>
+    public interface ITaxCrossborderTotalsType : ITaxCrossborderTotalsConsumerType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
+    {
+        string institutionIDRef { get; set; }
+    }
+}

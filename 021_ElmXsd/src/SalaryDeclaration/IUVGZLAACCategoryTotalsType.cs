@@ -1,0 +1,24 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Schema;
+
+
+namespace Elm.Xsd.SalaryDeclaration
+{
+    /// <summary>
+    /// Category totals that use the generic category total type.
+    /// </summary>
+    public interface IUVGZLAACCategoryTotalsType : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
+    {
+        /// <summary>
+        /// May be empty.
+        /// </summary>
+        System.Collections.Generic.IEnumerable<GenericCategoryTotalType> UVGZLAACCategoryTotal { get; set; }
+        
+        new Xml.Schema.Linq.IXTyped Query { get; }
+        new System.Xml.Linq.XElement Untyped { get; set; }
+        new Xml.Schema.Linq.XTypedElement Clone();
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Xml.Schema.Linq;
+using System.Diagnostics;
+
+namespace Elm.Xsd.SalaryDeclaration.V4
+{
+  /// <summary>
+  /// Validator holder for a workplace reference identifier.
+  /// </summary>
+  public sealed class WorkplaceIDType
+  {
+    private WorkplaceIDType()
+    {
+    }
+
+    /// <summary>
+    /// The value must start with "#", followed by any characters. Whitespace is preserved.
+    /// </summary>
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static SimpleTypeValidator TypeDefinition = 
+       new AtomicSimpleTypeValidator
+       (
+           XmlSchemaType.GetBuiltInSimpleType(
+         XmlTypeCode.String), new RestrictionFacets(
+         (RestrictionFlags.Pattern),
+         null, 0, 0, null, null, 0, null, null, 0, new string[] {@"#.*"}, 0, XmlSchemaWhiteSpace.Preserve) );
+  }
+}

@@ -1,0 +1,18 @@
+using Xml.Schema.Linq.CodeGen;
+using System.Xml.Schema;
+using System.Xml.Linq;
+using Xml.Schema.Linq;
+
+namespace Elm.Xsd.SalaryDeclaration.V4
+{
+    partial class AddressLinesType
+    {
+        /// <summary>
+        /// Wraps the element directly; no version lookup happens here.
+        /// </summary>
+        public static explicit operator AddressLinesType(System.Xml.Linq.XElement xe)
+        {
+            return new AddressLinesType(xe);
+        }
+    }
+}

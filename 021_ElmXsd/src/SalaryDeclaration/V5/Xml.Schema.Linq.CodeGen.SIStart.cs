@@ -1,0 +1,18 @@
+using Xml.Schema.Linq.CodeGen;
+using System.Xml.Schema;
+using System.Xml.Linq;
+using Xml.Schema.Linq;
+
+namespace Elm.Xsd.SalaryDeclaration.V5
+{
+    partial class SIStart
+    {
+        /// <summary>
+        /// Wraps the element directly; no version lookup happens here.
+        /// </summary>
+        public static explicit operator SIStart(System.Xml.Linq.XElement xe)
+        {
+            return new SIStart(xe);
+        }
+    }
+}

@@ -1,0 +1,45 @@
+namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
+    using System.Diagnostics;
+    using System.Xml.Linq;
+    using Xml.Schema.Linq;
+    
+    
+    public class KTGAMCReducedDialogType : KTGAMCDialogType, IXMetaData {
+        
+        public static explicit operator KTGAMCReducedDialogType(XElement xe) {
+            return XTypedServices.ToXTypedElement<KTGAMCReducedDialogType>(xe, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance);
+        }
+        
+        public KTGAMCReducedDialogType() {
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName {
+            get {
+                return XName.Get("KTG-AMC-ReducedDialogType", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer");
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin {
+            get {
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
+            }
+        }
+        
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager {
+            get {
+                return Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance;
+            }
+        }
+        
+        public override XTypedElement Clone() {
+            return XTypedServices.CloneXTypedElement<KTGAMCReducedDialogType>(this);
+        }
+        
+        ContentModelEntity IXMetaData.GetContentModel() {
+            return ContentModelEntity.Default;
+        }
+    }
+}

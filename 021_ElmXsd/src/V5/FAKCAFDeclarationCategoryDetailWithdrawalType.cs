@@ -1,0 +1,26 @@
+namespace Elm.Xsd.V5
+{
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="FAK-CAF-DeclarationCategoryDetailWithdrawalType", Namespace="http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")]
+    public partial class FAKCAFDeclarationCategoryDetailWithdrawalType : DeclarationCategoryDetailBaseType {
+        
+        private FAKCAFDeclarationCategoryReasonWithdrawalType reasonField;
+        
+        /// <remarks/>
+        public FAKCAFDeclarationCategoryReasonWithdrawalType Reason {
+            get {
+                return this.reasonField;
+            }
+            set {
+                this.reasonField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+namespace Elm.Xsd.V5 {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName="FAK-CAF-FamilyIncomeSupplementDetailType", Namespace="http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")]
+    public partial class FAKCAFFamilyIncomeSupplementDetailType {
+        private decimal familyIncomeSupplementRepetitiveField;
+        
+        private bool familyIncomeSupplementRepetitiveFieldSpecified;
+        
+        private FamilyIncomePerChildType[] familyIncomePerChildrenField;
+        
+        public decimal FamilyIncomeSupplementRepetitive {
+            get {
+                return this.familyIncomeSupplementRepetitiveField;
+            }
+            set {
+                this.familyIncomeSupplementRepetitiveField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FamilyIncomeSupplementRepetitiveSpecified {
+            get {
+                return this.familyIncomeSupplementRepetitiveFieldSpecified;
+            }
+            set {
+                this.familyIncomeSupplementRepetitiveFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlArrayItemAttribute("FamilyIncomePerChild", IsNullable=false)]
+        public FamilyIncomePerChildType[] FamilyIncomePerChildren {
+            get {
+                return this.familyIncomePerChildrenField;
+            }
+            set {
+                this.familyIncomePerChildrenField = value;
+            }
+        }
+    }
+}

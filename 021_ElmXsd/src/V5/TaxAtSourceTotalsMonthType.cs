@@ -1,0 +1,27 @@
+namespace Elm.Xsd.V5
+{
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")]
+    public partial class TaxAtSourceTotalsMonthType : TaxAtSourceTotalsBaseType {
+        
+        private string currentMonthField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="gYearMonth")]
+        public string CurrentMonth {
+            get {
+                return this.currentMonthField;
+            }
+            set {
+                this.currentMonthField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Elm.Xsd.V5
+{
+    using System.Xml.Serialization;
+
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")]
+    public partial class TaxAtSourceTotalsType : TaxAtSourceTotalsConsumerType {
+        
+        private string institutionIDRefField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string institutionIDRef {
+            get {
+                return this.institutionIDRefField;
+            }
+            set {
+                this.institutionIDRefField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Ixmevan.Xsd.V1
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3928.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.swissdec.ch/schema/oa/20190301/OrganizationAuthenticationContainer")]
+    [System.Xml.Serialization.XmlRootAttribute("SignCertificate", Namespace="http://www.swissdec.ch/schema/oa/20190301/OrganizationAuthenticationServiceType" +
+        "s", IsNullable=false)]
+    public class SignCertificateRequestType {
+        
+        private RequestContextType requestContextField;
+        
+        private string certificateRequestIDField;
+        
+        private CertificateSignRequestType certificateSignRequestField;
+        
+        public RequestContextType RequestContext {
+            get {
+                return this.requestContextField;
+            }
+            set {
+                this.requestContextField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("CertificateRequest-ID")]
+        public string CertificateRequestID {
+            get {
+                return this.certificateRequestIDField;
+            }
+            set {
+                this.certificateRequestIDField = value;
+            }
+        }
+        
+        public CertificateSignRequestType CertificateSignRequest {
+            get {
+                return this.certificateSignRequestField;
+            }
+            set {
+                this.certificateSignRequestField = value;
+            }
+        }
+    }
+}
