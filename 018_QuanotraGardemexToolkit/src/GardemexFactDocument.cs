@@ -14,6 +14,13 @@ namespace Quanotra.GardemexToolkit
             return GardemexSoftware.Facturation;
         }
 
+        public override void CreateFilesBasedOnModel(string modelPath, bool createFromScratch)
+        {
+            // The invoicing document carries no year in its name, so it is always made from the
+            // model by the invoicing program.
+            this.CreateFilesBasedOnModel(GardemexSoftware.Facturation, modelPath, new string[] { });
+        }
+
         /// <summary>
         /// Lists the document, its six database files in the ".edb" metadata folder, its ".ecf"
         /// file and any "&lt;name&gt; (*).ecf" variants in its directory.

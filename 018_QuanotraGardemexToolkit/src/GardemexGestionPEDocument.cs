@@ -264,6 +264,13 @@ namespace Quanotra.GardemexToolkit
             return GardemexSoftware.GestionPE;
         }
 
+        public override void CreateFilesBasedOnModel(string modelPath, bool createFromScratch)
+        {
+            // The bundle's pe.ini carries no year in its name, so the bundle is always made from the
+            // model by the Gestion PE program.
+            this.CreateFilesBasedOnModel(GardemexSoftware.GestionPE, modelPath, new string[] { });
+        }
+
         /// <summary>
         /// Lazily opens each pe-YYYY.cre in year order and yields its begin and end dates; each
         /// enumeration reopens the files.
