@@ -29,7 +29,7 @@ namespace SecureFormsClient.Actions
         public static int Import(string cloudUrl, string apiKey , string managerKey, DirectoryInfo resultDir)
         {
             // InitLogger deletes any earlier import.log, so each run starts a fresh log.
-            InitLogger(resultDir.FullName + "\\import.log");
+            InitLogger(Path.Combine(resultDir.FullName, "import.log"));
             Logger("Import...");
             Logger("Result dir: {0}".Fmt(resultDir.FullName));
             CloudUrl = cloudUrl;

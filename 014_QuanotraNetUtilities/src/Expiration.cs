@@ -1,0 +1,9 @@
+namespace Quanotra.Net.Utilities;
+
+public enum Expiration
+{
+    None,
+    Minute,
+    Hour,
+    Day,
+}

@@ -1,0 +1,14 @@
+// Stand-in for ServiceStack's WebServiceException (ServiceStack.Client, not served by a
+// registry): thrown by the service clients when the service answers with a non-2xx status.
+using System;
+
+namespace ServiceStack
+{
+    public class WebServiceException : Exception
+    {
+        public WebServiceException(string message)
+            : base(message)
+        {
+        }
+    }
+}
