@@ -81,8 +81,8 @@ namespace Quanotra.Bus
 
         public static bool operator ==(BusEnvelope<T> a, BusEnvelope<T> b)
         {
-            if (a != (BusEnvelope<T>?)null
-                && b != (BusEnvelope<T>?)null)
+            if (a is not null
+                && b is not null)
             {
                 return a.Equals(b);
             }
@@ -96,7 +96,7 @@ namespace Quanotra.Bus
 
         public bool Equals(BusEnvelope<T>? other)
         {
-            if (other == (BusEnvelope<T>?)null)
+            if (other is null)
             {
                 return false;
             }

@@ -78,9 +78,8 @@ namespace Quanotra.Bus
 
         public bool Equals(BusEnvelope? other)
         {
-            // The cast selects the reference-checking operator overload and avoids recursing into
-            // Equals.
-            if (other == (BusEnvelope?)null)
+            // A pattern test for null, since the overloaded == would recurse into Equals.
+            if (other is null)
             {
                 return false;
             }
@@ -109,8 +108,8 @@ namespace Quanotra.Bus
         public static bool operator ==(BusEnvelope? a, BusEnvelope? b)
         {
             // Both sides non-null defers to Equals; otherwise equal only when both are null.
-            if (a != (BusEnvelope?)null
-                && b != (BusEnvelope?)null)
+            if (a is not null
+                && b is not null)
             {
                 return a.Equals(b);
             }

@@ -51,7 +51,7 @@ namespace Quanotra.Bus
             hash ^= EqualityComparer<UnixSeconds>.Default.GetHashCode(this.Time);
 
             // Only default(TimedBusEnvelope) reaches this point with a null envelope.
-            if (this.Envelope != (BusEnvelope?)null)
+            if (this.Envelope is not null)
             {
                 hash *= 53;
                 hash ^= EqualityComparer<BusEnvelope>.Default.GetHashCode(this.Envelope);

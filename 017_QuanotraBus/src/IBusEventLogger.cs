@@ -1,0 +1,9 @@
+namespace Quanotra.Bus
+{
+    /// <summary>
+    /// Event logging service of a bus context.
+    /// </summary>
+    public interface IBusEventLogger
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Quanotra.Bus
+{
+    /// <summary>
+    /// Produces envelopes onto the bus (IBus, and the relay of IBusClient.PullEventsAsync).
+    /// </summary>
+    public interface IBusProducer
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Quanotra.Bus.Schemas
+{
+    /// <summary>
+    /// Schema registry service of a bus context.
+    /// </summary>
+    public interface ISchemaRegistryResolver
+    {
+    }
+}
