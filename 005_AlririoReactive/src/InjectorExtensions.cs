@@ -25,5 +25,17 @@ namespace Alririo.Reactive
     {
       return self.Inject(sequence.ToObservable(), scheduler);
     }
+
+    /// <summary>
+    /// Feeds the items of the sequence into the injector (on the scheduler when one is given); the
+    /// sequence completing does not complete the injector, an error is passed on. Disposing the
+    /// result stops the feeding.
+    /// </summary>
+    public static IDisposable Inject<T>(this Injector<T> self, IObservable<T> sequence, IScheduler scheduler)
+    {
+      var source = scheduler == null ? sequence : sequence.ObserveOn(scheduler);
+
+      return source.Subscribe(self.OnNext, self.OnError);
+    }
   }
 }

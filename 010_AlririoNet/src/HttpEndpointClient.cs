@@ -7,7 +7,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
-using Alririo.Core;
 using Alririo.Diagnostics;
 
 namespace Alririo.Net

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading;
-using Alririo.Core;
 using Alririo.Diagnostics;
 using Alririo.Linq;
 using Alririo.Reflection;
@@ -260,7 +259,7 @@ namespace Alririo.Json
 
             // With no types left after filtering, no binder is set and type markers stay off.
             var result = new JsonDomainSettings(
-                (ITypeResolver)(types.Any() ? new TypeResolver(types, options) : null),
+                (ISerializationBinder)(types.Any() ? new JsonTypeNameBinder(new TypeResolver(types, options)) : null),
                 jObjectResolvers,
                 typePropertyName)
             {

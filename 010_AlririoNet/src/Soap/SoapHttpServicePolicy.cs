@@ -93,7 +93,7 @@ namespace Alririo.Net.Soap
                 yield return response.StatusCode.ToString();
             if(exception != null)
                 yield return exception.Message;
-            yield return TimeSpanEx.Format(timeSpan);
+            yield return AlririoCore_TimeSpanExtensions.Format(timeSpan);
         }
     }
 }

@@ -1,4 +1,3 @@
-using Alririo.Algorithms;
 using Alririo.Collections;
 using Alririo.Collections.Generic;
 using Alririo.Linq;
@@ -50,7 +49,7 @@ namespace Alririo.Maths
             this.Left = new ElementSet(left, selector, valueComparer, contextComparer);
             this.Right = new ElementSet(right, selector, valueComparer, contextComparer);
             // When no algorithm is given, Jaro-Winkler is used.
-            this.StringDistance = stringDistance ?? Algorithms.JaroWinklerAlgorithm.Instance;
+            this.StringDistance = stringDistance ?? JaroWinklerAlgorithm.Instance;
         }
 
         /// <summary>
@@ -66,7 +65,7 @@ namespace Alririo.Maths
         {
             this.Left = new ElementSet(left, selector, valueComparer, contextComparer);
             this.Right = new ElementSet(right, selector, valueComparer, contextComparer);
-            this.StringDistance = stringDistance ?? Algorithms.JaroWinklerAlgorithm.Instance;
+            this.StringDistance = stringDistance ?? JaroWinklerAlgorithm.Instance;
         }
 
         public ElementSet Left { get; }

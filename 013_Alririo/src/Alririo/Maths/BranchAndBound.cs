@@ -26,16 +26,14 @@ namespace Alririo.Maths
 		public Result GetResult()
 		{
 			var n = CostMatrix.GetLength(0);
-			// Open nodes are ordered by their lower bound, Cost, and First() is always the
-			// cheapest. The set treats equal keys as duplicates, so a child whose Cost equals a
-			// node already open is not added.
-			var openNodes = new SortedSet<Node>(NodeComparer.ByCost);
-			openNodes.Add(Node.CreateRoot(n));
+			// Open nodes are ordered by their lower bound, Cost, and Dequeue always takes the
+			// cheapest. Nodes with equal Cost are all kept.
+			var openNodes = new PriorityQueue<Node, int>();
+			openNodes.Enqueue(Node.CreateRoot(n), 0);
 
 			while (openNodes.Count != 0)
 			{
-				var node = openNodes.First();
-				openNodes.Remove(node);
+				var node = openNodes.Dequeue();
 
 				// A node's Worker field holds the row it placed, so the next row is one more; the
 				// root's -1 gives row 0.
@@ -61,7 +59,7 @@ namespace Alririo.Maths
 						var t = node.PathCost + CostMatrix[job, w];
 						var cost = t + ComputeCost(job, assigned);
 						var child = new Node(node, job, w, assigned, t, cost);
-						openNodes.Add(child);
+						openNodes.Enqueue(child, child.Cost);
 					}
 				}
 			}
@@ -70,19 +68,14 @@ namespace Alririo.Maths
 		}
 
 		/// <summary>
-		/// Lower bound for rows after worker: each row takes its cheapest free column, and a column
-		/// used by an earlier row here is not used again. Example: remaining rows [3,5] and [2,9]
-		/// with both columns free give 3 + 9 = 12.
+		/// Lower bound for rows after worker: each row takes its cheapest free column, and rows may
+		/// share a column here, so the bound never exceeds the cost of any completion. Example:
+		/// remaining rows [3,5] and [2,9] with both columns free give 3 + 2 = 5.
 		/// </summary>
 		private int ComputeCost(int worker, bool[] assigned)
 		{
 			int cost = 0;
 			var n = CostMatrix.GetLength(1);
-			bool[] m = new bool[n];
-			for (var v = 0; v < n; v++)
-			{
-				m[v] = true;
-			}
 
 			for (int i = worker + 1; i < n; ++i)
 			{
@@ -91,14 +84,13 @@ namespace Alririo.Maths
 
 				for (int j = 0; j < n; ++j)
 				{
-					if (!assigned[j] && m[j] && CostMatrix[i, j] < min)
+					if (!assigned[j] && CostMatrix[i, j] < min)
 					{
 						minIndex = j;
 						min = CostMatrix[i, j];
 					}
 				}
 				cost += min;
-				m[minIndex] = false;
 			}
 			return cost;
 		}

@@ -1,0 +1,11 @@
+namespace Alririo.Reactive.Linq
+{
+    public enum BundleKind
+    {
+        CommandCompleted,
+        CommandPartCompleted,
+        CommandPending,
+        InputEvent,
+        OutputEvent,
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Alririo.ComponentModel
+{
+    public static class EnumEx
+    {
+        public static IEnumerable<TEnum> GetValues<TEnum>() where TEnum : struct => Enum.GetValues(typeof(TEnum)).Cast<TEnum>();
+    }
+}

@@ -1,0 +1,10 @@
+namespace Alririo.Net
+{
+    public enum ConnectionStatus
+    {
+        Offline,
+        Checking,
+        Online,
+        TimeMismatch,
+    }
+}

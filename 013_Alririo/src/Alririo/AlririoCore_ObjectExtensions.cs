@@ -1,0 +1,46 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.Linq;
+
+namespace Alririo
+{
+    public static class AlririoCore_ObjectExtensions
+    {
+        /// <summary>
+        /// then(self) where condition holds, else self (for optional steps in a fluent chain).
+        /// </summary>
+        public static T If<T>(this T self, bool condition, Func<T, T> then)
+            => condition ? then(self) : self;
+
+        /// <summary>
+        /// Text of a value for messages: "null", a sequence as "[a, b, c]", else ToString().
+        /// </summary>
+        public static string ToStringEx(this object self)
+            => self.ToStringInline(-1);
+
+        /// <summary>
+        /// A value on one line: a sequence (not a string) as "[a, b, c]", at most maxItems items
+        /// (all with a negative maxItems) followed by "... (n more)".
+        /// </summary>
+        public static string ToStringInline(this object self, int maxItems = 10)
+        {
+            switch (self)
+            {
+                case null:
+                    return "null";
+                case string s:
+                    return s;
+                case IEnumerable items:
+                    var all = items.Cast<object>().ToArray();
+                    var shown = maxItems < 0 ? all : all.Take(maxItems).ToArray();
+                    var text = string.Join(", ", shown.Select(item => item.ToStringInline(maxItems)));
+                    if (shown.Length < all.Length)
+                        text += $", ... ({all.Length - shown.Length} more)";
+                    return "[" + text + "]";
+                default:
+                    return System.Convert.ToString(self, CultureInfo.InvariantCulture);
+            }
+        }
+    }
+}

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Concurrent;
+using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using System.Threading;
+using Alririo;
+using Alririo.Reactive;
+
+namespace Tests.P005
+{
+    public class ReactiveTests
+    {
+        [Fact]
+        public void QueueRunsStepsOneAtATimeInOrderAndGoesOnAfterAFailure()
+        {
+            var queue = ReactiveQueue.Create("start");
+            using var running = queue.Subscribe(_ => { }, _ => { });
+            var go = new ManualResetEventSlim();
+            var order = new ConcurrentQueue<string>();
+            int active = 0, maxActive = 0;
+
+            string Step(string name, string source)
+            {
+                var now = Interlocked.Increment(ref active);
+                InterlockedMax(ref maxActive, now);
+                go.Wait();
+                Thread.Sleep(20);
+                order.Enqueue(name);
+                Interlocked.Decrement(ref active);
+                return source + "+" + name;
+            }
+
+            var a = queue.SelectAsync<string>((s, ct) => Step("a", s)).Replay();
+            var b = queue.SelectAsync<string>((s, ct) => { Step("b", s); throw new InvalidOperationException("b failed"); }).Replay();
+            var c = queue.SelectAsync<string>((s, ct) => Step("c", s)).Replay();
+            using (a.Connect()) using (b.Connect()) using (c.Connect())
+            {
+                go.Set();
+
+                Assert.Equal("start+a", a.Timeout(TimeSpan.FromSeconds(10)).Wait());
+                Assert.Equal("b failed", Assert.Throws<InvalidOperationException>(() => b.Timeout(TimeSpan.FromSeconds(10)).Wait()).Message);
+                Assert.Equal("start+c", c.Timeout(TimeSpan.FromSeconds(10)).Wait());
+            }
+
+            Assert.Equal(new[] { "a", "b", "c" }, order);
+            Assert.Equal(1, maxActive);
+        }
+
+        [Fact]
+        public void TimeServicesFollowTheirReferenceClock()
+        {
+            // A scheduler clock follows virtual time.
+            var start = new DateTimeOffset(2024, 1, 31, 23, 0, 0, TimeSpan.FromHours(1));
+            var scheduler = new HistoricalScheduler(new DateTimeOffset(2000, 1, 1, 0, 0, 0, TimeSpan.Zero));
+            var schedulerTime = new SchedulerTimeService(scheduler, start);
+            scheduler.AdvanceBy(TimeSpan.FromHours(2));
+            Assert.Equal(start.AddHours(2), schedulerTime.Now);
+
+            // The remote clock starts as the local one, then keeps the offset of the server's time.
+            using var dual = new DualTimeService();
+            Assert.Same(TimeService.Local, dual.Remote);
+            Assert.Equal(TimeSpan.Zero, dual.Delay);
+
+            dual.AdjustRemote(DateTimeOffset.Now.AddMinutes(10));
+            var remote = dual.Remote;
+            Assert.InRange(dual.Delay, TimeSpan.FromMinutes(9.9), TimeSpan.FromMinutes(10.1));
+            Assert.InRange(remote.Now - DateTimeOffset.Now, TimeSpan.FromMinutes(9.9), TimeSpan.FromMinutes(10.1));
+
+            // A later adjustment moves the same remote clock.
+            dual.AdjustRemote(DateTimeOffset.Now.AddMinutes(-5));
+            Assert.Same(remote, dual.Remote);
+            Assert.InRange(dual.Delay, TimeSpan.FromMinutes(-5.1), TimeSpan.FromMinutes(-4.9));
+
+            // A zero delay keeps the clock itself; a delay shifts it.
+            Assert.Same(TimeService.Local, TimeService.Local.Delayed(TimeSpan.Zero));
+            Assert.InRange(TimeService.Delayed(TimeSpan.FromDays(-1)).Now - DateTimeOffset.Now, TimeSpan.FromHours(-24.1), TimeSpan.FromHours(-23.9));
+        }
+
+        private static void InterlockedMax(ref int target, int value)
+        {
+            int seen;
+            while (value > (seen = Volatile.Read(ref target)) && Interlocked.CompareExchange(ref target, value, seen) != seen) { }
+        }
+    }
+}
