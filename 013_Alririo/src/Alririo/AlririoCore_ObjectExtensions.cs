@@ -14,6 +14,12 @@ namespace Alririo
             => condition ? then(self) : self;
 
         /// <summary>
+        /// The value's hash code, 0 for null.
+        /// </summary>
+        public static int GetHashCodeEx(this object self)
+            => self?.GetHashCode() ?? 0;
+
+        /// <summary>
         /// Text of a value for messages: "null", a sequence as "[a, b, c]", else ToString().
         /// </summary>
         public static string ToStringEx(this object self)

@@ -91,6 +91,13 @@ namespace Alririo
             => string.IsNullOrEmpty(self) ? self : char.ToLowerInvariant(self[0]) + self.Substring(1);
 
         /// <summary>
+        /// The enum value named by the text (case ignored; a number is taken as the value);
+        /// an unknown name throws ArgumentException.
+        /// </summary>
+        public static TEnum ToEnum<TEnum>(this string self) where TEnum : struct, Enum
+            => Enum.Parse<TEnum>(self.Trim(), true);
+
+        /// <summary>
         /// The string in double quotes.
         /// </summary>
         public static string Quote(this string self)
