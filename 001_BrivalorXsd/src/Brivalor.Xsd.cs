@@ -269,37 +269,6 @@ namespace Brivalor.Xsd
             XElement Untyped { get; set; }
             XTypedElement Clone();
         }
-        public interface ICompanyOwnerType : IXMetaData, IXTyped, IXmlSerializable, IEnvelope
-        {
-            string Firstname { get; set; }
-            string Lastname { get; set; }
-            IXTyped Query { get; }
-            XElement Untyped { get; set; }
-            XTypedElement Clone();
-        }
-        public interface ICompanyWorkingTimeType : IXMetaData, IXTyped, IXmlSerializable, IEnvelope
-        {
-            /// <summary>
-            /// Either the weekly hours, the weekly lessons, or both together through
-            /// WeeklyHoursAndLessons; each single value is nullable for that reason.
-            /// </summary>
-            decimal? WeeklyHours { get; set; }
-            WeeklyHoursAndLessonsType WeeklyHoursAndLessons { get; set; }
-            decimal? WeeklyLessons { get; set; }
-            IXTyped Query { get; }
-            XElement Untyped { get; set; }
-            XTypedElement Clone();
-        }
-        public interface IContactInstitutionType : IXMetaData, IXTyped, IXmlSerializable, IEnvelope
-        {
-            string EmailAddress { get; set; }
-            string MobilePhoneNumber { get; set; }
-            string Name { get; set; }
-            string PhoneNumber { get; set; }
-            IXTyped Query { get; }
-            XElement Untyped { get; set; }
-            XTypedElement Clone();
-        }
         public interface ICredentialsType : IXMetaData, IXTyped, IXmlSerializable, IEnvelope
         {
             string Key { get; set; }

@@ -15,9 +15,9 @@ namespace Ixmevan.Data.V1 {
         public decimal SecondOperand => this.value.SecondOperand;
         public System.DateTime SystemDateTime => this.value.SystemDateTime;
         public string MonitoringId => this.value.MonitoringID;
-        public System.Xml.XmlDocument ToXmlDocument() => IxmevanXmlTypeConverter.Instance.ToXmlDocument(this.value, false, null);
-        public System.Xml.Linq.XDocument ToXDocument() => IxmevanXmlTypeConverter.Instance.ToXDocument(this.value, false, null);
-        public override string ToString() => ToXmlDocument().ToString(Alririo.Indent.Zero);
+        public System.Xml.XmlDocument ToXmlDocument() => IxmevanXmlTypeConverter.Instance.ToXmlDocument(this.value, omitXmlDeclaration: false);
+        public System.Xml.Linq.XDocument ToXDocument() => IxmevanXmlTypeConverter.Instance.ToXDocument(this.value, omitXmlDeclaration: false);
+        public override string ToString() => ToXmlDocument().Dump(Alririo.Indent.Zero);
     }
 }
 namespace Ixmevan.Data.V1 {
@@ -36,9 +36,9 @@ namespace Ixmevan.Data.V1 {
         public decimal AdditionResult => this.value.AdditionResult;
         public decimal SubtractionResult => this.value.SubtractionResult;
         public System.DateTime SystemDateTime => this.value.SystemDateTime;
-        public System.Xml.XmlDocument ToXmlDocument() => IxmevanXmlTypeConverter.Instance.ToXmlDocument(this.value, false, null);
-        public System.Xml.Linq.XDocument ToXDocument() => IxmevanXmlTypeConverter.Instance.ToXDocument(this.value, false, null);
-        public override string ToString() => ToXmlDocument().ToString(Alririo.Indent.Zero);
+        public System.Xml.XmlDocument ToXmlDocument() => IxmevanXmlTypeConverter.Instance.ToXmlDocument(this.value, omitXmlDeclaration: false);
+        public System.Xml.Linq.XDocument ToXDocument() => IxmevanXmlTypeConverter.Instance.ToXDocument(this.value, omitXmlDeclaration: false);
+        public override string ToString() => ToXmlDocument().Dump(Alririo.Indent.Zero);
     }
 }
 namespace Ixmevan.Data.V1 {
@@ -74,7 +74,7 @@ namespace Ixmevan.Data.V1 {
         public static Ixmevan.Data.V1.OrganizationAuthenticationFaultException TryParse(System.Xml.XmlElement element, System.Exception innerException) {
             var deserialized = IxmevanXmlTypeConverter.Instance.Deserialize(element);
             if (deserialized is OrganizationAuthenticationFaultType fault) {
-                return new Ixmevan.Data.V1.OrganizationAuthenticationFaultException(fault, element.ToString(Alririo.Indent.Zero), innerException);
+                return new Ixmevan.Data.V1.OrganizationAuthenticationFaultException(fault, element.Dump(Alririo.Indent.Zero), innerException);
             }
             return null;
         }
@@ -96,7 +96,7 @@ namespace Ixmevan.Data.V1 {
 }
 namespace Ixmevan.Data.V1 {
     public class IxmevanXmlTypeConverter : Alririo.Xml.XmlTypeAnonymousConverter {
-        public IxmevanXmlTypeConverter() : base(IxmevanXmlTypeResolver.Instance, IxmevanXmlNamespaces.All, false) {
+        public IxmevanXmlTypeConverter() : base(IxmevanXmlTypeResolver.Instance, IxmevanXmlNamespaces.All) {
         }
 
         public static readonly IxmevanXmlTypeConverter Instance = new IxmevanXmlTypeConverter();

@@ -1,6 +1,7 @@
 // Stand-in for Xml.Schema.Linq.ContentModelEntity of the LinqToXsd runtime (XObjectsCore): the content model
 // (child element order) of a generated complex type. The runtime uses it to put a new child element in its
-// schema position. Default means "no order known": new children are appended.
+// schema position. A class whose model is Default gets its children in the order of its local element
+// dictionary (the order BuildElementDictionary adds them); without that, new children are appended.
 using System.Collections.Generic;
 using System.Xml.Linq;
 
@@ -39,31 +40,38 @@ namespace Xml.Schema.Linq
                 {
                     List<XName> names = new List<XName>();
                     CollectNames(names);
-                    result = new Dictionary<XName, int>();
-                    foreach (XName name in names)
-                    {
-                        if (!result.ContainsKey(name))
-                            result.Add(name, result.Count);
-                    }
+                    result = OrderOf(names);
                     order = result;
                 }
                 return result;
             }
         }
 
+        /// <summary>The order of the names in <paramref name="names"/> (the first place a name occurs).</summary>
+        internal static Dictionary<XName, int> OrderOf(IEnumerable<XName> names)
+        {
+            Dictionary<XName, int> result = new Dictionary<XName, int>();
+            foreach (XName name in names)
+            {
+                if (!result.ContainsKey(name))
+                    result.Add(name, result.Count);
+            }
+            return result;
+        }
+
         /// <summary>
         /// Inserts <paramref name="child"/> into <paramref name="parent"/>: before the first existing child that comes
-        /// later in the model, else at the end.
+        /// later in <paramref name="order"/>, else at the end.
         /// </summary>
-        internal void Insert(XElement parent, XElement child)
+        internal static void Insert(XElement parent, XElement child, Dictionary<XName, int> order)
         {
             int position;
-            if (Order.TryGetValue(child.Name, out position))
+            if (order.TryGetValue(child.Name, out position))
             {
                 foreach (XElement existing in parent.Elements())
                 {
                     int other;
-                    if (Order.TryGetValue(existing.Name, out other) && other > position)
+                    if (order.TryGetValue(existing.Name, out other) && other > position)
                     {
                         existing.AddBeforeSelf(child);
                         return;

@@ -1,6 +1,7 @@
 // Stand-in for Xml.Schema.Linq.XTypedElement of the LinqToXsd runtime (XObjectsCore): the base class of every
 // generated class. It wraps one XElement (Untyped) and reads and writes typed child elements, attributes and
 // text over it; new children go to their place in the class's content model.
+using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
@@ -175,12 +176,22 @@ namespace Xml.Schema.Linq
             return element.Parent != null || element.Document != null;
         }
 
-        /// <summary>Puts a new child into the container's element where its content model places it.</summary>
+        /// <summary>
+        /// Puts a new child into the container's element where its content model places it; with the Default model,
+        /// where the order of the local element dictionary places it.
+        /// </summary>
         internal static void InsertChild(XTypedElement container, XElement child)
         {
             IXMetaData metaData = container as IXMetaData;
             ContentModelEntity model = metaData != null ? metaData.GetContentModel() : null;
-            (model ?? ContentModelEntity.Default).Insert(container.Untyped, child);
+            Dictionary<XName, int> order;
+            if (model != null && model != ContentModelEntity.Default)
+                order = model.Order;
+            else if (metaData != null && metaData.LocalElementsDictionary != null)
+                order = ContentModelEntity.OrderOf(metaData.LocalElementsDictionary.Keys);
+            else
+                order = new Dictionary<XName, int>();
+            ContentModelEntity.Insert(container.Untyped, child, order);
         }
 
         XmlSchema IXmlSerializable.GetSchema()

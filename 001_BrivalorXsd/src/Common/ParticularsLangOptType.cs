@@ -1,5 +1,6 @@
 namespace Brivalor.Xsd.Common {
 	using System;
+	using Alririo;
 	using System.Xml;
 	using System.Xml.Linq;
 	using System.Xml.Schema;
@@ -49,7 +50,7 @@ namespace Brivalor.Xsd.Common {
 		{
 			switch (version)
 			{
-				case BrivalorVersion.Version1: strategy = new ParticularsLangOptType.V1(); break;
+				case BrivalorVersion.V1: strategy = new ParticularsLangOptType.V1(); break;
 				// Only Version1 has a strategy. Every other version throws, including a default
 				// taken from BrivalorVersions.Default.
 				default: throw new ArgumentException(string.Format("Invalid version: {0}.", version));

@@ -855,7 +855,7 @@ namespace Brivalor.Xsd.Common
                     // Converts the V1 language enum to the version-neutral one on every read. The
                     // conversion is by enum mapping, so a member missing from either enum makes
                     // Convert fail here.
-                    return Alririo.EnumConverter.Cast<Brivalor.Xsd.Common.V1.LanguageCodeType, Brivalor.Xsd.Common.LanguageCodeType>.Instance.Convert(this.letter.language);
+                    return Alririo.EnumConverter.Cast<Brivalor.Xsd.Common.V1.MessageType.LanguageCodeType, Brivalor.Xsd.Common.LanguageCodeType>.Instance.Convert(this.letter.language);
                 }
                 set
                 {
@@ -864,7 +864,7 @@ namespace Brivalor.Xsd.Common
                         // Converts the version-neutral language to the V1 enum before storing it.
                         // If the conversion or the set throws, the failure is logged and the
                         // previous language stays.
-                        this.letter.language = Alririo.EnumConverter.Cast<Brivalor.Xsd.Common.LanguageCodeType, Brivalor.Xsd.Common.V1.LanguageCodeType>.Instance.Convert(value);
+                        this.letter.language = Alririo.EnumConverter.Cast<Brivalor.Xsd.Common.LanguageCodeType, Brivalor.Xsd.Common.V1.MessageType.LanguageCodeType>.Instance.Convert(value);
                     }
                     catch (Exception tne)
                     {

@@ -4,7 +4,6 @@ using System;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 namespace Brivalor.Xsd.IncidentDeclaration {
     /// <summary>
     /// Version-neutral wrapper for an absence element. Every member forwards to a version-specific

@@ -11,7 +11,7 @@ using System.Reflection.Emit;
 using System.Runtime.Versioning;
 using Alririo;
 using Alririo.Xml;
-using Alririo.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 
 namespace Brivalor.Xsd.IncidentDeclaration
@@ -341,7 +341,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         }
         
 
-        Alririo.Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
         {
             get { return ((IXMetaData)strategy).TypeOrigin; }
         }
@@ -351,7 +351,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             return ((IEnvelope)strategy).Migrate();
         }
 
-        Alririo.Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
+        global::Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
         {
             return ((IXMetaData)strategy).GetContentModel();
         }
@@ -735,13 +735,13 @@ namespace Brivalor.Xsd.IncidentDeclaration
             }
             
 
-            Alririo.Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
+            global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
             {
                 get { return ((IXMetaData)this.letter).TypeOrigin; }
             }
             
 
-            Alririo.Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
+            global::Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
             {
                 return ((IXMetaData)this.letter).GetContentModel();
             }

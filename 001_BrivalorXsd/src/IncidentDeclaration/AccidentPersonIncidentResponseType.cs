@@ -12,7 +12,7 @@ using System.Reflection.Emit;
 using System.Runtime.Versioning;
 using Alririo;
 using Alririo.Xml;
-using Alririo.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 
 namespace Brivalor.Xsd.IncidentDeclaration
@@ -169,7 +169,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         }
         
 
-        Alririo.Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
+        global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
         {
             get { return ((IXMetaData)strategy).TypeOrigin; }
         }
@@ -179,7 +179,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             return ((IEnvelope)strategy).Migrate();
         }
 
-        Alririo.Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
+        global::Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
         {
             return ((IXMetaData)strategy).GetContentModel();
         }
@@ -332,7 +332,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             }
             
 
-            Alririo.Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
+            global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin
             {
                 get { return ((IXMetaData)this.letter).TypeOrigin; }
             }
@@ -343,7 +343,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
                 return (AccidentPersonIncidentResponseType)this;
             }
 
-            Alririo.Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
+            global::Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel()   
             {
                 return ((IXMetaData)this.letter).GetContentModel();
             }

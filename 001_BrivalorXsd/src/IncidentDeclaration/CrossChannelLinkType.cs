@@ -1,10 +1,11 @@
 namespace Brivalor.Xsd.IncidentDeclaration
 {
     using Alririo;
+    using Alririo.Diagnostics;
     using Brivalor;
     using System;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     /// <summary>
     /// Handles ids that identify the case in case management systems

@@ -1,12 +1,13 @@
 namespace Brivalor.Xsd.IncidentDeclaration
 {
     using Alririo;
+    using Alririo.Diagnostics;
     using Brivalor;
     using System;
     using System.Collections.Generic;
     using System.Linq;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     /// <summary>
     /// Defines the customer that is issuing the notification

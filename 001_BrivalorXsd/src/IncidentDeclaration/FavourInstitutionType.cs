@@ -102,19 +102,19 @@ namespace Brivalor.Xsd.IncidentDeclaration
 			return this.strategy.ToString();
 		}
 		
-		object Brivalor.Xsd.IncidentDeclaration.IEnvelope.Letter
+		object Brivalor.Xsd.IEnvelope.Letter
 		{
 			get
 			{
-				return ((Brivalor.Xsd.IncidentDeclaration.IEnvelope)(this.strategy)).Letter;
+				return ((Brivalor.Xsd.IEnvelope)(this.strategy)).Letter;
 			}
 		}
 		
-		BrivalorVersion Brivalor.Xsd.IncidentDeclaration.IEnvelope.Version
+		BrivalorVersion Brivalor.Xsd.IEnvelope.Version
 		{
 			get
 			{
-				return ((Brivalor.Xsd.IncidentDeclaration.IEnvelope)(this.strategy)).Version;
+				return ((Brivalor.Xsd.IEnvelope)(this.strategy)).Version;
 			}
 		}
 		
@@ -153,9 +153,9 @@ namespace Brivalor.Xsd.IncidentDeclaration
 		/// <summary>
 		/// Delegates to the strategy. For V1 this wraps the strategy back into this wrapper type.
 		/// </summary>
-		Brivalor.Xsd.IncidentDeclaration.IEnvelope Brivalor.Xsd.IncidentDeclaration.IEnvelope.Migrate()
+		Brivalor.Xsd.IEnvelope Brivalor.Xsd.IEnvelope.Migrate()
 		{
-			return ((Brivalor.Xsd.IncidentDeclaration.IEnvelope)(this.strategy)).Migrate();
+			return ((Brivalor.Xsd.IEnvelope)(this.strategy)).Migrate();
 		}
 		
 		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -294,7 +294,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 				return this.letter.ToString();
 			}
 			
-			object Brivalor.Xsd.IncidentDeclaration.IEnvelope.Letter
+			object Brivalor.Xsd.IEnvelope.Letter
 			{
 				get
 				{
@@ -302,7 +302,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 				}
 			}
 			
-			BrivalorVersion Brivalor.Xsd.IncidentDeclaration.IEnvelope.Version
+			BrivalorVersion Brivalor.Xsd.IEnvelope.Version
 			{
 				get
 				{
@@ -343,7 +343,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 				}
 			}
 			
-			Brivalor.Xsd.IncidentDeclaration.IEnvelope Brivalor.Xsd.IncidentDeclaration.IEnvelope.Migrate()
+			Brivalor.Xsd.IEnvelope Brivalor.Xsd.IEnvelope.Migrate()
 			{
 				// The implicit conversion wraps this instance in the version-independent type.
 				return ((FavourInstitutionType)(this));

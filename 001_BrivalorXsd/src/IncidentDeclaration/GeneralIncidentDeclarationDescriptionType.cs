@@ -89,19 +89,19 @@ namespace Brivalor.Xsd.IncidentDeclaration
 			return this.strategy.ToString();
 		}
 		
-		object Brivalor.Xsd.IncidentDeclaration.IEnvelope.Letter
+		object Brivalor.Xsd.IEnvelope.Letter
 		{
 			get
 			{
-				return ((Brivalor.Xsd.IncidentDeclaration.IEnvelope)(this.strategy)).Letter;
+				return ((Brivalor.Xsd.IEnvelope)(this.strategy)).Letter;
 			}
 		}
 		
-		BrivalorVersion Brivalor.Xsd.IncidentDeclaration.IEnvelope.Version
+		BrivalorVersion Brivalor.Xsd.IEnvelope.Version
 		{
 			get
 			{
-				return ((Brivalor.Xsd.IncidentDeclaration.IEnvelope)(this.strategy)).Version;
+				return ((Brivalor.Xsd.IEnvelope)(this.strategy)).Version;
 			}
 		}
 		
@@ -140,9 +140,9 @@ namespace Brivalor.Xsd.IncidentDeclaration
 		/// <summary>
 		/// For V1 this returns a new wrapper around the same strategy.
 		/// </summary>
-		Brivalor.Xsd.IncidentDeclaration.IEnvelope Brivalor.Xsd.IncidentDeclaration.IEnvelope.Migrate()
+		Brivalor.Xsd.IEnvelope Brivalor.Xsd.IEnvelope.Migrate()
 		{
-			return ((Brivalor.Xsd.IncidentDeclaration.IEnvelope)(this.strategy)).Migrate();
+			return ((Brivalor.Xsd.IEnvelope)(this.strategy)).Migrate();
 		}
 		
 		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -260,7 +260,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 				return this.letter.ToString();
 			}
 			
-			object Brivalor.Xsd.IncidentDeclaration.IEnvelope.Letter
+			object Brivalor.Xsd.IEnvelope.Letter
 			{
 				get
 				{
@@ -268,7 +268,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 				}
 			}
 			
-			BrivalorVersion Brivalor.Xsd.IncidentDeclaration.IEnvelope.Version
+			BrivalorVersion Brivalor.Xsd.IEnvelope.Version
 			{
 				get
 				{
@@ -309,7 +309,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 				}
 			}
 			
-			Brivalor.Xsd.IncidentDeclaration.IEnvelope Brivalor.Xsd.IncidentDeclaration.IEnvelope.Migrate()
+			Brivalor.Xsd.IEnvelope Brivalor.Xsd.IEnvelope.Migrate()
 			{
 				// Uses the implicit operator, so migration wraps this instance rather than
 				// converting data.

@@ -24,7 +24,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 		/// </summary>
 		public static explicit operator IllnessRegistrationType(XElement xe)
 		{	
-			return new IllnessRegistrationType(new IncidentDeclaration.V1.IllnessRegistrationType(xe));
+			return new IllnessRegistrationType((IncidentDeclaration.V1.IllnessRegistrationType)xe);
 		}
  
 		public IllnessRegistrationType()
@@ -216,7 +216,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
  
 			public static explicit operator V1(XElement xe)
 			{
-				return new V1(new IncidentDeclaration.V1.IllnessRegistrationType(xe));
+				return new V1((IncidentDeclaration.V1.IllnessRegistrationType)xe);
 			}
  
 			public V1()

@@ -23,7 +23,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 		/// </summary>
 		public static explicit operator IncapacitiesToWorkType(XElement xe)
 		{	
-			return new IncapacitiesToWorkType(new IncidentDeclaration.V1.IncapacitiesToWorkType(xe));
+			return new IncapacitiesToWorkType((IncidentDeclaration.V1.IncapacitiesToWorkType)xe);
 		}
  
 		public IncapacitiesToWorkType()
@@ -175,7 +175,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
  
 			public static explicit operator V1(XElement xe)
 			{
-				return new V1(new IncidentDeclaration.V1.IncapacitiesToWorkType(xe));
+				return new V1((IncidentDeclaration.V1.IncapacitiesToWorkType)xe);
 			}
  
 			public V1()

@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Brivalor.Xsd.Schemas.ValueContainers;
-using Brivalor.Xsd.Files.Interfaces;
 using Alririo;
 using Alririo.Diagnostics;
 using Alririo.Xml;
-using Alririo.Sword.Interfaces;
 using Alririo.Extensions;
 using Xml.Schema.Linq;
-using Brivalor.Xsd.Schemas;
 
 namespace Brivalor.Xsd.IncidentDeclaration
 {
@@ -224,15 +220,15 @@ namespace Brivalor.Xsd.IncidentDeclaration
 			#endregion
 			#region IXSerialize, IXTyped, IXMetaData, IXmlSerializable implementation
 			IXTyped IIncidentAccidentRegistrationType.Query { get { { return Query; } } }
-			Dictionary<XName, Type> IXMetaData.LocalElementsDictionary { get { return letter.LocalElementsDictionary; } }
-			XName IXMetaData.SchemaName { get { return letter.SchemaName; } }
-			ILinqToXsdTypeManager IXMetaData.TypeManager { get { return letter.TypeManager; } }
-			SchemaOrigin IXMetaData.TypeOrigin { get { return letter.TypeOrigin; } }
+			Dictionary<XName, Type> IXMetaData.LocalElementsDictionary { get { return ((IXMetaData)letter).LocalElementsDictionary; } }
+			XName IXMetaData.SchemaName { get { return ((IXMetaData)letter).SchemaName; } }
+			ILinqToXsdTypeManager IXMetaData.TypeManager { get { return ((IXMetaData)letter).TypeManager; } }
+			SchemaOrigin IXMetaData.TypeOrigin { get { return ((IXMetaData)letter).TypeOrigin; } }
 			/// <summary>
 			/// Already the newest version, so migrating only rewraps this adapter.
 			/// </summary>
 			IEnvelope IEnvelope.Migrate() { return (IncidentAccidentRegistrationType)this; }
-			ContentModelEntity IXMetaData.GetContentModel() { return letter.GetContentModel(); }
+			ContentModelEntity IXMetaData.GetContentModel() { return ((IXMetaData)letter).GetContentModel(); }
 			#endregion
 		}
 		#endregion

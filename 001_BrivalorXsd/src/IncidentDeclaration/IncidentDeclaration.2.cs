@@ -208,7 +208,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// <summary>
         /// V1 strategy that owns the schema letter. Every setter logs failures instead of throwing.
         /// </summary>
-        public class V1 : Xml.Schema.Linq.XTypedElement, Xsd.IncidentDeclaration.IChangeIdentitiesType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Xsd.IncidentDeclaration.IEnvelope
+        public class V1 : Xml.Schema.Linq.XTypedElement, Xsd.IncidentDeclaration.IChangeIdentitiesType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Xsd.IEnvelope
         {
             
             private readonly Xsd.IncidentDeclaration.V1.ChangeIdentitiesType letter;
@@ -590,7 +590,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// <summary>
         /// V1 strategy over the death-case letter. Its setters log failures and never throw.
         /// </summary>
-        public class V1 : Xml.Schema.Linq.XTypedElement, Xsd.IncidentDeclaration.ICaseOfDeathType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Xsd.IncidentDeclaration.IEnvelope
+        public class V1 : Xml.Schema.Linq.XTypedElement, Xsd.IncidentDeclaration.ICaseOfDeathType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Xsd.IEnvelope
         {
             
             private readonly Xsd.IncidentDeclaration.V1.CaseOfDeathType letter;
@@ -975,7 +975,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// V1 strategy over the class-of-insurance letter. It can be built from either branch
         /// alone.
         /// </summary>
-        public class V1 : Xml.Schema.Linq.XTypedElement, Xsd.IncidentDeclaration.IClassOfInsuranceType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Xsd.IncidentDeclaration.IEnvelope
+        public class V1 : Xml.Schema.Linq.XTypedElement, Xsd.IncidentDeclaration.IClassOfInsuranceType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Xsd.IEnvelope
         {
             
             private readonly Xsd.IncidentDeclaration.V1.ClassOfInsuranceType letter;

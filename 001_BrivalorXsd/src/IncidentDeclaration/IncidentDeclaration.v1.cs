@@ -47,7 +47,7 @@ namespace Brivalor.Xsd.IncidentDeclaration {
         public AbsencesType(BrivalorVersion version) {
             // Only v1 is accepted. If BrivalorVersions.Default is anything else, the parameterless
             // constructor throws too.
-            if ((version == BrivalorVersions.v1)) {
+            if ((version == BrivalorVersion.V1)) {
                 strategy = new Brivalor.Xsd.IncidentDeclaration.AbsencesType.V1();
                 return;
             }

@@ -9,8 +9,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Alririo;
 using Brivalor.Xsd;
-using Brivalor.Xsd.XTypes;
-using Brivalor.Xsd.IncidentDeclaration.Types;
 
 namespace Brivalor.Xsd.IncidentDeclaration
 {
@@ -21,7 +19,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
     /// </summary>
     public class InjuredPartOfBodyType :
         Xml.Schema.Linq.XTypedElement,
-        Brivalor.Xsd.XTypes.IInjuredPartOfBodyType,
+        IInjuredPartOfBodyType,
         Xml.Schema.Linq.IXMetaData,
         Xml.Schema.Linq.IXTyped,
         System.Xml.Serialization.IXmlSerializable,
@@ -193,7 +191,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         public class V1 :
             XTypedElement,
-            Brivalor.Xsd.XTypes.IInjuredPartOfBodyType,
+            IInjuredPartOfBodyType,
             Xml.Schema.Linq.IXMetaData,
             Xml.Schema.Linq.IXTyped,
             System.Xml.Serialization.IXmlSerializable,

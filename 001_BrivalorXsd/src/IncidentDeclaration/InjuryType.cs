@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Alririo;
 using Brivalor.Xsd;
-using Brivalor.Xsd.XTypes;
-using Brivalor.Xsd.IncidentDeclaration.Types;
 
 namespace Brivalor.Xsd.IncidentDeclaration
 {
@@ -19,7 +17,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
     /// </summary>
     public class InjuryType :
         Xml.Schema.Linq.XTypedElement,
-        Brivalor.Xsd.XTypes.IInjuryType,
+        IInjuryType,
         Xml.Schema.Linq.IXMetaData,
         Xml.Schema.Linq.IXTyped,
         System.Xml.Serialization.IXmlSerializable,
@@ -165,7 +163,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         public class V1 :
             XTypedElement,
-            Brivalor.Xsd.XTypes.IInjuryType,
+            IInjuryType,
             Xml.Schema.Linq.IXMetaData,
             Xml.Schema.Linq.IXTyped,
             System.Xml.Serialization.IXmlSerializable,

@@ -7,8 +7,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Alririo;
 using Brivalor.Xsd;
-using Brivalor.Xsd.XTypes;
-using Brivalor.Xsd.IncidentDeclaration.Types;
 
 namespace Brivalor.Xsd.IncidentDeclaration
 {
@@ -18,7 +16,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
     /// </summary>
     public class InstitutionChangeType :
         Xml.Schema.Linq.XTypedElement,
-        Brivalor.Xsd.XTypes.IInstitutionChangeType,
+        IInstitutionChangeType,
         Xml.Schema.Linq.IXMetaData,
         Xml.Schema.Linq.IXTyped,
         System.Xml.Serialization.IXmlSerializable,
@@ -170,7 +168,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         public class V1 :
             XTypedElement,
-            Brivalor.Xsd.XTypes.IInstitutionChangeType,
+            IInstitutionChangeType,
             Xml.Schema.Linq.IXMetaData,
             Xml.Schema.Linq.IXTyped,
             System.Xml.Serialization.IXmlSerializable,

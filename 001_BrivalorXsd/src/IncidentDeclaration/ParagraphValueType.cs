@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Xml.Linq;
 using Alririo;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 using Alririo.Xml;
 
 namespace Brivalor.Xsd.IncidentDeclaration {

@@ -117,7 +117,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             // added later without a case here, throws ArgumentException.
             switch (version)
             {
-                case BrivalorVersion.AlririoVersion632217:
+                case BrivalorVersion.V1:
                     strategy = new Brivalor.Xsd.IncidentDeclaration.SettlementType.V1();
                     break;
                 default:

@@ -74,7 +74,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             // added.
             switch (version)
             {
-                case BrivalorVersion.AlririoVersion632217:
+                case BrivalorVersion.V1:
                     strategy = new Brivalor.Xsd.IncidentDeclaration.SpecialCodeType.V1();
                     break;
                 default:

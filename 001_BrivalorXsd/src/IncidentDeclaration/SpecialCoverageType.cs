@@ -82,7 +82,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             // Unlisted versions throw ArgumentException.
             switch (version)
             {
-                case BrivalorVersion.AlririoVersion632217:
+                case BrivalorVersion.V1:
                     strategy = new Brivalor.Xsd.IncidentDeclaration.SpecialCoverageType.V1();
                     break;
                 default:

@@ -2,7 +2,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 {
     using System;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using Alririo;
     
     
@@ -178,7 +178,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// Query here comes from this wrapper's own XTypedElement base, not from the strategy,
         /// unlike the other members.
         /// </summary>
-        global::System.Xml.Schema.Linq.IXTyped IStoryRelapseType.Query
+        global::Xml.Schema.Linq.IXTyped IStoryRelapseType.Query
         {
             get
             {
@@ -399,7 +399,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             /// As with the outer wrapper, Query comes from this instance's own base rather than
             /// from the letter.
             /// </summary>
-            global::System.Xml.Schema.Linq.IXTyped IStoryRelapseType.Query
+            global::Xml.Schema.Linq.IXTyped IStoryRelapseType.Query
             {
                 get
                 {

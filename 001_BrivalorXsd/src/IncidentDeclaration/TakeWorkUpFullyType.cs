@@ -3,7 +3,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
     using System;
     using System.ComponentModel;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using Alririo;
     
     
@@ -227,7 +227,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// <summary>
         /// Query comes from this wrapper's own XTypedElement base, not from the strategy.
         /// </summary>
-        global::System.Xml.Schema.Linq.IXTyped IStoryBaseType.Query
+        global::Xml.Schema.Linq.IXTyped IStoryBaseType.Query
         {
             get
             {
@@ -512,7 +512,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
             /// <summary>
             /// Query comes from this instance's own base rather than from the letter.
             /// </summary>
-            global::System.Xml.Schema.Linq.IXTyped IStoryBaseType.Query
+            global::Xml.Schema.Linq.IXTyped IStoryBaseType.Query
             {
                 get
                 {

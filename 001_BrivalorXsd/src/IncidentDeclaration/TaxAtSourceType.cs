@@ -3,7 +3,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
     using System;
     using System.ComponentModel;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using Alririo;
     
     
@@ -178,7 +178,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// <summary>
         /// Query comes from this wrapper's own XTypedElement base, not from the strategy.
         /// </summary>
-        global::System.Xml.Schema.Linq.IXTyped ITaxAtSourceType.Query
+        global::Xml.Schema.Linq.IXTyped ITaxAtSourceType.Query
         {
             get
             {
@@ -407,7 +407,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
                 }
             }
 
-            global::System.Xml.Schema.Linq.IXTyped ITaxAtSourceType.Query
+            global::Xml.Schema.Linq.IXTyped ITaxAtSourceType.Query
             {
                 get
                 {

@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Brivalor;
-using Brivalor.XTypes;
 using Brivalor.Xsd;
 using Brivalor.Xsd.IncidentDeclarationContainer;
 using Xml.Schema.Linq;

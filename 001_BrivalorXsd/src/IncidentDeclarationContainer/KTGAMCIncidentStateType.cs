@@ -159,7 +159,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer {
 			    // Assigning null clears the child, because of the null-conditional. An exception
 			    // here, for example from a Letter of another version, is only traced, so the value
 			    // is silently left unchanged.
-			    set { try { letter.AddresseeContext = (Brivalor.Xsd.IncidentDeclarationContainer.V1.ContextConsumerBaseType) value?.Letter; }
+			    set { try { letter.AddresseeContext = (Brivalor.Xsd.IncidentDeclarationContainer.V1.ContextConsumerBaseType) ((IEnvelope)value)?.Letter; }
 				catch (System.Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			///<summary>
@@ -179,7 +179,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer {
 			///</summary>
 			public virtual Brivalor.Xsd.Common.NotificationsType Info {
 				get => Brivalor.Xsd.Common.NotificationsType.Create(letter.Info);
-			    set { try { letter.Info = (Brivalor.Xsd.Common.V1.NotificationsType) value?.Letter; }
+			    set { try { letter.Info = (Brivalor.Xsd.Common.V1.NotificationsType) ((IEnvelope)value)?.Letter; }
 				catch (System.Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			///<summary>
@@ -187,7 +187,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer {
 			///</summary>
 			public virtual Brivalor.Xsd.Common.NameAndAddressType InstitutionAddress {
 				get => Brivalor.Xsd.Common.NameAndAddressType.Create(letter.InstitutionAddress);
-			    set { try { letter.InstitutionAddress = (Brivalor.Xsd.Common.V1.NameAndAddressType) value?.Letter; }
+			    set { try { letter.InstitutionAddress = (Brivalor.Xsd.Common.V1.NameAndAddressType) ((IEnvelope)value)?.Letter; }
 				catch (System.Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			///<summary>
@@ -195,7 +195,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer {
 			///</summary>
 			public virtual Brivalor.Xsd.IncidentDeclaration.KTGAMCStaffType Staff {
 				get => Brivalor.Xsd.IncidentDeclaration.KTGAMCStaffType.Create(letter.Staff);
-			    set { try { letter.Staff = (Brivalor.Xsd.IncidentDeclaration.V1.KTGAMCStaffType) value?.Letter; }
+			    set { try { letter.Staff = (Brivalor.Xsd.IncidentDeclaration.V1.KTGAMCStaffType) ((IEnvelope)value)?.Letter; }
 				catch (System.Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			///<summary>
@@ -203,7 +203,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer {
 			///</summary>
 			public virtual Brivalor.Xsd.Common.NotificationsType Warning {
 				get => Brivalor.Xsd.Common.NotificationsType.Create(letter.Warning);
-			    set { try { letter.Warning = (Brivalor.Xsd.Common.V1.NotificationsType) value?.Letter; }
+			    set { try { letter.Warning = (Brivalor.Xsd.Common.V1.NotificationsType) ((IEnvelope)value)?.Letter; }
 				catch (System.Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary> Represents this instance as a System.Xml.Linq.XElement. </summary>

@@ -133,7 +133,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer {
 			///</summary>
 			public virtual ErrorResponseType Error {
 				get => ErrorResponseType.Create(letter.Error);
-			    set { try { letter.Error = (Brivalor.Xsd.IncidentDeclarationContainer.V1.ErrorResponseType) value?.Letter; }
+			    set { try { letter.Error = (Brivalor.Xsd.IncidentDeclarationContainer.V1.ErrorResponseType) ((IEnvelope)value)?.Letter; }
 				catch (System.Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			///<summary>
@@ -165,7 +165,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer {
 				get => KTGAMCIncidentStateType.Create(letter.Success);
 			    // Only the V1 letter of the value is stored. A null value clears Success, and a
 			    // failed cast is traced and ignored.
-			    set { try { letter.Success = (Brivalor.Xsd.IncidentDeclarationContainer.V1.KTGAMCIncidentStateType) value?.Letter; }
+			    set { try { letter.Success = (Brivalor.Xsd.IncidentDeclarationContainer.V1.KTGAMCIncidentStateType) ((IEnvelope)value)?.Letter; }
 				catch (System.Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary> Represents this instance as a System.Xml.Linq.XElement. </summary>

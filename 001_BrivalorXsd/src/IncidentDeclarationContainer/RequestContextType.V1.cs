@@ -59,14 +59,14 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer
 		{
 			// Maps the V1 enum to the common enum by converter; members with no match in the other
 			// enum are expected to be handled inside the converter.
-			get { return EnumConverter.Cast<global::Brivalor.Xsd.Common.V1.LanguageCodeType, global::Brivalor.Xsd.Common.LanguageCodeType>.Instance.Convert(letter.LanguageCode); }
+			get { return Alririo.EnumConverter.Cast<global::Brivalor.Xsd.Common.V1.LanguageCodeType, global::Brivalor.Xsd.Common.LanguageCodeType>.Instance.Convert(letter.LanguageCode); }
 			set
 			{
 				try
 				{
 					// A failed conversion is traced and swallowed, so the setter never throws and
 					// the previous code remains.
-					letter.LanguageCode = EnumConverter.Cast<global::Brivalor.Xsd.Common.LanguageCodeType, global::Brivalor.Xsd.Common.V1.LanguageCodeType>.Instance.Convert(value);
+					letter.LanguageCode = Alririo.EnumConverter.Cast<global::Brivalor.Xsd.Common.LanguageCodeType, global::Brivalor.Xsd.Common.V1.LanguageCodeType>.Instance.Convert(value);
 				}
 				catch (System.Exception x)
 				{

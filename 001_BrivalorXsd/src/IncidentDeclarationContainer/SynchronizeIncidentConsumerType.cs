@@ -650,13 +650,13 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer
 					// Converts between the V1 generated enum and the version-independent enum in
 					// both directions; a value with no counterpart fails in the setter and is only
 					// traced.
-					return EnumConverter.Cast<Brivalor.Xsd.IncidentDeclarationContainer.V1.DigitalizationScopeType, DigitalizationScopeType>.Instance.Convert(letter.DigitalizationScope);
+					return Alririo.EnumConverter.Cast<Brivalor.Xsd.IncidentDeclarationContainer.V1.DigitalizationScopeType, DigitalizationScopeType>.Instance.Convert(letter.DigitalizationScope);
 				}
 				set
 				{
 					try
 					{
-						letter.DigitalizationScope = EnumConverter.Cast<DigitalizationScopeType, Brivalor.Xsd.IncidentDeclarationContainer.V1.DigitalizationScopeType>.Instance.Convert(value);
+						letter.DigitalizationScope = Alririo.EnumConverter.Cast<DigitalizationScopeType, Brivalor.Xsd.IncidentDeclarationContainer.V1.DigitalizationScopeType>.Instance.Convert(value);
 					}
 					catch (Exception x)
 					{

@@ -7,17 +7,6 @@ using System;
 using Alririo;
 namespace Brivalor.Xsd.IncidentDeclarationContainer
 {
-    public partial interface IPlausibleNotificationsType : IEnvelope
-    {
-        /// <summary>
-        /// Redeclared with new so the wrapper can return the typed query of its own element rather
-        /// than one reached through the envelope.
-        /// </summary>
-        new Xml.Schema.Linq.IXTyped Query { get; }
-        Brivalor.Xsd.Common.NotificationsType Info { get; set; }
-        JobStateType JobState { get; set; }
-        Brivalor.Xsd.Common.NotificationsType Warning { get; set; }
-    }
     /// <summary>
     /// Version-independent wrapper; every member forwards to a strategy chosen once at
     /// construction, and only V1 is accepted.

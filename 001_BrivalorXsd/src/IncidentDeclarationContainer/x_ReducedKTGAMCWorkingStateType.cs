@@ -85,7 +85,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer
         /// Inherits the full KTGAMC V1 wrapper but keeps its own reduced letter; the base is given
         /// the same letter, so both views share one element.
         /// </summary>
-        public class V1 : KTGAMCWorkingStateType.V1, IReducedKTGAMCWorkingStateType
+        public class V1 : KTGAMCWorkingStateType.V1, IReducedKTGAMCWorkingStateType, IKTGAMCWorkingStateType, IXMetaData
         {
                 private readonly Brivalor.Xsd.IncidentDeclarationContainer.V1.ReducedKTGAMCWorkingStateType letter;
             /// <summary>

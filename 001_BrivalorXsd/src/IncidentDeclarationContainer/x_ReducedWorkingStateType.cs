@@ -80,7 +80,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer
         /// Derives from the full V1 wrapper but overrides each member against the reduced letter;
         /// the base receives the same letter.
         /// </summary>
-        public class V1 : WorkingStateType.V1, IReducedWorkingStateType
+        public class V1 : WorkingStateType.V1, IReducedWorkingStateType, IWorkingStateType, IXMetaData
         {
                 private readonly Brivalor.Xsd.IncidentDeclarationContainer.V1.ReducedWorkingStateType letter;
             /// <summary>

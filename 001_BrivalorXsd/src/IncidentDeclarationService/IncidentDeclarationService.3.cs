@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.IO;
 using System;
 using System.Xml.Linq;
-using Brivalor.Xsd.V1;
 using Brivalor.Xsd.IncidentDeclarationContainer;
 using Brivalor.Xsd.IncidentDeclaration;
 using Brivalor.Xsd.Common;

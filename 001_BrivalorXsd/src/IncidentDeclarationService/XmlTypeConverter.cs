@@ -1,6 +1,6 @@
 namespace Brivalor.Xsd.IncidentDeclarationService {
     using System;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     
     
     public class XmlTypeConverter : Alririo.Xml.XmlTypeAnonymousConverter {

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using Alririo;
 using Alririo.Diagnostics;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace Ixmevan.Xsd.Common
 {

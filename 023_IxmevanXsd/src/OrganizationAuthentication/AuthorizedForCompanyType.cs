@@ -7,7 +7,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
     using System.Xml.Serialization;
     using Alririo;
     using Alririo.Diagnostics;
-    using Ixmevan.Xsd.Common;
+    using Brivalor.Xsd.Common;
     using Xml.Schema.Linq;
 
     /// Namespace: http://xsd.admin.ch/xsd/svasec/organizationauthentication/20170928
@@ -159,7 +159,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
                         // The cast expects the envelope of a V1 DelegateType. A wrapper of another
                         // version makes the cast throw, and the catch below only logs it. Null
                         // clears the element.
-                        this.letter.Company = (Ixmevan.Xsd.Common.V1.DelegateType)(value != null ? ((IEnvelope)value).Letter : null);
+                        this.letter.Company = (Brivalor.Xsd.Common.V1.DelegateType)(value != null ? ((Brivalor.Xsd.IEnvelope)value).Letter : null);
                     }
                     catch (Exception ex)
                     {

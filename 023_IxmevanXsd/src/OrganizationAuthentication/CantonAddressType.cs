@@ -58,7 +58,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 		/// </summary>
 		public interface IAuthorizedForCompanyType : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
-			Ixmevan.Xsd.Common.DelegateType Company { get; set; }
+			Brivalor.Xsd.Common.DelegateType Company { get; set; }
 			ContactPersonType ContactPerson { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
@@ -192,7 +192,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 		{
 			AuthorizedForCompanyType AuthorizedFor { get; set; }
 			ContactPersonType CompanyContactPerson { get; set; }
-			Ixmevan.Xsd.Common.CompanyNameType CompanyName { get; set; }
+			Brivalor.Xsd.Common.CompanyNameType CompanyName { get; set; }
 			string CompanyUIDBFS { get; set; }
 		}
 		
@@ -213,7 +213,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 		public interface IRegistrationQuittanceType : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
 			string AuthorizedForUIDBFS { get; set; }
-			Ixmevan.Xsd.Common.NotificationsType Comment { get; set; }
+			Brivalor.Xsd.Common.NotificationsType Comment { get; set; }
 			string CompanyUIDBFS { get; set; }
 			RegistrationQuittanceType.X509SubjectLocalType X509Subject { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }

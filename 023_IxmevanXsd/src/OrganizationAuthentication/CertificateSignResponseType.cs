@@ -8,31 +8,8 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 	using System.Collections.Generic;
 	using System.Collections;
 	using System.Xml.Serialization;
-	using Xml.Schema.Linq.CodeGen;
 	using Alririo;
 
-	/// <summary>
-	/// Typed wrapper contract shared by every schema version of the certificate sign response, so
-	/// callers can read and write fields without knowing which version backs the element.
-	/// </summary>
-	public interface ICertificateSignResponseType : IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
-	{
-		string IssuerDN { get; set; }
-
-		System.DateTime NotAfter { get; set; }
-
-		System.DateTime NotBefore { get; set; }
-
-		/// <summary>
-		/// Exposed as a byte sequence; each version decides how to store it, and the V1 setter
-		/// copies it into an array.
-		/// </summary>
-		IEnumerable<byte> PEM { get; set; }
-
-		string SubjectDN { get; set; }
-
-		IXTyped Query { get; }
-	}
 
 	/// <summary>
 	/// Facade that forwards every member to a version-specific strategy chosen at construction; the

@@ -6,27 +6,8 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 	using Xml.Schema.Linq;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
-	using Xml.Schema.Linq.CodeGen;
 	using Alririo;
 
-	/// <summary>
-	/// Typed wrapper contract for a contact person shared across schema versions; all fields are
-	/// plain strings.
-	/// </summary>
-	public interface IContactPersonType : IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
-	{
-		string Department { get; set; }
-
-		string EmailAddress { get; set; }
-
-		string MobilePhoneNumber { get; set; }
-
-		string Name { get; set; }
-
-		string PhoneNumber { get; set; }
-
-		IXTyped Query { get; }
-	}
 
 	/// <summary>
 	/// Facade that forwards every member to a version-specific strategy fixed at construction.

@@ -6,23 +6,8 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 	using Xml.Schema.Linq;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
-	using Xml.Schema.Linq.CodeGen;
 	using Alririo;
 
-	/// <summary>
-	/// Typed wrapper contract for the customer, branch and sub numbers, shared across schema
-	/// versions; all three are strings.
-	/// </summary>
-	public interface IFAKCAFCustomerIdentificationBaseType : IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
-	{
-		string FAKCAFBranchNumber { get; set; }
-
-		string FAKCAFCustomerNumber { get; set; }
-
-		string FAKCAFSubNumber { get; set; }
-
-		IXTyped Query { get; }
-	}
 
 	/// <summary>
 	/// Facade forwarding every member to a version-specific strategy chosen once at construction.

@@ -9,7 +9,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 	using AuthorizedForCompanyType_1_0             = OrganizationAuthentication.V1.AuthorizedForCompanyType;
 	using ContactPersonType_1_0                    = OrganizationAuthentication.V1.ContactPersonType;
 	using InstitutionsType_1_0                     = OrganizationAuthentication.V1.InstitutionsType;
-	using CompanyNameType_1_0                      = Common.V1.CompanyNameType;
+	using CompanyNameType_1_0                      = Brivalor.Xsd.Common.V1.CompanyNameType;
 
 	public partial class OrganizationRegistrationType :
 		XTypedElement, IOrganizationRegistrationType, IEnvelope
@@ -22,7 +22,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 		/// </summary>
 		public virtual AuthorizedForCompanyType AuthorizedFor { get { return strategy.AuthorizedFor; } set { strategy.AuthorizedFor = value; } }
 		public virtual ContactPersonType CompanyContactPerson { get { return strategy.CompanyContactPerson; } set { strategy.CompanyContactPerson = value; } }
-		public virtual Common.CompanyNameType CompanyName { get { return strategy.CompanyName; } set { strategy.CompanyName = value; } }
+		public virtual Brivalor.Xsd.Common.CompanyNameType CompanyName { get { return strategy.CompanyName; } set { strategy.CompanyName = value; } }
 		public virtual String CompanyUIDBFS { get { return strategy.CompanyUIDBFS; } set { strategy.CompanyUIDBFS = value; } }
 		#endregion
 		#region Language neutral
@@ -136,7 +136,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 			/// </summary>
 			public virtual AuthorizedForCompanyType AuthorizedFor { get { return AuthorizedForCompanyType.Create(letter.AuthorizedFor); } set { try { letter.AuthorizedFor = (AuthorizedForCompanyType_1_0) (value != null ? ((IEnvelope) value).Letter : null); } catch (Exception xe) { Alririo.Diagnostics.TraceMT.WriteLine(xe.FormatMessageTree()); } } }
 			public virtual ContactPersonType CompanyContactPerson { get { return ContactPersonType.Create(letter.CompanyContactPerson); } set { try { letter.CompanyContactPerson = (ContactPersonType_1_0) (value != null ? ((IEnvelope) value).Letter : null); } catch (Exception xe) { Alririo.Diagnostics.TraceMT.WriteLine(xe.FormatMessageTree()); } } }
-			public virtual Common.CompanyNameType CompanyName { get { return Common.CompanyNameType.Create(letter.CompanyName); } set { try { letter.CompanyName = (CompanyNameType_1_0) (value != null ? ((IEnvelope) value).Letter : null); } catch (Exception xe) { Alririo.Diagnostics.TraceMT.WriteLine(xe.FormatMessageTree()); } } }
+			public virtual Brivalor.Xsd.Common.CompanyNameType CompanyName { get { return Brivalor.Xsd.Common.CompanyNameType.Create(letter.CompanyName); } set { try { letter.CompanyName = (CompanyNameType_1_0) (value != null ? ((Brivalor.Xsd.IEnvelope) value).Letter : null); } catch (Exception xe) { Alririo.Diagnostics.TraceMT.WriteLine(xe.FormatMessageTree()); } } }
 			/// <summary>
 			/// A failed assignment is traced and swallowed, leaving the previous string in place.
 			/// </summary>

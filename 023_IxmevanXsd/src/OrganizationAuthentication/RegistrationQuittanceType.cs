@@ -67,7 +67,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
             set { this.strategy.AuthorizedForUIDBFS = value; }
         }
 
-        public virtual Ixmevan.Xsd.Common.NotificationsType Comment {
+        public virtual Brivalor.Xsd.Common.NotificationsType Comment {
             get { return this.strategy.Comment; }
             set { this.strategy.Comment = value; }
         }
@@ -588,14 +588,14 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
             /// Each read builds a new wrapper, so two reads give distinct but linked objects; a
             /// missing comment reads as null.
             /// </summary>
-            public virtual Ixmevan.Xsd.Common.NotificationsType Comment {
-                get { return Ixmevan.Xsd.Common.NotificationsType.Create(this.letter.Comment); }
+            public virtual Brivalor.Xsd.Common.NotificationsType Comment {
+                get { return Brivalor.Xsd.Common.NotificationsType.Create(this.letter.Comment); }
                 set
                 {
                     try {
                         // null clears the element. A non-null value must carry a V1 notifications
                         // letter; otherwise the cast fails and only a trace is written.
-                        this.letter.Comment = (Ixmevan.Xsd.Common.V1.NotificationsType)(value != null ? ((IEnvelope)value).Letter : null);
+                        this.letter.Comment = (Brivalor.Xsd.Common.V1.NotificationsType)(value != null ? ((Brivalor.Xsd.IEnvelope)value).Letter : null);
                     } catch (Exception e) {
                         TraceMT.WriteLine(e.FormatMessageTree());
                     }

@@ -5,17 +5,6 @@ using Alririo;
 using Xml.Schema.Linq;
 namespace Ixmevan.Xsd.OrganizationAuthentication
 {
-  /// <summary>
-  /// Version-neutral view of a tax-at-source customer identification; callers work against this
-  /// interface while a per-version strategy holds the typed XML.
-  /// </summary>
-  public interface ITaxAtSourceCustomerIdentificationBaseType : IEnvelope
-  {
-    CantonAddressType CantonID { get; set; }
-    string CustomerIdentity { get; set; }
-
-    IXTyped Query { get; }
-  }
   public class TaxAtSourceCustomerIdentificationBaseType : XTypedElement, ITaxAtSourceCustomerIdentificationBaseType
   {
     /// <summary>

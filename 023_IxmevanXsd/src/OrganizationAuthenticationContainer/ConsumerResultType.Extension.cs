@@ -161,7 +161,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
                     // clears the child. If the value holds a different version, the cast throws;
                     // that error and any rejection by the letter are only traced, and the old
                     // value stays.
-                    try { this.letter.AddresseeContext = (Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.ResponseContextType)((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)value)?.Letter; }
+                    try { this.letter.AddresseeContext = (Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.ResponseContextType)((Ixmevan.Xsd.IEnvelope)value)?.Letter; }
                     catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
                 }
             }
@@ -171,7 +171,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
                 get => ProcessingType.Create(this.letter.Processing);
                 set
                 {
-                    try { this.letter.Processing = (Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.ProcessingType)((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)value)?.Letter; }
+                    try { this.letter.Processing = (Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.ProcessingType)((Ixmevan.Xsd.IEnvelope)value)?.Letter; }
                     catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
                 }
             }
@@ -181,7 +181,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
                 get => ConsumerSuccessType.Create(this.letter.Success);
                 set
                 {
-                    try { this.letter.Success = (Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.ConsumerSuccessType)((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)value)?.Letter; }
+                    try { this.letter.Success = (Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.ConsumerSuccessType)((Ixmevan.Xsd.IEnvelope)value)?.Letter; }
                     catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
                 }
             }

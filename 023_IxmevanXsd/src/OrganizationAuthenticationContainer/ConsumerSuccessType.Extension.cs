@@ -62,13 +62,13 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 
         private readonly IConsumerSuccessType strategy;
 
-        public virtual Ixmevan.Xsd.Common.AddressType CompanyAddress
+        public virtual Brivalor.Xsd.Common.AddressType CompanyAddress
         {
             get => this.strategy.CompanyAddress;
             set => this.strategy.CompanyAddress = value;
         }
 
-        public virtual Ixmevan.Xsd.Common.CompanyNameType CompanyName
+        public virtual Brivalor.Xsd.Common.CompanyNameType CompanyName
         {
             get => this.strategy.CompanyName;
             set => this.strategy.CompanyName = value;
@@ -84,7 +84,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
         /// Repeated element. Reads and writes go through the strategy's sequence conversion, so see
         /// the V1 Delegate property for how null and items are handled.
         /// </summary>
-        public virtual System.Collections.Generic.IEnumerable<Ixmevan.Xsd.Common.DelegateType> Delegate
+        public virtual System.Collections.Generic.IEnumerable<Brivalor.Xsd.Common.DelegateType> Delegate
         {
             get => this.strategy.Delegate;
             set => this.strategy.Delegate = value;
@@ -154,25 +154,25 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 
             private readonly Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.ConsumerSuccessType letter;
             
-            public virtual Ixmevan.Xsd.Common.AddressType CompanyAddress
+            public virtual Brivalor.Xsd.Common.AddressType CompanyAddress
             {
                 // Wraps the child fresh on each read, and a missing child gives null.
-                get => Ixmevan.Xsd.Common.AddressType.Create(this.letter.CompanyAddress);
+                get => Brivalor.Xsd.Common.AddressType.Create(this.letter.CompanyAddress);
                 set
                 {
                     // Stores the schema object behind the wrapper. A null value clears the child,
                     // and a wrapper of another version fails the cast, which is only traced.
-                    try { this.letter.CompanyAddress = (Ixmevan.Xsd.Common.V1.AddressType)((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)value)?.Letter; }
+                    try { this.letter.CompanyAddress = (Brivalor.Xsd.Common.V1.AddressType)((Brivalor.Xsd.IEnvelope)value)?.Letter; }
                     catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
                 }
             }
 
-            public virtual Ixmevan.Xsd.Common.CompanyNameType CompanyName
+            public virtual Brivalor.Xsd.Common.CompanyNameType CompanyName
             {
-                get => Ixmevan.Xsd.Common.CompanyNameType.Create(this.letter.CompanyName);
+                get => Brivalor.Xsd.Common.CompanyNameType.Create(this.letter.CompanyName);
                 set
                 {
-                    try { this.letter.CompanyName = (Ixmevan.Xsd.Common.V1.CompanyNameType)((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)value)?.Letter; }
+                    try { this.letter.CompanyName = (Brivalor.Xsd.Common.V1.CompanyNameType)((Brivalor.Xsd.IEnvelope)value)?.Letter; }
                     catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
                 }
             }
@@ -189,17 +189,17 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
                 }
             }
 
-            public virtual System.Collections.Generic.IEnumerable<Ixmevan.Xsd.Common.DelegateType> Delegate
+            public virtual System.Collections.Generic.IEnumerable<Brivalor.Xsd.Common.DelegateType> Delegate
             {
                 // This sequence is deferred. Every time it is enumerated it builds new wrappers,
                 // and a null list gives null, not an empty sequence.
-                get => this.letter.Delegate?.Select((Ixmevan.Xsd.Common.V1.DelegateType item) => Ixmevan.Xsd.Common.DelegateType.Create(item));
+                get => this.letter.Delegate?.Select((Brivalor.Xsd.Common.V1.DelegateType item) => Brivalor.Xsd.Common.DelegateType.Create(item));
                 set
                 {
                     // ToList takes every item once, when the property is set, so a lazy source is
                     // read at that moment. A null item becomes a null entry. If any item fails the
                     // cast, the whole list stays unchanged and the error is traced.
-                    try { this.letter.Delegate = value?.Select((Ixmevan.Xsd.Common.DelegateType item) => (Ixmevan.Xsd.Common.V1.DelegateType)((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)item)?.Letter).ToList(); }
+                    try { this.letter.Delegate = value?.Select((Brivalor.Xsd.Common.DelegateType item) => (Brivalor.Xsd.Common.V1.DelegateType)((Brivalor.Xsd.IEnvelope)item)?.Letter).ToList(); }
                     catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
                 }
             }
@@ -209,7 +209,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
                 get => Ixmevan.Xsd.OrganizationAuthentication.ContactPersonType.Create(this.letter.InstitutionContactPerson);
                 set
                 {
-                    try { this.letter.InstitutionContactPerson = (Ixmevan.Xsd.OrganizationAuthentication.V1.ContactPersonType)((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)value)?.Letter; }
+                    try { this.letter.InstitutionContactPerson = (Ixmevan.Xsd.OrganizationAuthentication.V1.ContactPersonType)((Ixmevan.Xsd.IEnvelope)value)?.Letter; }
                     catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
                 }
             }

@@ -7,7 +7,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 	/// Fault Consumer Context type. 
 	/// 
 	/// </summary>
-	public class FaultConsumerContextType : Xml.Schema.Linq.XTypedElement, IFaultConsumerContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope
+	public class FaultConsumerContextType : Xml.Schema.Linq.XTypedElement, IFaultConsumerContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope
 	{
 		/// <summary>
 		/// Every public member forwards to this version-specific implementation. It is set once in
@@ -39,16 +39,16 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// Uses IxmevanVersions.Default, so the version created depends on that setting.
 		/// </summary>
 		public FaultConsumerContextType() : 
-				this(Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersions.Default)
+				this(Ixmevan.Xsd.IxmevanVersions.Default)
 		{
 		}
-		public FaultConsumerContextType(Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion version)
+		public FaultConsumerContextType(Ixmevan.Xsd.IxmevanVersion version)
 		{
 			// A version that is not listed throws ArgumentException. Adding a schema version means
 			// adding a case here and another in the object constructor below.
 			switch (version)
 			{
-				case Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion.V1:
+				case Ixmevan.Xsd.IxmevanVersion.V1:
 				{
 					strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.FaultConsumerContextType.V1();
 					break;
@@ -162,7 +162,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// <remarks>
 		/// Required.
 		/// </remarks>
-		public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent
+		public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
 		{
 			get
 			{
@@ -204,18 +204,18 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		{
 			return this.strategy.ToString();
 		}
-		object Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Letter
+		object Ixmevan.Xsd.IEnvelope.Letter
 		{
 			get
 			{
-				return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(this.strategy)).Letter;
+				return ((Ixmevan.Xsd.IEnvelope)(this.strategy)).Letter;
 			}
 		}
-		Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Version
+		Ixmevan.Xsd.IxmevanVersion Ixmevan.Xsd.IEnvelope.Version
 		{
 			get
 			{
-				return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(this.strategy)).Version;
+				return ((Ixmevan.Xsd.IEnvelope)(this.strategy)).Version;
 			}
 		}
 		global::System.Collections.Generic.Dictionary<System.Xml.Linq.XName, global::System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
@@ -246,9 +246,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 				return ((Xml.Schema.Linq.IXMetaData)(this.strategy)).TypeOrigin;
 			}
 		}
-		Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Migrate()
+		Ixmevan.Xsd.IEnvelope Ixmevan.Xsd.IEnvelope.Migrate()
 		{
-			return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(this.strategy)).Migrate();
+			return ((Ixmevan.Xsd.IEnvelope)(this.strategy)).Migrate();
 		}
 		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
 		{
@@ -300,7 +300,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// Fault Consumer Context type. 
 		/// 
 		/// </summary>
-		public class V1 : Xml.Schema.Linq.XTypedElement, IFaultConsumerContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope
+		public class V1 : Xml.Schema.Linq.XTypedElement, IFaultConsumerContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope
 		{
 			/// <summary>
 			/// The schema object that holds the actual XML. It is shared, not copied, so changes
@@ -408,7 +408,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 					{
 						// True writes an empty element and false removes it, so the XML never
 						// carries an explicit false.
-						this.letter.TestCase = ((value == true) ? new Ixmevan.Xsd.Common.V1.EmptyType() : null);
+						this.letter.TestCase = ((value == true) ? new Brivalor.Xsd.Common.V1.EmptyType() : null);
 					}
 					catch (System.Exception __ex)
 					{
@@ -436,23 +436,23 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 				}
 			}
 			
-			public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent
+			public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
 			{
 				get
 				{
 					// The schema value is wrapped again on every read, so two reads return
 					// different wrapper instances.
-					return Ixmevan.Xsd.Common.UserAgentType.Create(this.letter.UserAgent);
+					return Brivalor.Xsd.Common.UserAgentType.Create(this.letter.UserAgent);
 				}
 				set
 				{
 					try
 					{
 						// The wrapper is unwrapped to its version 1 schema object through
-						// IEnvelope.Letter. If that letter is not Common.V1.UserAgentType, the
+						// IEnvelope.Letter. If that letter is not Brivalor.Xsd.Common.V1.UserAgentType, the
 						// cast fails inside the try, and the failure is only traced. Null clears
 						// the element.
-						this.letter.UserAgent = ((value == null) ? ((Ixmevan.Xsd.Common.V1.UserAgentType)(null)) : ((Ixmevan.Xsd.Common.V1.UserAgentType)(((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(value)).Letter)));
+						this.letter.UserAgent = ((value == null) ? ((Brivalor.Xsd.Common.V1.UserAgentType)(null)) : ((Brivalor.Xsd.Common.V1.UserAgentType)(((Brivalor.Xsd.IEnvelope)(value)).Letter)));
 					}
 					catch (System.Exception __ex)
 					{
@@ -499,19 +499,19 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 			{
 				return this.letter.ToString();
 			}
-			object Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Letter
+			object Ixmevan.Xsd.IEnvelope.Letter
 			{
 				get
 				{
 					return this.letter;
 				}
 			}
-			Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Version
+			Ixmevan.Xsd.IxmevanVersion Ixmevan.Xsd.IEnvelope.Version
 			{
 				get
 				{
 					// This implementation always reports version 1.
-					return Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion.V1;
+					return Ixmevan.Xsd.IxmevanVersion.V1;
 				}
 			}
 			global::System.Collections.Generic.Dictionary<System.Xml.Linq.XName, global::System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
@@ -542,11 +542,11 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 					return ((Xml.Schema.Linq.IXMetaData)(this.letter)).TypeOrigin;
 				}
 			}
-			Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Migrate()
+			Ixmevan.Xsd.IEnvelope Ixmevan.Xsd.IEnvelope.Migrate()
 			{
 				// Version 1 is the latest, so migrating only rewraps this object in the outer type
 				// and leaves the XML unchanged.
-				return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)((Ixmevan.Xsd.OrganizationAuthenticationContainer.FaultConsumerContextType)(this)));
+				return ((Ixmevan.Xsd.IEnvelope)((Ixmevan.Xsd.OrganizationAuthenticationContainer.FaultConsumerContextType)(this)));
 			}
 			Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{

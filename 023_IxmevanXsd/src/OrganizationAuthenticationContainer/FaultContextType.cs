@@ -7,7 +7,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 	/// Fault Context type. 
 	/// 
 	/// </summary>
-	public class FaultContextType : Xml.Schema.Linq.XTypedElement, IFaultContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope
+	public class FaultContextType : Xml.Schema.Linq.XTypedElement, IFaultContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope
 	{
 		/// <summary>
 		/// All public members delegate to this version implementation. It is fixed at construction,
@@ -36,16 +36,16 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// The version comes from IxmevanVersions.Default.
 		/// </summary>
 		public FaultContextType() : 
-				this(Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersions.Default)
+				this(Ixmevan.Xsd.IxmevanVersions.Default)
 		{
 		}
-		public FaultContextType(Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion version)
+		public FaultContextType(Ixmevan.Xsd.IxmevanVersion version)
 		{
 			// An unlisted version throws ArgumentException. A new schema version needs a case here
 			// and one in the object constructor.
 			switch (version)
 			{
-				case Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion.V1:
+				case Ixmevan.Xsd.IxmevanVersion.V1:
 				{
 					strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.FaultContextType.V1();
 					break;
@@ -159,7 +159,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// <remarks>
 		/// Required.
 		/// </remarks>
-		public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent
+		public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
 		{
 			get
 			{
@@ -201,18 +201,18 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		{
 			return this.strategy.ToString();
 		}
-		object Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Letter
+		object Ixmevan.Xsd.IEnvelope.Letter
 		{
 			get
 			{
-				return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(this.strategy)).Letter;
+				return ((Ixmevan.Xsd.IEnvelope)(this.strategy)).Letter;
 			}
 		}
-		Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Version
+		Ixmevan.Xsd.IxmevanVersion Ixmevan.Xsd.IEnvelope.Version
 		{
 			get
 			{
-				return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(this.strategy)).Version;
+				return ((Ixmevan.Xsd.IEnvelope)(this.strategy)).Version;
 			}
 		}
 		global::System.Collections.Generic.Dictionary<System.Xml.Linq.XName, global::System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
@@ -243,9 +243,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 				return ((Xml.Schema.Linq.IXMetaData)(this.strategy)).TypeOrigin;
 			}
 		}
-		Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Migrate()
+		Ixmevan.Xsd.IEnvelope Ixmevan.Xsd.IEnvelope.Migrate()
 		{
-			return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(this.strategy)).Migrate();
+			return ((Ixmevan.Xsd.IEnvelope)(this.strategy)).Migrate();
 		}
 		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
 		{
@@ -296,7 +296,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// Fault Context type. 
 		/// 
 		/// </summary>
-		public class V1 : Xml.Schema.Linq.XTypedElement, IFaultContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope
+		public class V1 : Xml.Schema.Linq.XTypedElement, IFaultContextType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope
 		{
 			/// <summary>
 			/// Holds the XML-backed schema object. It is shared with whoever supplied it, so edits
@@ -401,7 +401,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 					{
 						// False removes the element instead of writing a value, and true adds an
 						// empty one.
-						this.letter.TestCase = ((value == true) ? new Ixmevan.Xsd.Common.V1.EmptyType() : null);
+						this.letter.TestCase = ((value == true) ? new Brivalor.Xsd.Common.V1.EmptyType() : null);
 					}
 					catch (System.Exception __ex)
 					{
@@ -429,13 +429,13 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 				}
 			}
 			
-			public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent
+			public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
 			{
 				get
 				{
 					// A new wrapper is created on each read, so reference comparison between reads
 					// is false.
-					return Ixmevan.Xsd.Common.UserAgentType.Create(this.letter.UserAgent);
+					return Brivalor.Xsd.Common.UserAgentType.Create(this.letter.UserAgent);
 				}
 				set
 				{
@@ -444,7 +444,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 						// Stores the version 1 schema object taken from the wrapper's
 						// IEnvelope.Letter. A letter of another type makes the cast throw, and the
 						// catch only traces it. Null removes the user agent.
-						this.letter.UserAgent = ((value == null) ? ((Ixmevan.Xsd.Common.V1.UserAgentType)(null)) : ((Ixmevan.Xsd.Common.V1.UserAgentType)(((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)(value)).Letter)));
+						this.letter.UserAgent = ((value == null) ? ((Brivalor.Xsd.Common.V1.UserAgentType)(null)) : ((Brivalor.Xsd.Common.V1.UserAgentType)(((Brivalor.Xsd.IEnvelope)(value)).Letter)));
 					}
 					catch (System.Exception __ex)
 					{
@@ -491,19 +491,19 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 			{
 				return this.letter.ToString();
 			}
-			object Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Letter
+			object Ixmevan.Xsd.IEnvelope.Letter
 			{
 				get
 				{
 					return this.letter;
 				}
 			}
-			Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Version
+			Ixmevan.Xsd.IxmevanVersion Ixmevan.Xsd.IEnvelope.Version
 			{
 				get
 				{
 					// This implementation is always version 1.
-					return Ixmevan.Xsd.OrganizationAuthenticationContainer.IxmevanVersion.V1;
+					return Ixmevan.Xsd.IxmevanVersion.V1;
 				}
 			}
 			global::System.Collections.Generic.Dictionary<System.Xml.Linq.XName, global::System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
@@ -534,11 +534,11 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 					return ((Xml.Schema.Linq.IXMetaData)(this.letter)).TypeOrigin;
 				}
 			}
-			Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope.Migrate()
+			Ixmevan.Xsd.IEnvelope Ixmevan.Xsd.IEnvelope.Migrate()
 			{
 				// There is no newer version, so migration only wraps this object in the outer type
 				// with the same XML.
-				return ((Ixmevan.Xsd.OrganizationAuthenticationContainer.IEnvelope)((Ixmevan.Xsd.OrganizationAuthenticationContainer.FaultContextType)(this)));
+				return ((Ixmevan.Xsd.IEnvelope)((Ixmevan.Xsd.OrganizationAuthenticationContainer.FaultContextType)(this)));
 			}
 			Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
 			{

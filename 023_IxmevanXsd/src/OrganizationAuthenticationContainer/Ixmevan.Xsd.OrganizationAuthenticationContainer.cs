@@ -1040,7 +1040,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
         /// <summary>
         /// Required by the framework. Maps to strategy.FaultState
         /// </summary>
-        public virtual Ixmevan.Xsd.Common.FaultStateType FaultState
+        public virtual Brivalor.Xsd.Common.FaultStateType FaultState
         {
             get
             {
@@ -1253,20 +1253,20 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
             /// <summary>
             /// Required by the framework. Maps to letter.FaultState
             /// </summary>
-            public virtual Ixmevan.Xsd.Common.FaultStateType FaultState
+            public virtual Brivalor.Xsd.Common.FaultStateType FaultState
             {
                 get
                 {
                     // The child is rewrapped on every read. Two reads return different wrapper
                     // objects over the same letter child, and a missing child reads as null.
-                    return Ixmevan.Xsd.Common.FaultStateType.Create(this.letter.FaultState);
+                    return Brivalor.Xsd.Common.FaultStateType.Create(this.letter.FaultState);
                 }
                 set
                 {
                     try {
                         // FaultState comes from the Common namespace, so its letter must be the
                         // Common V1 type rather than a container type.
-                        this.letter.FaultState = (Ixmevan.Xsd.Common.V1.FaultStateType) ((IEnvelope) value)?.Letter;
+                        this.letter.FaultState = (Brivalor.Xsd.Common.V1.FaultStateType) ((Brivalor.Xsd.IEnvelope) value)?.Letter;
                     }
                     catch(System.Exception ex) {
                         Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree());

@@ -4,14 +4,14 @@ using Xml.Schema.Linq;
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using Common = Ixmevan.Xsd.Common;
+using Common = Brivalor.Xsd.Common;
 using OrganizationAuthentication = Ixmevan.Xsd.OrganizationAuthentication;
 using System.Collections.Generic;
 using Alririo;
 using Alririo.Diagnostics;
 namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 {
-    using Common = Ixmevan.Xsd.Common;
+    using Common = Brivalor.Xsd.Common;
     using OrganizationAuthenticationContainer = Ixmevan.Xsd.OrganizationAuthenticationContainer;
     using OrganizationAuthentication = Ixmevan.Xsd.OrganizationAuthentication;
     
@@ -333,7 +333,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
                         // The company name is unwrapped to its letter and cast to the V1 common
                         // type, and null clears the element. A letter of another version fails the
                         // cast, which is traced and not rethrown.
-                        this.letter.CompanyName = ((Common.V1.CompanyNameType)(value == null ? null : ((IEnvelope)(value)).Letter));
+                        this.letter.CompanyName = ((Common.V1.CompanyNameType)(value == null ? null : ((Brivalor.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (Exception ex) {
 // Write failures are logged through the trace rather than thrown. Callers cannot detect a rejected
@@ -455,7 +455,7 @@ TraceMT.WriteLine(ex.FormatMessageTree());
                     try {
                         // Null removes the user agent. Otherwise the letter is cast to the V1
                         // common type, and a mismatch is only logged.
-                        this.letter.UserAgent = ((Common.V1.UserAgentType)(value == null ? null : ((IEnvelope)(value)).Letter));
+                        this.letter.UserAgent = ((Common.V1.UserAgentType)(value == null ? null : ((Brivalor.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (Exception ex) {
 TraceMT.WriteLine(ex.FormatMessageTree());
@@ -570,7 +570,7 @@ TraceMT.WriteLine(ex.FormatMessageTree());
 }
 namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 {
-    using Common = Ixmevan.Xsd.Common;
+    using Common = Brivalor.Xsd.Common;
     using OrganizationAuthenticationContainer = Ixmevan.Xsd.OrganizationAuthenticationContainer;
     using OrganizationAuthentication = Ixmevan.Xsd.OrganizationAuthentication;
     
@@ -952,7 +952,7 @@ TraceMT.WriteLine(ex.FormatMessageTree());
                     try {
                         // Same unwrapping as the request context: null clears the element, and a
                         // non-V1 letter fails the cast, which is only traced.
-                        this.letter.UserAgent = ((Common.V1.UserAgentType)(value == null ? null : ((IEnvelope)(value)).Letter));
+                        this.letter.UserAgent = ((Common.V1.UserAgentType)(value == null ? null : ((Brivalor.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (Exception ex) {
 TraceMT.WriteLine(ex.FormatMessageTree());
@@ -1060,7 +1060,7 @@ TraceMT.WriteLine(ex.FormatMessageTree());
 }
 namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 {
-    using Common = Ixmevan.Xsd.Common;
+    using Common = Brivalor.Xsd.Common;
     using OrganizationAuthenticationContainer = Ixmevan.Xsd.OrganizationAuthenticationContainer;
     using OrganizationAuthentication = Ixmevan.Xsd.OrganizationAuthentication;
     

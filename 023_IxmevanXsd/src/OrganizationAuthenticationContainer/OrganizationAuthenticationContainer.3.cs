@@ -20,10 +20,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// </summary>
 		public interface IConsumerSuccessType : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
-			Ixmevan.Xsd.Common.AddressType CompanyAddress { get; set; }
-			Ixmevan.Xsd.Common.CompanyNameType CompanyName { get; set; }
+			Brivalor.Xsd.Common.AddressType CompanyAddress { get; set; }
+			Brivalor.Xsd.Common.CompanyNameType CompanyName { get; set; }
 			string CompanyUIDBFS { get; set; }
-			System.Collections.Generic.IEnumerable<Ixmevan.Xsd.Common.DelegateType> Delegate { get; set; }
+			System.Collections.Generic.IEnumerable<Brivalor.Xsd.Common.DelegateType> Delegate { get; set; }
 			Ixmevan.Xsd.OrganizationAuthentication.ContactPersonType InstitutionContactPerson { get; set; }
 			/// <summary>
 			/// An int is stored, so conversion from QualityLevelType depends on the enum's
@@ -59,7 +59,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 			string ResponseID { get; set; }
 			bool TestCase { get; set; }
 			System.DateTime TransmissionDate { get; set; }
-			Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
+			Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			Xml.Schema.Linq.XTypedElement Clone();
@@ -72,7 +72,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 			string ResponseID { get; set; }
 			bool TestCase { get; set; }
 			System.DateTime TransmissionDate { get; set; }
-			Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
+			Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			Xml.Schema.Linq.XTypedElement Clone();
@@ -106,7 +106,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		public interface IOrganizationAuthenticationFaultType : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
 			FaultContextType FaultContext { get; set; }
-			Ixmevan.Xsd.Common.FaultStateType FaultState { get; set; }
+			Brivalor.Xsd.Common.FaultStateType FaultState { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			Xml.Schema.Linq.XTypedElement Clone();
@@ -118,7 +118,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// </summary>
 		public interface IProcessingType : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
-			Ixmevan.Xsd.Common.NotificationsType Comment { get; set; }
+			Brivalor.Xsd.Common.NotificationsType Comment { get; set; }
 			System.Nullable<System.DateTime> ExpectedAvailability { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
@@ -191,8 +191,8 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 		/// </summary>
 		public interface IRequestContextType : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
-			Ixmevan.Xsd.Common.CompanyNameType CompanyName { get; set; }
-			Ixmevan.Xsd.Common.LanguageCodeType LanguageCode { get; set; }
+			Brivalor.Xsd.Common.CompanyNameType CompanyName { get; set; }
+			Brivalor.Xsd.Common.LanguageCodeType LanguageCode { get; set; }
 			string MonitoringID { get; set; }
 			string RequestID { get; set; }
 			/// <summary>
@@ -201,7 +201,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 			/// </summary>
 			bool TestCase { get; set; }
 			System.DateTime TransmissionDate { get; set; }
-			Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
+			Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			Xml.Schema.Linq.XTypedElement Clone();
@@ -217,7 +217,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 			string ResponseID { get; set; }
 			bool TestCase { get; set; }
 			System.DateTime TransmissionDate { get; set; }
-			Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
+			Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			Xml.Schema.Linq.XTypedElement Clone();

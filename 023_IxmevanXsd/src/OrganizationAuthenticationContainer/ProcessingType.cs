@@ -104,7 +104,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer {
         /// Both get and set go to the strategy. A failed set inside V1 is traced and swallowed, so
         /// the value may be left unchanged without any exception reaching the caller.
         /// </summary>
-        public virtual Ixmevan.Xsd.Common.NotificationsType Comment {
+        public virtual Brivalor.Xsd.Common.NotificationsType Comment {
             get {
                 return this.strategy.Comment;
             }
@@ -262,11 +262,11 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer {
                 this.letter = letter;
             }
 
-            public virtual Ixmevan.Xsd.Common.NotificationsType Comment {
+            public virtual Brivalor.Xsd.Common.NotificationsType Comment {
                 get {
                     // Each get wraps the child in a new instance, so two reads give wrappers that
                     // are not reference-equal. A missing child gives null.
-                    return Ixmevan.Xsd.Common.NotificationsType.Create(this.letter.Comment);
+                    return Brivalor.Xsd.Common.NotificationsType.Create(this.letter.Comment);
                 }
                 set {
                     try {
@@ -274,9 +274,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer {
                         // version 1 schema type. A wrapper of another version, or a value that is
                         // not an IEnvelope, throws InvalidCastException; that exception is caught
                         // below, and the old value is kept.
-                        this.letter.Comment = ((Ixmevan.Xsd.Common.V1.NotificationsType)(((value == null) 
+                        this.letter.Comment = ((Brivalor.Xsd.Common.V1.NotificationsType)(((value == null) 
                                         ? null
-                                        : ((IEnvelope)(value)).Letter)));
+                                        : ((Brivalor.Xsd.IEnvelope)(value)).Letter)));
                     }
                     catch (System.Exception exc) {
                         // Exceptions are logged to the trace and not rethrown, so a caller cannot

@@ -6,7 +6,7 @@ using Ixmevan;
 using Alririo;
 using Xml.Schema.Linq;
 using System.Xml.Serialization;
-using ISignCertificateRequestType = Ixmevan.Xsd.OrganizationAuthentication.ISignCertificateRequestType;
+using ISignCertificateRequestType = Ixmevan.Xsd.OrganizationAuthenticationContainer.ISignCertificateRequestType;
 
 namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 {

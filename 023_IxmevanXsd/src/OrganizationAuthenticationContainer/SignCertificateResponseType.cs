@@ -6,7 +6,7 @@ using Ixmevan;
 using Alririo;
 using Xml.Schema.Linq;
 using System.Xml.Serialization;
-using ISignCertificateResponseType = Ixmevan.Xsd.OrganizationAuthentication.ISignCertificateResponseType;
+using ISignCertificateResponseType = Ixmevan.Xsd.OrganizationAuthenticationContainer.ISignCertificateResponseType;
 
 namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
 {

@@ -6,10 +6,10 @@ using System.Xml.Serialization;
 using Xml.Schema.Linq;
 using Alririo.Diagnostics;
 using System.IO;
-using Ixmevan.Xsd.Common;
+using Brivalor.Xsd.Common;
 using Ixmevan.Xsd.OrganizationAuthenticationService.V1;
 using Alririo;
-using Ixmevan.Xsd.Common.V1;
+using Brivalor.Xsd.Common.V1;
 
 namespace Ixmevan.Xsd.OrganizationAuthenticationService 
 
@@ -69,23 +69,23 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 				case Ixmevan.Xsd.OrganizationAuthenticationService.V1.CheckInteroperability letter:
 					this.strategy = new V1(letter);
 					break;
-				case Common.V1.CheckInteroperabilityType content:
+				case Brivalor.Xsd.Common.V1.CheckInteroperabilityType content:
 					this.strategy = new V1(content);
 					break;
 				default:
-					throw new System.ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.CheckInteroperability or Common.V1.CheckInteroperabilityType. Actual: '" + value.GetType().FullName + "'", "value");
+					throw new System.ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.CheckInteroperability or Brivalor.Xsd.Common.V1.CheckInteroperabilityType. Actual: '" + value.GetType().FullName + "'", "value");
 			}
 		}
 
 		/// <summary>
 		/// Returns version agnostic strategy for requested <paramref name="content"/>.
 		/// </summary>
-		internal CheckInteroperability(Ixmevan.Xsd.Common.CheckInteroperabilityType content)
+		internal CheckInteroperability(Brivalor.Xsd.Common.CheckInteroperabilityType content)
 		{
 			// A null content, or one whose letter is null, leaves the strategy null, and every
 			// later member call throws.
 			this.strategy = Create(
-				((IEnvelope)content)?.Letter);
+				((Brivalor.Xsd.IEnvelope)content)?.Letter);
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 		/// </summary>
 		/// <param name="value">
 		/// Value object, e. g. of type Ixmevan.Xsd.OrganizationAuthenticationService.V1.CheckInteroperability.
-		/// Currently supported types: <see cref="Ixmevan.Xsd.OrganizationAuthenticationService.V1.CheckInteroperability"/>, <see cref="Ixmevan.Xsd.Common.V1.CheckInteroperabilityType"/>.
+		/// Currently supported types: <see cref="Ixmevan.Xsd.OrganizationAuthenticationService.V1.CheckInteroperability"/>, <see cref="Brivalor.Xsd.Common.V1.CheckInteroperabilityType"/>.
 		/// </param>
 		public static CheckInteroperability Create(object value)
 		{
@@ -154,7 +154,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 			return ((IEnvelope)this.strategy).Migrate();
 		}
 
-        public virtual Ixmevan.Xsd.Common.CheckInteroperabilityType Content { get { return strategy.Content; } }
+        public virtual Brivalor.Xsd.Common.CheckInteroperabilityType Content { get { return strategy.Content; } }
 
 		public virtual decimal FirstOperand
 		{
@@ -186,7 +186,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 			set { this.strategy.UmlautString = value; }
 		}
 
-		public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent
+		public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
 		{
 			get { return this.strategy.UserAgent; }
 			set { this.strategy.UserAgent = value; }
@@ -279,7 +279,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 			/// <summary>
 			/// The content is wrapped in a new V1 letter instead of being stored as is.
 			/// </summary>
-			public V1(Ixmevan.Xsd.Common.V1.CheckInteroperabilityType content)
+			public V1(Brivalor.Xsd.Common.V1.CheckInteroperabilityType content)
 			{
 				this.letter = new Ixmevan.Xsd.OrganizationAuthenticationService.V1.CheckInteroperability(
 					content);
@@ -340,7 +340,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 			/// <summary>
 			/// A new common wrapper is made on every read, so references from two reads differ.
 			/// </summary>
-			public virtual Ixmevan.Xsd.Common.CheckInteroperabilityType Content { get { return Ixmevan.Xsd.Common.CheckInteroperabilityType.Create(this.letter.Content); } }
+			public virtual Brivalor.Xsd.Common.CheckInteroperabilityType Content { get { return Brivalor.Xsd.Common.CheckInteroperabilityType.Create(this.letter.Content); } }
 
 			public virtual decimal FirstOperand
 			{
@@ -424,16 +424,16 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 				}
 			}
 
-			public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent
+			public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
 			{
-				get { return Ixmevan.Xsd.Common.UserAgentType.Create(this.letter.UserAgent); }
+				get { return Brivalor.Xsd.Common.UserAgentType.Create(this.letter.UserAgent); }
 				set
 				{
 					try
 					{
 						// A null value clears the user agent; a value whose letter is not the V1
 						// type fails the cast and is only logged.
-						this.letter.UserAgent = (Ixmevan.Xsd.Common.V1.UserAgentType)((IEnvelope)value)?.Letter;
+						this.letter.UserAgent = (Brivalor.Xsd.Common.V1.UserAgentType)((Brivalor.Xsd.IEnvelope)value)?.Letter;
 					}
 					catch (Exception e)
 					{

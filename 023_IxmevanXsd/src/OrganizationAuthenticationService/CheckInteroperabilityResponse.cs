@@ -1,5 +1,5 @@
 namespace Ixmevan.Xsd.OrganizationAuthenticationService {
-	using Ixmevan.Xsd.Common;
+	using Brivalor.Xsd.Common;
 	using Alririo;
 	using System.Linq;
 	using System.Xml.Linq;
@@ -21,7 +21,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         /// <summary>
         /// Creates a new instance of CheckInteroperabilityResponse and populates it with the values from an existing object value.
         /// </summary>
-        /// <param name="value">An object used to populate the new instance. The type may be OrganizationAuthenticationService.V1.CheckInteroperabilityResponse or Common.V1.CheckInteroperabilityResponseType. And may also be passed from the other side of a union via a value property.</param>
+        /// <param name="value">An object used to populate the new instance. The type may be OrganizationAuthenticationService.V1.CheckInteroperabilityResponse or Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType. And may also be passed from the other side of a union via a value property.</param>
         /// <remarks><para>Complex type objects may be created from a value provided by restrictions, extensions or unions.</para></remarks>
         public static CheckInteroperabilityResponse Create(object value) {
             // A null value gives back null rather than an empty wrapper. Callers such as Load and
@@ -164,13 +164,13 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         /// <summary>
         /// Gets or sets the <c>UserAgent</c> child element of the <c>CheckInteroperabilityResponse</c> element.
         /// </summary>
-        public virtual global::Ixmevan.Xsd.Common.UserAgentType UserAgent { get {
+        public virtual global::Brivalor.Xsd.Common.UserAgentType UserAgent { get {
                 // The getter returns a new wrapper built from the V1 child element. Changes made
                 // to that wrapper reach the document only if the wrapper shares that child.
                 return strategy.UserAgent;
             }
             set {
-                // The value must wrap a Common.V1.UserAgentType letter. A null value clears the
+                // The value must wrap a Brivalor.Xsd.Common.V1.UserAgentType letter. A null value clears the
                 // child through the null-conditional access.
                 strategy.UserAgent = value;
             } }
@@ -267,15 +267,15 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         /// <summary>
         /// Creates a new instance of CheckInteroperabilityResponse bound to strategy that has already been bound to the given value.
         /// </summary>
-        /// <param name="value">An object used to populate the new instance. The type is expected to be OrganizationAuthenticationService.V1.CheckInteroperabilityResponse or Common.V1.CheckInteroperabilityResponseType.</param>
+        /// <param name="value">An object used to populate the new instance. The type is expected to be OrganizationAuthenticationService.V1.CheckInteroperabilityResponse or Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType.</param>
         internal CheckInteroperabilityResponse(object value) {
             // The pattern order only chooses which V1 constructor runs. A full element is bound as
             // it is, while a bare content type is placed inside a new V1 global element.
             strategy = value switch
             {
                 OrganizationAuthenticationService.V1.CheckInteroperabilityResponse letter => new CheckInteroperabilityResponse.V1(letter),
-                Common.V1.CheckInteroperabilityResponseType content => new CheckInteroperabilityResponse.V1(content),
-                _ => throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.CheckInteroperabilityResponse or Common.V1.CheckInteroperabilityResponseType. Actual: '" + value.GetType().FullName + "'", "value")
+                Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType content => new CheckInteroperabilityResponse.V1(content),
+                _ => throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.CheckInteroperabilityResponse or Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType. Actual: '" + value.GetType().FullName + "'", "value")
             };
         }
 
@@ -283,11 +283,11 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         /// Creates a new instance of CheckInteroperabilityResponse bound to the content given.
         /// </summary>
         /// <param name="content">The <see cref="CheckInteroperabilityResponseType">CheckInteroperabilityResponse object</see> instance used to create the new instance.</param>
-        internal CheckInteroperabilityResponse(Common.CheckInteroperabilityResponseType content) {
+        internal CheckInteroperabilityResponse(Brivalor.Xsd.Common.CheckInteroperabilityResponseType content) {
             // Create returns another CheckInteroperabilityResponse, which is itself an
             // ICheckInteroperabilityResponse, so the strategy here is a wrapper around a wrapper.
             // A null content or a null letter leaves the strategy null.
-            strategy = Create(((IEnvelope)content)?.Letter);
+            strategy = Create(((Brivalor.Xsd.IEnvelope)content)?.Letter);
         }
         /// <summary>
         /// This exposes the base class Query through the interface, so callers holding only the
@@ -360,7 +360,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
             /// <summary>
             /// Instantiates a new instance of the V1 class binding it to the letter, whereby its type is determined based on the given content.
             /// </summary>
-            public V1(Common.V1.CheckInteroperabilityResponseType content) {
+            public V1(Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType content) {
                 // The content is placed inside a new V1 global element, so the letter's root name
                 // is always CheckInteroperabilityResponse.
                 this.letter = new OrganizationAuthenticationService.V1.CheckInteroperabilityResponse(content);
@@ -476,7 +476,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
                     try {
                         // Only the envelope's Letter is stored. If the value is not an IEnvelope
                         // the cast throws, and that is also only traced.
-                        letter.UserAgent=(Common.V1.UserAgentType)((IEnvelope)value)?.Letter;
+                        letter.UserAgent=(Brivalor.Xsd.Common.V1.UserAgentType)((Brivalor.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception ex) {
                         Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree());

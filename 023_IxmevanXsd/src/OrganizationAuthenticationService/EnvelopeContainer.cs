@@ -1,15 +1,15 @@
 namespace Ixmevan.Xsd.OrganizationAuthenticationService {
-  using Ixmevan.Xsd.Common;
+  using Brivalor.Xsd.Common;
 
   /// <summary>
   /// Contract for the ping reply envelope. Content exposes the wrapped PingResponseType, while
   /// SystemDateTime and UserAgent are shortcuts to members of that content, so setting either
   /// changes what Content returns.
   /// </summary>
-  public interface IPingResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
-    Ixmevan.Xsd.Common.PingResponseType Content { get; }
+  public interface IPingResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope {
+    Brivalor.Xsd.Common.PingResponseType Content { get; }
     System.DateTime SystemDateTime { get; set; }
-    Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
+    Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
     Xml.Schema.Linq.IXTyped Query { get; }
     /// <summary>
     /// Untyped is the raw XElement behind the typed view. Edits made through it show up in the
@@ -26,7 +26,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     Xml.Schema.Linq.XTypedElement Clone();
   }
 
-  public interface IRegisterOrganization : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
+  public interface IRegisterOrganization : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope {
     Ixmevan.Xsd.OrganizationAuthenticationContainer.RegisterOrganizationRequestType Content { get; }
     Ixmevan.Xsd.OrganizationAuthentication.OrganizationRegistrationType OrganizationRegistration { get; set; }
     Ixmevan.Xsd.OrganizationAuthenticationContainer.RequestContextType RequestContext { get; set; }
@@ -38,7 +38,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     Xml.Schema.Linq.XTypedElement Clone();
   }
 
-  public interface IRegisterOrganizationResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
+  public interface IRegisterOrganizationResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope {
     /// <summary>
     /// CertificateRequestID identifies a certificate request across the registration, sign and
     /// renew envelopes, so a response can be matched to the request that led to it.
@@ -55,7 +55,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     Xml.Schema.Linq.XTypedElement Clone();
   }
 
-  public interface IRenewCertificate : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
+  public interface IRenewCertificate : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope {
     string CertificateRequestID { get; set; }
     /// <summary>
     /// Renewal takes the base sign-request type, whereas ISignCertificate takes the derived
@@ -73,33 +73,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     Xml.Schema.Linq.XTypedElement Clone();
   }
 
-  public interface IRenewCertificateResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
-    Ixmevan.Xsd.OrganizationAuthentication.CertificateSignResponseType Certificate { get; set; }
-    string CertificateRequestID { get; set; }
-    Ixmevan.Xsd.OrganizationAuthenticationContainer.RenewCertificateResponseType Content { get; }
-    Ixmevan.Xsd.OrganizationAuthenticationContainer.ResponseContextType ResponseContext { get; set; }
-    Xml.Schema.Linq.IXTyped Query { get; }
-    System.Xml.Linq.XElement Untyped { get; set; }
-    void Save(string xmlFile);
-    void Save(System.IO.TextWriter tw);
-    void Save(System.Xml.XmlWriter xmlWriter);
-    Xml.Schema.Linq.XTypedElement Clone();
-  }
-
-  public interface ISignCertificate : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
-    string CertificateRequestID { get; set; }
-    Ixmevan.Xsd.OrganizationAuthentication.CertificateSignRequestType CertificateSignRequest { get; set; }
-    Ixmevan.Xsd.OrganizationAuthenticationContainer.SignCertificateRequestType Content { get; }
-    Ixmevan.Xsd.OrganizationAuthenticationContainer.RequestContextType RequestContext { get; set; }
-    Xml.Schema.Linq.IXTyped Query { get; }
-    System.Xml.Linq.XElement Untyped { get; set; }
-    void Save(string xmlFile);
-    void Save(System.IO.TextWriter tw);
-    void Save(System.Xml.XmlWriter xmlWriter);
-    Xml.Schema.Linq.XTypedElement Clone();
-  }
-
-  public interface ISignCertificateResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
+  public interface ISignCertificateResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Ixmevan.Xsd.IEnvelope {
     Ixmevan.Xsd.OrganizationAuthentication.CertificateSignResponseType Certificate { get; set; }
     string CertificateRequestID { get; set; }
     Ixmevan.Xsd.OrganizationAuthenticationContainer.SignCertificateResponseType Content { get; }
@@ -122,7 +96,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
   /// typed getter below matches one possible root element type, so in practice at most one of them
   /// holds a value for a given document; the rest stay null.
   /// </summary>
-  public interface IXRoot : Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope {
+  public interface IXRoot : Ixmevan.Xsd.IEnvelope {
     Ixmevan.Xsd.OrganizationAuthenticationService.CheckInteroperability CheckInteroperability { get; }
     Ixmevan.Xsd.OrganizationAuthenticationService.CheckInteroperabilityResponse CheckInteroperabilityResponse { get; }
     Ixmevan.Xsd.OrganizationAuthenticationService.GetResultFromOrganizationRegistration GetResultFromOrganizationRegistration { get; }

@@ -1,33 +1,5 @@
 namespace Ixmevan.Xsd.OrganizationAuthenticationService
 {
-		/// <summary>
-		/// A connectivity check: the service adds and subtracts the two operands and echoes the
-		/// umlaut string, so encoding and decimal handling can be compared on both sides.
-		/// </summary>
-		public interface ICheckInteroperability : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
-		{
-			Ixmevan.Xsd.Common.CheckInteroperabilityType Content { get; }
-			/// <summary>
-			/// Decimal keeps the operands exact, so the returned sum and difference can be compared
-			/// without rounding error, for example 1.1 plus 2.2 giving exactly 3.3.
-			/// </summary>
-			decimal FirstOperand { get; set; }
-			string MonitoringID { get; set; }
-			decimal SecondOperand { get; set; }
-			System.DateTime SystemDateTime { get; set; }
-			/// <summary>
-			/// This value must survive the round trip unchanged, which shows whether non-ASCII
-			/// characters are encoded correctly.
-			/// </summary>
-			string UmlautString { get; set; }
-			Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
-			Xml.Schema.Linq.IXTyped Query { get; }
-			System.Xml.Linq.XElement Untyped { get; set; }
-			void Save(string xmlFile);
-			void Save(System.IO.TextWriter tw);
-			void Save(System.Xml.XmlWriter xmlWriter);
-			Xml.Schema.Linq.XTypedElement Clone();
-		}
 		
 		public interface ICheckInteroperabilityResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
@@ -36,7 +8,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 			/// 2 giving 7.5, and SubtractionResult 3.5.
 			/// </summary>
 			decimal AdditionResult { get; set; }
-			Ixmevan.Xsd.Common.CheckInteroperabilityResponseType Content { get; }
+			Brivalor.Xsd.Common.CheckInteroperabilityResponseType Content { get; }
 			bool FirstOperandIsCorrect { get; set; }
 			decimal SubtractionResult { get; set; }
 			System.DateTime SystemDateTime { get; set; }
@@ -45,7 +17,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 			/// Reports whether the service received the umlaut string unchanged.
 			/// </summary>
 			bool UmlautStringIsCorrect { get; set; }
-			Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
+			Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			void Save(string xmlFile);
@@ -91,7 +63,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 		{
 			Ixmevan.Xsd.OrganizationAuthenticationContainer.OrganizationAuthenticationFaultType Content { get; }
 			Ixmevan.Xsd.OrganizationAuthenticationContainer.FaultContextType FaultContext { get; set; }
-			Ixmevan.Xsd.Common.FaultStateType FaultState { get; set; }
+			Brivalor.Xsd.Common.FaultStateType FaultState { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			void Save(string xmlFile);
@@ -105,10 +77,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 		/// </summary>
 		public interface IPing : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
-			Ixmevan.Xsd.Common.PingType Content { get; }
+			Brivalor.Xsd.Common.PingType Content { get; }
 			string MonitoringID { get; set; }
 			System.DateTime SystemDateTime { get; set; }
-			Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
+			Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
 			Xml.Schema.Linq.IXTyped Query { get; }
 			System.Xml.Linq.XElement Untyped { get; set; }
 			void Save(string xmlFile);

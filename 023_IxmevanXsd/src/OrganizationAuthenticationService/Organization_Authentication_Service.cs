@@ -92,7 +92,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
             set => strategy.FaultContext = value;
         }
 
-        public virtual Common.FaultStateType FaultState
+        public virtual Brivalor.Xsd.Common.FaultStateType FaultState
         {
             get => strategy.FaultState;
             set => strategy.FaultState = value;
@@ -207,14 +207,14 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
                 }
             }
 
-            public virtual Common.FaultStateType FaultState
+            public virtual Brivalor.Xsd.Common.FaultStateType FaultState
             {
-                get => Common.FaultStateType.Create(letter.FaultState);
+                get => Brivalor.Xsd.Common.FaultStateType.Create(letter.FaultState);
                 set
                 {
                     try
                     {
-                        letter.FaultState = (Common.V1.FaultStateType)(value == null ? null : ((IEnvelope)value).Letter);
+                        letter.FaultState = (Brivalor.Xsd.Common.V1.FaultStateType)(value == null ? null : ((Brivalor.Xsd.IEnvelope)value).Letter);
                     }
                     catch (Exception ex)
                     {
@@ -328,30 +328,30 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
         internal Ping(object value)
         {
             // Same dispatch as the fault wrapper: a V1 Ping element is wrapped as is, a
-            // Common.V1.PingType is wrapped in a new Ping element, and anything else throws.
+            // Brivalor.Xsd.Common.V1.PingType is wrapped in a new Ping element, and anything else throws.
             var letter = value as ServiceV1.Ping;
             if (letter != null)
             {
                 strategy = new V1(letter);
                 return;
             }
-            var content = value as Common.V1.PingType;
+            var content = value as Brivalor.Xsd.Common.V1.PingType;
             if (content != null)
             {
                 strategy = new V1(content);
                 return;
             }
-            throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.Ping or Common.V1.PingType. Actual: '" + value.GetType().FullName + "'", "value");
+            throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.Ping or Brivalor.Xsd.Common.V1.PingType. Actual: '" + value.GetType().FullName + "'", "value");
         }
 
-        internal Ping(Common.PingType content)
+        internal Ping(Brivalor.Xsd.Common.PingType content)
         {
             // A null content leaves strategy null, so every later member access throws a
             // NullReferenceException.
-            strategy = Create(content == null ? null : ((IEnvelope)content).Letter);
+            strategy = Create(content == null ? null : ((Brivalor.Xsd.IEnvelope)content).Letter);
         }
 
-        public virtual Common.PingType Content => strategy.Content;
+        public virtual Brivalor.Xsd.Common.PingType Content => strategy.Content;
 
         public virtual string MonitoringID
         {
@@ -365,7 +365,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
             set => strategy.SystemDateTime = value;
         }
 
-        public virtual Common.UserAgentType UserAgent
+        public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
         {
             get => strategy.UserAgent;
             set => strategy.UserAgent = value;
@@ -438,14 +438,14 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
                 this.letter = letter;
             }
 
-            public V1(Common.V1.PingType content)
+            public V1(Brivalor.Xsd.Common.V1.PingType content)
             {
                 // Builds a fresh Ping element from the given content rather than keeping the
                 // content object itself as the letter.
                 letter = new ServiceV1.Ping(content);
             }
 
-            public virtual Common.PingType Content => Common.PingType.Create(letter.Content);
+            public virtual Brivalor.Xsd.Common.PingType Content => Brivalor.Xsd.Common.PingType.Create(letter.Content);
 
             public virtual string MonitoringID
             {
@@ -484,18 +484,18 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
                 }
             }
 
-            public virtual Common.UserAgentType UserAgent
+            public virtual Brivalor.Xsd.Common.UserAgentType UserAgent
             {
                 // Each read makes a new wrapper; Create yields null when the element has no user
                 // agent only if it passes through null.
-                get => Common.UserAgentType.Create(letter.UserAgent);
+                get => Brivalor.Xsd.Common.UserAgentType.Create(letter.UserAgent);
                 set
                 {
                     try
                     {
                         // Null clears UserAgent; any other value must wrap a
-                        // Common.V1.UserAgentType letter or the cast fails and is only traced.
-                        letter.UserAgent = (Common.V1.UserAgentType)(value == null ? null : ((IEnvelope)value).Letter);
+                        // Brivalor.Xsd.Common.V1.UserAgentType letter or the cast fails and is only traced.
+                        letter.UserAgent = (Brivalor.Xsd.Common.V1.UserAgentType)(value == null ? null : ((Brivalor.Xsd.IEnvelope)value).Letter);
                     }
                     catch (Exception ex)
                     {

@@ -61,7 +61,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     /// Each read wraps the letter's content in a new wrapper, so two reads do not return the same
     /// instance.
     /// </summary>
-    public virtual Ixmevan.Xsd.Common.PingResponseType Content { get { return strategy.Content; } }
+    public virtual Brivalor.Xsd.Common.PingResponseType Content { get { return strategy.Content; } }
 
     /// <summary>
     /// Setting this goes through the V1 setter, which traces and swallows any exception. A failed
@@ -77,7 +77,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     /// The assigned wrapper is unwrapped to its letter. Null clears the element, and a letter of
     /// another version fails the cast silently.
     /// </summary>
-    public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent { 
+    public virtual Brivalor.Xsd.Common.UserAgentType UserAgent { 
       get { return strategy.UserAgent; }
       set { strategy.UserAgent = value; }
     }
@@ -134,12 +134,12 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     /// Both a whole message and its bare content type are accepted. The content type is placed
     /// inside a new V1 message.
     /// </summary>
-    internal PingResponse(object value)           { this.strategy = (value is OrganizationAuthenticationService.V1.PingResponse x) ? new V1(x) : (value is Common.V1.PingResponseType content) ? new V1(content) : throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.PingResponse or Common.V1.PingResponseType. Actual: '" + value.GetType().FullName + "'",nameof(value)); }
+    internal PingResponse(object value)           { this.strategy = (value is OrganizationAuthenticationService.V1.PingResponse x) ? new V1(x) : (value is Brivalor.Xsd.Common.V1.PingResponseType content) ? new V1(content) : throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.PingResponse or Brivalor.Xsd.Common.V1.PingResponseType. Actual: '" + value.GetType().FullName + "'",nameof(value)); }
     /// <summary>
     /// The strategy becomes another facade built from the content's letter. Null content leaves the
     /// strategy null, so later member access fails.
     /// </summary>
-    internal PingResponse(Common.PingResponseType content) { this.strategy = Create(((IEnvelope)content)?.Letter); }
+    internal PingResponse(Brivalor.Xsd.Common.PingResponseType content) { this.strategy = Create(((Brivalor.Xsd.IEnvelope)content)?.Letter); }
     /// <summary>
     /// This is the V1 strategy: a thin adapter over the V1 letter that the facade delegates to.
     /// </summary>
@@ -165,10 +165,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
       /// <summary>
       /// The content is put inside a new V1 message, not kept as a root element.
       /// </summary>
-      public V1(Ixmevan.Xsd.Common.V1.PingResponseType content) : this(new OrganizationAuthenticationService.V1.PingResponse(content)) { }
+      public V1(Brivalor.Xsd.Common.V1.PingResponseType content) : this(new OrganizationAuthenticationService.V1.PingResponse(content)) { }
       public static explicit operator V1(XElement xe) { return new V1((OrganizationAuthenticationService.V1.PingResponse)xe); }
       #region Property methods
-      public virtual Ixmevan.Xsd.Common.PingResponseType Content { get { return Ixmevan.Xsd.Common.PingResponseType.Create(letter.Content); } }
+      public virtual Brivalor.Xsd.Common.PingResponseType Content { get { return Brivalor.Xsd.Common.PingResponseType.Create(letter.Content); } }
       public virtual System.DateTime SystemDateTime { 
         get { return letter.SystemDateTime; }
         set { 
@@ -181,13 +181,13 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         }
       }
 
-      public virtual Ixmevan.Xsd.Common.UserAgentType UserAgent { 
-        get { return Ixmevan.Xsd.Common.UserAgentType.Create(letter.UserAgent); }
+      public virtual Brivalor.Xsd.Common.UserAgentType UserAgent { 
+        get { return Brivalor.Xsd.Common.UserAgentType.Create(letter.UserAgent); }
         set { 
           try {
             // The value is cast to the V1 user agent letter type. A wrapper of another version
             // throws InvalidCastException here, which is then swallowed.
-            letter.UserAgent = (Ixmevan.Xsd.Common.V1.UserAgentType)((IEnvelope)value)?.Letter; return;
+            letter.UserAgent = (Brivalor.Xsd.Common.V1.UserAgentType)((Brivalor.Xsd.IEnvelope)value)?.Letter; return;
           }
           catch(Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }
         }

@@ -185,15 +185,15 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         /// Hands out the schema object under the strategy, which typed setters elsewhere cast to a
         /// concrete V1 type.
         /// </summary>
-        object global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Letter {
+        object global::Ixmevan.Xsd.IEnvelope.Letter {
             get {
-                return ((global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope)this.strategy).Letter;
+                return ((global::Ixmevan.Xsd.IEnvelope)this.strategy).Letter;
             }
         }
 
-        global::Ixmevan.Xsd.OrganizationAuthenticationService.IxmevanVersion global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Version {
+        global::Ixmevan.Xsd.IxmevanVersion global::Ixmevan.Xsd.IEnvelope.Version {
             get {
-                return ((global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope)this.strategy).Version;
+                return ((global::Ixmevan.Xsd.IEnvelope)this.strategy).Version;
             }
         }
 
@@ -231,8 +231,8 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         /// Migration goes through the strategy; for V1 the result is a new outer wrapper around the
         /// same V1 strategy.
         /// </summary>
-        global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Migrate() {
-            return ((global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope)this.strategy).Migrate();
+        global::Ixmevan.Xsd.IEnvelope global::Ixmevan.Xsd.IEnvelope.Migrate() {
+            return ((global::Ixmevan.Xsd.IEnvelope)this.strategy).Migrate();
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -401,7 +401,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
             public override string ToString() {
                 return this.letter.ToString();
             }
-            object global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Letter {
+            object global::Ixmevan.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
@@ -410,9 +410,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
             /// <summary>
             /// Fixed to V1 whatever the content holds.
             /// </summary>
-            Ixmevan.Xsd.OrganizationAuthenticationService.IxmevanVersion Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Version {
+            Ixmevan.Xsd.IxmevanVersion Ixmevan.Xsd.IEnvelope.Version {
                 get {
-                    return global::Ixmevan.Xsd.OrganizationAuthenticationService.IxmevanVersion.V1;
+                    return global::Ixmevan.Xsd.IxmevanVersion.V1;
                 }
             }
 
@@ -450,7 +450,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
             /// Already the only version, so migration just wraps this object through the implicit
             /// operator and does not convert it.
             /// </summary>
-            global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Migrate() {
+            global::Ixmevan.Xsd.IEnvelope global::Ixmevan.Xsd.IEnvelope.Migrate() {
                 return (RenewCertificateResponse)this;
             }
 

@@ -167,15 +167,15 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         public override string ToString() {
             return this.strategy.ToString();
         }
-        object global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Letter {
+        object global::Ixmevan.Xsd.IEnvelope.Letter {
             get {
-                return ((global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope)this.strategy).Letter;
+                return ((global::Ixmevan.Xsd.IEnvelope)this.strategy).Letter;
             }
         }
 
-        global::Ixmevan.Xsd.OrganizationAuthenticationService.IxmevanVersion global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Version {
+        global::Ixmevan.Xsd.IxmevanVersion global::Ixmevan.Xsd.IEnvelope.Version {
             get {
-                return ((global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope)this.strategy).Version;
+                return ((global::Ixmevan.Xsd.IEnvelope)this.strategy).Version;
             }
         }
 
@@ -212,8 +212,8 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
         /// <summary>
         /// Migration goes through the strategy; for V1 it wraps the same V1 instance again.
         /// </summary>
-        global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Migrate() {
-            return ((global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope)this.strategy).Migrate();
+        global::Ixmevan.Xsd.IEnvelope global::Ixmevan.Xsd.IEnvelope.Migrate() {
+            return ((global::Ixmevan.Xsd.IEnvelope)this.strategy).Migrate();
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -361,7 +361,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
             public override string ToString() {
                 return this.letter.ToString();
             }
-            object global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Letter {
+            object global::Ixmevan.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
@@ -370,9 +370,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
             /// <summary>
             /// Fixed to V1.
             /// </summary>
-            Ixmevan.Xsd.OrganizationAuthenticationService.IxmevanVersion Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Version {
+            Ixmevan.Xsd.IxmevanVersion Ixmevan.Xsd.IEnvelope.Version {
                 get {
-                    return global::Ixmevan.Xsd.OrganizationAuthenticationService.IxmevanVersion.V1;
+                    return global::Ixmevan.Xsd.IxmevanVersion.V1;
                 }
             }
 
@@ -409,7 +409,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
             /// <summary>
             /// V1 is the only version, so this wraps the object and does not convert it.
             /// </summary>
-            global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope global::Ixmevan.Xsd.OrganizationAuthenticationService.IEnvelope.Migrate() {
+            global::Ixmevan.Xsd.IEnvelope global::Ixmevan.Xsd.IEnvelope.Migrate() {
                 return (SignCertificate)this;
             }
 

@@ -9,6 +9,6 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 		/// <summary>
 		/// Resolution goes through the shared LinqToXsdTypeManager instance set.
 		/// </summary>
-		public XmlTypeResolver() : base(LinqToXsdTypeManager.Instances) { }
+		public XmlTypeResolver() : base(LinqToXsdTypeManager.Instance) { }
 	}
 }

@@ -1,4 +1,4 @@
-namespace Ixmevan.Xsd.V1
+namespace Ixmevan.Data.V1
 {
     using System.Xml.Serialization;
 

@@ -9,7 +9,6 @@ namespace Brivalor.Xsd.Common.V1
     using System.Collections.Generic;
     using System.Xml.Linq;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     
     
     /// <summary>

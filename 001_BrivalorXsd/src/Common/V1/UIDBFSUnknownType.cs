@@ -9,7 +9,6 @@ namespace Brivalor.Xsd.Common.V1
     using System;
     using System.Xml.Xsl;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using Brivalor.Xsd.IncidentDeclarationService.V1;
 
     /// <summary>

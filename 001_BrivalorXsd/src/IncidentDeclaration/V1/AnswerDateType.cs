@@ -6,7 +6,6 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
-    using Xml.Schema.Linq.Extensions;
     using Xml.Schema.Linq;
     
     

@@ -46,7 +46,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
                 {
                     // The enum's ToString text is checked against the yes/no/unknown enumeration
                     // before it is written.
-                    SetElementWithValidation(DefaultXName, ((object)(value.ToString())), "Default", @global::Brivalor.Xsd.IncidentDeclaration.V1.YesNoUnknownTypeValidator.TypeDefinition);
+                    SetElementWithValidation(DefaultXName, ((object)(value.ToString())), "Default", global::Brivalor.Xsd.IncidentDeclaration.V1.YesNoUnknownTypeValidator.TypeDefinition);
                 }
             }
         }
@@ -80,7 +80,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
                 else
                 {
                     // Only the enum's name text is validated and stored.
-                    SetElementWithValidation(ValueXName, ((object)(value.ToString())), "Value", @global::Brivalor.Xsd.IncidentDeclaration.V1.YesNoUnknownTypeValidator.TypeDefinition);
+                    SetElementWithValidation(ValueXName, ((object)(value.ToString())), "Value", global::Brivalor.Xsd.IncidentDeclaration.V1.YesNoUnknownTypeValidator.TypeDefinition);
                 }
             }
         }

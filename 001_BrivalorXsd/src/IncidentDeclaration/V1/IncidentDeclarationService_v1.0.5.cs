@@ -10,7 +10,6 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     using Brivalor.Xsd.Common.V1;
     
     
@@ -93,7 +92,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
                 // The setter validates against IDType while the getter parses as a plain string.
                 // Unlike the Deliver... properties, there is no separate null branch here, so null
                 // is also passed to validation.
-                SetElementWithValidation(CompanyCaseIDXName, value, "CompanyCaseID", ((XmlSchemaSimpleType)(IDType.TypeDefinition)));
+                SetElementWithValidation(CompanyCaseIDXName, value, "CompanyCaseID", IDType.TypeDefinition);
             }
         }
         
@@ -107,7 +106,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
             {
                 // The setter is validated against IDType and the getter reads a plain string, the
                 // same as CompanyCaseID.
-                SetElementWithValidation(InsuranceCaseIDXName, value, "InsuranceCaseID", ((XmlSchemaSimpleType)(IDType.TypeDefinition)));
+                SetElementWithValidation(InsuranceCaseIDXName, value, "InsuranceCaseID", IDType.TypeDefinition);
             }
         }
         
@@ -121,7 +120,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
             {
                 // The setter is validated against IDType and the getter reads a plain string, the
                 // same as CompanyCaseID.
-                SetElementWithValidation(IncidentCaseIDXName, value, "IncidentCaseID", ((XmlSchemaSimpleType)(IDType.TypeDefinition)));
+                SetElementWithValidation(IncidentCaseIDXName, value, "IncidentCaseID", IDType.TypeDefinition);
             }
         }
         
@@ -318,7 +317,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
                 }
                 else
                 {
-                    SetElementWithValidation(DeliverCustomerIdentityXName, value, "DeliverCustomerIdentity", ((XmlSchemaSimpleType)(NotEmptyStringType.TypeDefinition)));
+                    SetElementWithValidation(DeliverCustomerIdentityXName, value, "DeliverCustomerIdentity", NotEmptyStringType.TypeDefinition);
                 }
             }
         }
@@ -344,7 +343,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
                 }
                 else
                 {
-                    SetElementWithValidation(DeliverContractIdentityXName, value, "DeliverContractIdentity", ((XmlSchemaSimpleType)(NotEmptyStringType.TypeDefinition)));
+                    SetElementWithValidation(DeliverContractIdentityXName, value, "DeliverContractIdentity", NotEmptyStringType.TypeDefinition);
                 }
             }
         }
@@ -476,7 +475,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
                 // The enum member name from ToString is what goes into the XML. It is checked
                 // against the ResponseCodeAAwRTypeValidator definition, so renaming an enum member
                 // changes the written token and can make validation fail.
-                SetElementWithValidation(CodeXName, value.ToString(), "Code", ((XmlSchemaSimpleType)(ResponseCodeAAwRTypeValidator.TypeDefinition)));
+                SetElementWithValidation(CodeXName, value.ToString(), "Code", ResponseCodeAAwRTypeValidator.TypeDefinition);
             }
         }
         

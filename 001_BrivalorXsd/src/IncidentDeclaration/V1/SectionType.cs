@@ -33,7 +33,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
                 {
                     // A non-null heading is validated against IDType's definition before it is
                     // stored.
-                    SetElementWithValidation(HeadingXName, ((object)(value)), "Heading", @global::Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
+                    SetElementWithValidation(HeadingXName, ((object)(value)), "Heading", global::Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
                 }
             }
         }

@@ -1,7 +1,7 @@
 namespace Brivalor.Xsd.IncidentDeclarationService.V1 {
     using System;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Collections.Generic;
     

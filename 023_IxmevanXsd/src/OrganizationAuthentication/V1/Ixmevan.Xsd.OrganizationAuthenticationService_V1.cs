@@ -301,9 +301,9 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1 {
         /// <summary> 
         ///Gets or sets the typed value of the underlying XElement, when the type of the underlying XElement is &apos;DelegateType&apos;.
         ///</summary>
-        public virtual Ixmevan.Xsd.Common.V1.DelegateType Company {
+        public virtual Brivalor.Xsd.Common.V1.DelegateType Company {
             get {
-                return ((Ixmevan.Xsd.Common.V1.DelegateType)(this.GetElement(CompanyXName)));
+                return ((Brivalor.Xsd.Common.V1.DelegateType)(this.GetElement(CompanyXName)));
             }
             set {
                 // The child is a typed element and is stored as-is, with no simple-type validation
@@ -359,7 +359,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1 {
         private static void BuildElementDictionary() {
             // The types recorded here let the type manager wrap each child as DelegateType or
             // ContactPersonType when it is read.
-            localElementDictionary.Add(CompanyXName, typeof(Ixmevan.Xsd.Common.V1.DelegateType));
+            localElementDictionary.Add(CompanyXName, typeof(Brivalor.Xsd.Common.V1.DelegateType));
             localElementDictionary.Add(ContactPersonXName, typeof(Ixmevan.Xsd.OrganizationAuthentication.V1.ContactPersonType));
         }
         
@@ -442,7 +442,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1 {
             set {
                 // The check here uses the NotEmptyStringType from the Common namespace, not the
                 // one declared in this file. Both require at least one character.
-                this.SetElementWithValidation(NameXName, value,"Name", Ixmevan.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
+                this.SetElementWithValidation(NameXName, value,"Name", Brivalor.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
             }
         }
         
@@ -460,7 +460,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1 {
                     this.SetElement(DepartmentXName, null, XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.String).Datatype);
                     return;
                 }
-                this.SetElementWithValidation(DepartmentXName, value,"Department", Ixmevan.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
+                this.SetElementWithValidation(DepartmentXName, value,"Department", Brivalor.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
             }
         }
         

@@ -8,7 +8,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1 {
     using System.ComponentModel;
     using Ixmevan.Xsd;
     using Ixmevan.Xsd.OrganizationAuthenticationService.V1;
-    using Ixmevan.Xsd.Common.V1;
+    using Brivalor.Xsd.Common.V1;
     
     
     /// <summary>

@@ -161,9 +161,9 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1
       set { base.SetElementWithValidation(CompanyUIDBFSXName, value, "CompanyUIDBFS", UIDBFSType.TypeDefinition); }
     }
 
-    public virtual Ixmevan.Xsd.Common.V1.CompanyNameType CompanyName
+    public virtual Brivalor.Xsd.Common.V1.CompanyNameType CompanyName
     {
-      get { return ((Ixmevan.Xsd.Common.V1.CompanyNameType)(base.GetElement(CompanyNameXName))); }
+      get { return ((Brivalor.Xsd.Common.V1.CompanyNameType)(base.GetElement(CompanyNameXName))); }
       set { base.SetElement(CompanyNameXName, value); }
     }
 
@@ -212,7 +212,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1
     {
       localElementDictionary.Add(InstitutionXName, typeof(InstitutionsType));
       localElementDictionary.Add(CompanyUIDBFSXName, typeof(string));
-      localElementDictionary.Add(CompanyNameXName, typeof(Ixmevan.Xsd.Common.V1.CompanyNameType));
+      localElementDictionary.Add(CompanyNameXName, typeof(Brivalor.Xsd.Common.V1.CompanyNameType));
       localElementDictionary.Add(CompanyContactPersonXName, typeof(ContactPersonType));
       localElementDictionary.Add(AuthorizedForXName, typeof(AuthorizedForCompanyType));
     }

@@ -91,11 +91,11 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1 {
                 return XTypedServices.ParseValue<string>(base.GetElement(SwissdecStandardXName), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
-                // The value is validated against Ixmevan.Xsd.Common.V1.NotEmptyStringType, which
+                // The value is validated against Brivalor.Xsd.Common.V1.NotEmptyStringType, which
                 // is named with its full namespace here. CertificateSignResponseType instead uses
                 // NotEmptyStringType resolved from its own namespace, so the two validate against
                 // whichever types those names resolve to.
-                base.SetElementWithValidation(SwissdecStandardXName, value, "SwissdecStandard", Ixmevan.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
+                base.SetElementWithValidation(SwissdecStandardXName, value, "SwissdecStandard", Brivalor.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
             }
         }
         
@@ -115,7 +115,7 @@ namespace Ixmevan.Xsd.OrganizationAuthentication.V1 {
             set {
                 // The value is validated against the same fully qualified NotEmptyStringType as
                 // SwissdecStandard before it is written.
-                base.SetElementWithValidation(SwissdecDomainNameXName, value, "SwissdecDomainName", Ixmevan.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
+                base.SetElementWithValidation(SwissdecDomainNameXName, value, "SwissdecDomainName", Brivalor.Xsd.Common.V1.NotEmptyStringType.TypeDefinition);
             }
         }
         

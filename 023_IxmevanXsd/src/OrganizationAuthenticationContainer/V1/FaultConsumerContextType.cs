@@ -38,12 +38,12 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
 		#endregion
 		
 		#region Typed Properties
-		public virtual Ixmevan.Xsd.Common.V1.UserAgentType UserAgent
+		public virtual Brivalor.Xsd.Common.V1.UserAgentType UserAgent
 		{
 			get
 			{
 				// Returns null when no UserAgent child is present.
-				return ((Ixmevan.Xsd.Common.V1.UserAgentType)(this.GetElement(UserAgentXName)));
+				return ((Brivalor.Xsd.Common.V1.UserAgentType)(this.GetElement(UserAgentXName)));
 			}
 			set
 			{
@@ -89,7 +89,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
 				// Unlike OrganizationName, this setter validates against the shared IDType
 				// definition rather than plain xs:string, so a value outside that type is rejected
 				// at assignment.
-				this.SetElementWithValidation(ResponseIDXName, value, "ResponseID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+				this.SetElementWithValidation(ResponseIDXName, value, "ResponseID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 			}
 		}
 		
@@ -102,16 +102,16 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
 			set
 			{
 				// Validated against the same IDType as ResponseID.
-				this.SetElementWithValidation(RequestIDXName, value, "RequestID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+				this.SetElementWithValidation(RequestIDXName, value, "RequestID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 			}
 		}
 		
-		public virtual Ixmevan.Xsd.Common.V1.EmptyType TestCase
+		public virtual Brivalor.Xsd.Common.V1.EmptyType TestCase
 		{
 			get
 			{
 				// An empty marker element; its presence, not its content, carries the meaning.
-				return ((Ixmevan.Xsd.Common.V1.EmptyType)(this.GetElement(TestCaseXName)));
+				return ((Brivalor.Xsd.Common.V1.EmptyType)(this.GetElement(TestCaseXName)));
 			}
 			set
 			{
@@ -234,12 +234,12 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
 		/// </summary>
 		private static void BuildElementDictionary()
 		{
-			localElementDictionary.Add(UserAgentXName, typeof(Ixmevan.Xsd.Common.V1.UserAgentType));
+			localElementDictionary.Add(UserAgentXName, typeof(Brivalor.Xsd.Common.V1.UserAgentType));
 			localElementDictionary.Add(OrganizationNameXName, typeof(string));
 			localElementDictionary.Add(TransmissionDateXName, typeof(System.DateTime));
 			localElementDictionary.Add(ResponseIDXName, typeof(string));
 			localElementDictionary.Add(RequestIDXName, typeof(string));
-			localElementDictionary.Add(TestCaseXName, typeof(Ixmevan.Xsd.Common.V1.EmptyType));
+			localElementDictionary.Add(TestCaseXName, typeof(Brivalor.Xsd.Common.V1.EmptyType));
 		}
 
 		static FaultConsumerContextType()

@@ -39,7 +39,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
             {
                 // The value is checked against IDType's definition before it is stored; a value
                 // outside that type's restrictions is rejected instead of written.
-                base.SetElementWithValidation(CertificateRequestIDXName, value, "CertificateRequestID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+                base.SetElementWithValidation(CertificateRequestIDXName, value, "CertificateRequestID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
             }
         }
         

@@ -37,7 +37,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
             {
                 // Setting the ID validates against IDType, while reading only parses xs:string, so
                 // a received ID is returned as-is without that check.
-                base.SetElementWithValidation(CertificateRequestIDXName, value, "CertificateRequestID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+                base.SetElementWithValidation(CertificateRequestIDXName, value, "CertificateRequestID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
             }
         }
         

@@ -182,7 +182,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
         /// Backing list for the repeating Delegate element. It stays null until first read or set.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private XTypedList<Ixmevan.Xsd.Common.V1.DelegateType> DelegateField;
+        private XTypedList<Brivalor.Xsd.Common.V1.DelegateType> DelegateField;
         
         private static readonly XName xName = ((XName)(XName.Get("ConsumerSuccessType", "http://www.swissdec.ch/schema/oa/20190301/OrganizationAuthenticationContainer")));
         
@@ -206,18 +206,18 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
         public ConsumerSuccessType() {
         }
         
-        public virtual Ixmevan.Xsd.Common.V1.CompanyNameType CompanyName {
+        public virtual Brivalor.Xsd.Common.V1.CompanyNameType CompanyName {
             get {
-                return ((Ixmevan.Xsd.Common.V1.CompanyNameType)(GetElement(ConsumerSuccessType.CompanyNameXName)));
+                return ((Brivalor.Xsd.Common.V1.CompanyNameType)(GetElement(ConsumerSuccessType.CompanyNameXName)));
             }
             set {
                 SetElement(ConsumerSuccessType.CompanyNameXName, value);
             }
         }
         
-        public virtual Ixmevan.Xsd.Common.V1.AddressType CompanyAddress {
+        public virtual Brivalor.Xsd.Common.V1.AddressType CompanyAddress {
             get {
-                return ((Ixmevan.Xsd.Common.V1.AddressType)(GetElement(ConsumerSuccessType.CompanyAddressXName)));
+                return ((Brivalor.Xsd.Common.V1.AddressType)(GetElement(ConsumerSuccessType.CompanyAddressXName)));
             }
             set {
                 SetElement(ConsumerSuccessType.CompanyAddressXName, value);
@@ -266,10 +266,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
         /// The list wrapper is created on first read and cached, so repeated reads return the same
         /// list, bound to this element under DelegateXName.
         /// </summary>
-        public virtual IList<Ixmevan.Xsd.Common.V1.DelegateType> Delegate {
+        public virtual IList<Brivalor.Xsd.Common.V1.DelegateType> Delegate {
             get {
                 if ((this.DelegateField == null)) {
-                    this.DelegateField = new XTypedList<Ixmevan.Xsd.Common.V1.DelegateType>(this, Ixmevan.Xsd.OrganizationAuthenticationService.V1.LinqToXsdTypeManager.Instance, ConsumerSuccessType.DelegateXName);
+                    this.DelegateField = new XTypedList<Brivalor.Xsd.Common.V1.DelegateType>(this, Ixmevan.Xsd.OrganizationAuthenticationService.V1.LinqToXsdTypeManager.Instance, ConsumerSuccessType.DelegateXName);
                 }
                 return this.DelegateField;
             }
@@ -283,7 +283,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
                     // With no cached wrapper, Initialize builds one from the given items.
                     // Otherwise SetList replaces the contents of the existing wrapper.
                     if ((this.DelegateField == null)) {
-                        this.DelegateField = XTypedList<Ixmevan.Xsd.Common.V1.DelegateType>.Initialize(this, Ixmevan.Xsd.OrganizationAuthenticationService.V1.LinqToXsdTypeManager.Instance, value, ConsumerSuccessType.DelegateXName);
+                        this.DelegateField = XTypedList<Brivalor.Xsd.Common.V1.DelegateType>.Initialize(this, Ixmevan.Xsd.OrganizationAuthenticationService.V1.LinqToXsdTypeManager.Instance, value, ConsumerSuccessType.DelegateXName);
                     }
                     else {
                         XTypedServices.SetList(this.DelegateField, value);
@@ -336,14 +336,14 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
         /// object. A child left out here is not mapped to a typed class.
         /// </summary>
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(ConsumerSuccessType.CompanyNameXName, typeof(Ixmevan.Xsd.Common.V1.CompanyNameType));
-            localElementDictionary.Add(ConsumerSuccessType.CompanyAddressXName, typeof(Ixmevan.Xsd.Common.V1.AddressType));
+            localElementDictionary.Add(ConsumerSuccessType.CompanyNameXName, typeof(Brivalor.Xsd.Common.V1.CompanyNameType));
+            localElementDictionary.Add(ConsumerSuccessType.CompanyAddressXName, typeof(Brivalor.Xsd.Common.V1.AddressType));
             // Simple-content elements are registered with their CLR value type, string here and
             // int below, rather than with a typed element class.
             localElementDictionary.Add(ConsumerSuccessType.CompanyUIDBFSXName, typeof(string));
             localElementDictionary.Add(ConsumerSuccessType.QualityLevelXName, typeof(int));
             localElementDictionary.Add(ConsumerSuccessType.InstitutionContactPersonXName, typeof(Ixmevan.Xsd.OrganizationAuthentication.V1.ContactPersonType));
-            localElementDictionary.Add(ConsumerSuccessType.DelegateXName, typeof(Ixmevan.Xsd.Common.V1.DelegateType));
+            localElementDictionary.Add(ConsumerSuccessType.DelegateXName, typeof(Brivalor.Xsd.Common.V1.DelegateType));
         }
         
         ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -409,9 +409,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
         /// <summary>
         /// Comment is typed as NotificationsType, a complex type, not a plain string.
         /// </summary>
-        public virtual Ixmevan.Xsd.Common.V1.NotificationsType Comment {
+        public virtual Brivalor.Xsd.Common.V1.NotificationsType Comment {
             get {
-                return ((Ixmevan.Xsd.Common.V1.NotificationsType)(GetElement(ProcessingType.CommentXName)));
+                return ((Brivalor.Xsd.Common.V1.NotificationsType)(GetElement(ProcessingType.CommentXName)));
             }
             set {
                 SetElement(ProcessingType.CommentXName, value);
@@ -458,7 +458,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
             // ExpectedAvailability is registered as DateTime, the value type behind the nullable
             // property.
             localElementDictionary.Add(ProcessingType.ExpectedAvailabilityXName, typeof(System.DateTime));
-            localElementDictionary.Add(ProcessingType.CommentXName, typeof(Ixmevan.Xsd.Common.V1.NotificationsType));
+            localElementDictionary.Add(ProcessingType.CommentXName, typeof(Brivalor.Xsd.Common.V1.NotificationsType));
         }
         
         ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -521,7 +521,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
             set {
                 // The setter checks the value against IDType, but the getter parses the element as
                 // a plain xs:string, so reading accepts text that this setter would reject.
-                SetElementWithValidation(SignCertificateRequestType.CertificateRequestIDXName, value, "CertificateRequestID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+                SetElementWithValidation(SignCertificateRequestType.CertificateRequestIDXName, value, "CertificateRequestID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
             }
         }
         

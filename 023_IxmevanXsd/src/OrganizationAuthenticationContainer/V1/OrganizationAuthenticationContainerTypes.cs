@@ -83,18 +83,18 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		public RequestContextType() {
 		}
 		
-		public virtual Ixmevan.Xsd.Common.V1.UserAgentType UserAgent {
+		public virtual Brivalor.Xsd.Common.V1.UserAgentType UserAgent {
 			get {
-				return ((Ixmevan.Xsd.Common.V1.UserAgentType)(GetElement(RequestContextType.UserAgentXName)));
+				return ((Brivalor.Xsd.Common.V1.UserAgentType)(GetElement(RequestContextType.UserAgentXName)));
 			}
 			set {
 				SetElement(RequestContextType.UserAgentXName, value);
 			}
 		}
 		
-		public virtual Ixmevan.Xsd.Common.V1.CompanyNameType CompanyName {
+		public virtual Brivalor.Xsd.Common.V1.CompanyNameType CompanyName {
 			get {
-				return ((Ixmevan.Xsd.Common.V1.CompanyNameType)(GetElement(RequestContextType.CompanyNameXName)));
+				return ((Brivalor.Xsd.Common.V1.CompanyNameType)(GetElement(RequestContextType.CompanyNameXName)));
 			}
 			set {
 				SetElement(RequestContextType.CompanyNameXName, value);
@@ -124,23 +124,23 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 				// RequestID is checked against the IDType restriction when set, but it is read
 				// back as an unrestricted string, so a value already present in parsed XML is
 				// never checked on read.
-				SetElementWithValidation(RequestContextType.RequestIDXName, value, "RequestID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+				SetElementWithValidation(RequestContextType.RequestIDXName, value, "RequestID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 			}
 		}
 		
-		public virtual Ixmevan.Xsd.Common.V1.LanguageCodeType LanguageCode {
+		public virtual Brivalor.Xsd.Common.V1.LanguageCodeType LanguageCode {
 			get {
 				// This getter has no null branch. If LanguageCode is absent, the parsed string is
 				// passed to Enum.Parse as it is, and that call throws if the string is null.
 				XElement value = GetElement(RequestContextType.LanguageCodeXName);
 				// Enum.Parse is case-sensitive, so the stored token must match an enum member name
 				// exactly. A token that names no member makes Enum.Parse throw ArgumentException.
-				return (Ixmevan.Xsd.Common.V1.LanguageCodeType) Enum.Parse(typeof(Ixmevan.Xsd.Common.V1.LanguageCodeType), XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype));
+				return (Brivalor.Xsd.Common.V1.LanguageCodeType) Enum.Parse(typeof(Brivalor.Xsd.Common.V1.LanguageCodeType), XTypedServices.ParseValue<string>(value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype));
 			}
 			set {
 				// value.ToString() writes the enum member name, which is what the getter parses
 				// back. Renaming an enum member changes the text written to the XML.
-				SetElementWithValidation(RequestContextType.LanguageCodeXName, value.ToString(), "LanguageCode", Ixmevan.Xsd.Common.V1.LanguageCodeTypeValidator.TypeDefinition);
+				SetElementWithValidation(RequestContextType.LanguageCodeXName, value.ToString(), "LanguageCode", Brivalor.Xsd.Common.V1.LanguageCodeTypeValidator.TypeDefinition);
 			}
 		}
 		
@@ -148,9 +148,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		///  Optional empty element to signal that the transmitted data is used for OpenGovement
 		///                 client/servlet testing.
 		/// </summary>
-		public virtual Ixmevan.Xsd.Common.V1.EmptyType TestCase {
+		public virtual Brivalor.Xsd.Common.V1.EmptyType TestCase {
 			get {
-				return ((Ixmevan.Xsd.Common.V1.EmptyType)(GetElement(RequestContextType.TestCaseXName)));
+				return ((Brivalor.Xsd.Common.V1.EmptyType)(GetElement(RequestContextType.TestCaseXName)));
 			}
 			// TestCase is a presence flag. Setting any EmptyType instance adds the element, and
 			// null takes it away; the element carries no content of its own.
@@ -174,7 +174,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 					SetElement(RequestContextType.MonitoringIDXName, null, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 				}
 				else {
-					SetElementWithValidation(RequestContextType.MonitoringIDXName, value, "MonitoringID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+					SetElementWithValidation(RequestContextType.MonitoringIDXName, value, "MonitoringID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 				}
 			}
 		}
@@ -223,12 +223,12 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		/// element is stored as text and turned into the enum only in the property getter.
 		/// </summary>
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(RequestContextType.UserAgentXName, typeof(Ixmevan.Xsd.Common.V1.UserAgentType));
-			localElementDictionary.Add(RequestContextType.CompanyNameXName, typeof(Ixmevan.Xsd.Common.V1.CompanyNameType));
+			localElementDictionary.Add(RequestContextType.UserAgentXName, typeof(Brivalor.Xsd.Common.V1.UserAgentType));
+			localElementDictionary.Add(RequestContextType.CompanyNameXName, typeof(Brivalor.Xsd.Common.V1.CompanyNameType));
 			localElementDictionary.Add(RequestContextType.TransmissionDateXName, typeof(System.DateTime));
 			localElementDictionary.Add(RequestContextType.RequestIDXName, typeof(string));
 			localElementDictionary.Add(RequestContextType.LanguageCodeXName, typeof(string));
-			localElementDictionary.Add(RequestContextType.TestCaseXName, typeof(Ixmevan.Xsd.Common.V1.EmptyType));
+			localElementDictionary.Add(RequestContextType.TestCaseXName, typeof(Brivalor.Xsd.Common.V1.EmptyType));
 			localElementDictionary.Add(RequestContextType.MonitoringIDXName, typeof(string));
 		}
 		
@@ -307,9 +307,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		public ResponseContextType() {
 		}
 		
-		public virtual Ixmevan.Xsd.Common.V1.UserAgentType UserAgent {
+		public virtual Brivalor.Xsd.Common.V1.UserAgentType UserAgent {
 			get {
-				return ((Ixmevan.Xsd.Common.V1.UserAgentType)(GetElement(ResponseContextType.UserAgentXName)));
+				return ((Brivalor.Xsd.Common.V1.UserAgentType)(GetElement(ResponseContextType.UserAgentXName)));
 			}
 			set {
 				SetElement(ResponseContextType.UserAgentXName, value);
@@ -345,7 +345,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 			set {
 				// Both IDs are checked against IDType on write only. A response built from parsed
 				// XML can still hold IDs that this setter would reject.
-				SetElementWithValidation(ResponseContextType.ResponseIDXName, value, "ResponseID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+				SetElementWithValidation(ResponseContextType.ResponseIDXName, value, "ResponseID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 			}
 		}
 		
@@ -354,7 +354,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 				return XTypedServices.ParseValue<string>(GetElement(ResponseContextType.RequestIDXName), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetElementWithValidation(ResponseContextType.RequestIDXName, value, "RequestID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+				SetElementWithValidation(ResponseContextType.RequestIDXName, value, "RequestID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 			}
 		}
 		
@@ -362,9 +362,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		///  Optional empty element to signal that the transmitted data is used for OpenGovernement
 		///                 client/servlert testing;
 		/// </summary>
-		public virtual Ixmevan.Xsd.Common.V1.EmptyType TestCase {
+		public virtual Brivalor.Xsd.Common.V1.EmptyType TestCase {
 			get {
-				return ((Ixmevan.Xsd.Common.V1.EmptyType)(GetElement(ResponseContextType.TestCaseXName)));
+				return ((Brivalor.Xsd.Common.V1.EmptyType)(GetElement(ResponseContextType.TestCaseXName)));
 			}
 			set {
 				SetElement(ResponseContextType.TestCaseXName, value);
@@ -408,12 +408,12 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		/// or parsing type.
 		/// </summary>
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(ResponseContextType.UserAgentXName, typeof(Ixmevan.Xsd.Common.V1.UserAgentType));
+			localElementDictionary.Add(ResponseContextType.UserAgentXName, typeof(Brivalor.Xsd.Common.V1.UserAgentType));
 			localElementDictionary.Add(ResponseContextType.InstitutionNameXName, typeof(string));
 			localElementDictionary.Add(ResponseContextType.TransmissionDateXName, typeof(System.DateTime));
 			localElementDictionary.Add(ResponseContextType.ResponseIDXName, typeof(string));
 			localElementDictionary.Add(ResponseContextType.RequestIDXName, typeof(string));
-			localElementDictionary.Add(ResponseContextType.TestCaseXName, typeof(Ixmevan.Xsd.Common.V1.EmptyType));
+			localElementDictionary.Add(ResponseContextType.TestCaseXName, typeof(Brivalor.Xsd.Common.V1.EmptyType));
 		}
 		
 		ContentModelEntity IXMetaData.GetContentModel() {
@@ -490,9 +490,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		public FaultContextType() {
 		}
 		
-		public virtual Ixmevan.Xsd.Common.V1.UserAgentType UserAgent {
+		public virtual Brivalor.Xsd.Common.V1.UserAgentType UserAgent {
 			get {
-				return ((Ixmevan.Xsd.Common.V1.UserAgentType)(GetElement(FaultContextType.UserAgentXName)));
+				return ((Brivalor.Xsd.Common.V1.UserAgentType)(GetElement(FaultContextType.UserAgentXName)));
 			}
 			set {
 				SetElement(FaultContextType.UserAgentXName, value);
@@ -526,7 +526,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 			set {
 				// The IDType facets are enforced only when a value is assigned through this
 				// setter.
-				SetElementWithValidation(FaultContextType.ResponseIDXName, value, "ResponseID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+				SetElementWithValidation(FaultContextType.ResponseIDXName, value, "ResponseID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 			}
 		}
 		
@@ -535,7 +535,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 				return XTypedServices.ParseValue<string>(GetElement(FaultContextType.RequestIDXName), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
 			}
 			set {
-				SetElementWithValidation(FaultContextType.RequestIDXName, value, "RequestID", Ixmevan.Xsd.Common.V1.IDType.TypeDefinition);
+				SetElementWithValidation(FaultContextType.RequestIDXName, value, "RequestID", Brivalor.Xsd.Common.V1.IDType.TypeDefinition);
 			}
 		}
 		
@@ -543,9 +543,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		///  Optional empty element to signal that the transmitted data is used for OpenGovernment
 		///                 client/servlert testing;
 		/// </summary>
-		public virtual Ixmevan.Xsd.Common.V1.EmptyType TestCase {
+		public virtual Brivalor.Xsd.Common.V1.EmptyType TestCase {
 			get {
-				return ((Ixmevan.Xsd.Common.V1.EmptyType)(GetElement(FaultContextType.TestCaseXName)));
+				return ((Brivalor.Xsd.Common.V1.EmptyType)(GetElement(FaultContextType.TestCaseXName)));
 			}
 			set {
 				// A null value takes the TestCase flag away, and any instance sets it.
@@ -590,12 +590,12 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1 {
 		/// namespace-qualified XName.
 		/// </summary>
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(FaultContextType.UserAgentXName, typeof(Ixmevan.Xsd.Common.V1.UserAgentType));
+			localElementDictionary.Add(FaultContextType.UserAgentXName, typeof(Brivalor.Xsd.Common.V1.UserAgentType));
 			localElementDictionary.Add(FaultContextType.OrganizationNameXName, typeof(string));
 			localElementDictionary.Add(FaultContextType.TransmissionDateXName, typeof(System.DateTime));
 			localElementDictionary.Add(FaultContextType.ResponseIDXName, typeof(string));
 			localElementDictionary.Add(FaultContextType.RequestIDXName, typeof(string));
-			localElementDictionary.Add(FaultContextType.TestCaseXName, typeof(Ixmevan.Xsd.Common.V1.EmptyType));
+			localElementDictionary.Add(FaultContextType.TestCaseXName, typeof(Brivalor.Xsd.Common.V1.EmptyType));
 		}
 		
 		ContentModelEntity IXMetaData.GetContentModel() {

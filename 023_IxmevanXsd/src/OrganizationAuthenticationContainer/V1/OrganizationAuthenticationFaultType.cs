@@ -64,9 +64,9 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
         /// <summary>
         /// Gets or sets the value of the <c>{http://www.swissdec.ch/schema/oa/20190301/OrganizationAuthenticationContainer}FaultState</c> child element.
         /// </summary>
-        public virtual Ixmevan.Xsd.Common.V1.FaultStateType FaultState
+        public virtual Brivalor.Xsd.Common.V1.FaultStateType FaultState
         {
-            get { return (Ixmevan.Xsd.Common.V1.FaultStateType)GetElement(FaultStateXName); }
+            get { return (Brivalor.Xsd.Common.V1.FaultStateType)GetElement(FaultStateXName); }
             // FaultState uses the type from the common namespace, so it is shared with other
             // message families built on it.
             set { SetElement(FaultStateXName, value); }
@@ -117,7 +117,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
             // Each name is added once; a duplicate key would make Add throw in the static
             // constructor.
             localElementDictionary.Add(FaultContextXName, typeof(FaultContextType));
-            localElementDictionary.Add(FaultStateXName, typeof(Ixmevan.Xsd.Common.V1.FaultStateType));
+            localElementDictionary.Add(FaultStateXName, typeof(Brivalor.Xsd.Common.V1.FaultStateType));
         }
 
         static OrganizationAuthenticationFaultType()

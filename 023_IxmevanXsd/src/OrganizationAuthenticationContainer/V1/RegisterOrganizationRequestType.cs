@@ -9,7 +9,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
     using System.Collections.Generic;
     using Ixmevan.Xsd.OrganizationAuthenticationService.V1;
     using Ixmevan.Xsd.OrganizationAuthentication.V1;
-    using Ixmevan.Xsd.Common.V1;
+    using Brivalor.Xsd.Common.V1;
     using Xml.Schema.Linq;
 
     /// <summary>

@@ -74,7 +74,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
             get { return XTypedServices.ParseValue<string>(GetElement(CertificateRequestIDXName), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype); }
             // Values set here must satisfy IDType and are rejected otherwise; the getter reads the
             // content as plain xs:string without that check.
-            set { SetElementWithValidation(CertificateRequestIDXName, value, nameof(CertificateRequestID), Ixmevan.Xsd.Common.V1.IDType.TypeDefinition); }
+            set { SetElementWithValidation(CertificateRequestIDXName, value, nameof(CertificateRequestID), Brivalor.Xsd.Common.V1.IDType.TypeDefinition); }
         }
 
         /// <summary>

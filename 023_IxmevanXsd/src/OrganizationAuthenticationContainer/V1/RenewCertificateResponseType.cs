@@ -74,7 +74,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
             get { return XTypedServices.ParseValue<string>(GetElement(CertificateRequestIDXName), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype); }
             // Setting validates against IDType and throws on a non-matching value, while reading
             // treats the content as plain xs:string.
-            set { SetElementWithValidation(CertificateRequestIDXName, value, nameof(CertificateRequestID), Ixmevan.Xsd.Common.V1.IDType.TypeDefinition); }
+            set { SetElementWithValidation(CertificateRequestIDXName, value, nameof(CertificateRequestID), Brivalor.Xsd.Common.V1.IDType.TypeDefinition); }
         }
 
         /// <summary>

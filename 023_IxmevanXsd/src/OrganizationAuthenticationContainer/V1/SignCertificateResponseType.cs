@@ -80,7 +80,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
             get { return XTypedServices.ParseValue<string>(GetElement(CertificateRequestIDXName), XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype); }
             // The getter reads plain xs:string, but the setter checks the value against IDType, so
             // a value read from a document can fail when written back.
-            set { SetElementWithValidation(CertificateRequestIDXName, value, nameof(CertificateRequestID), Ixmevan.Xsd.Common.V1.IDType.TypeDefinition); }
+            set { SetElementWithValidation(CertificateRequestIDXName, value, nameof(CertificateRequestID), Brivalor.Xsd.Common.V1.IDType.TypeDefinition); }
         }
 
         /// <summary>

@@ -126,48 +126,48 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1 {
 		/// exactly. A name under a different namespace is a different key and is not found.
 		/// </summary>
 		private static void BuildTypeDictionary() {
-			typeDictionary.Add(XName.Get("CompanyDescriptionType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CompanyDescriptionType));
-			typeDictionary.Add(XName.Get("CompanyNameType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CompanyNameType));
-			typeDictionary.Add(XName.Get("CompanyOwnerType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CompanyOwnerType));
-			typeDictionary.Add(XName.Get("UID-BFS-UnknownType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.UIDBFSUnknownType));
-			typeDictionary.Add(XName.Get("ContactInstitutionType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.ContactInstitutionType));
-			typeDictionary.Add(XName.Get("DelegateType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.DelegateType));
-			typeDictionary.Add(XName.Get("ParticularsBaseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.ParticularsBaseType));
-			typeDictionary.Add(XName.Get("ParticularsBase2Type", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.ParticularsBase2Type));
-			typeDictionary.Add(XName.Get("ParticularsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.ParticularsType));
-			typeDictionary.Add(XName.Get("ParticularsLangOptType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.ParticularsLangOptType));
-			typeDictionary.Add(XName.Get("Social-InsuranceIdentificationType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.SocialInsuranceIdentificationType));
-			typeDictionary.Add(XName.Get("CivilStatusAndDateType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CivilStatusAndDateType));
-			typeDictionary.Add(XName.Get("EmptyType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.EmptyType));
-			typeDictionary.Add(XName.Get("TimePeriodType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.TimePeriodType));
-			typeDictionary.Add(XName.Get("NameAndAddressType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.NameAndAddressType));
-			typeDictionary.Add(XName.Get("AddressType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.AddressType));
-			typeDictionary.Add(XName.Get("AddressExtensionType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.AddressExtensionType));
-			typeDictionary.Add(XName.Get("CompanyWorkingTimeType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CompanyWorkingTimeType));
-			typeDictionary.Add(XName.Get("WeeklyHoursAndLessonsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.WeeklyHoursAndLessonsType));
-			typeDictionary.Add(XName.Get("WorkplaceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.WorkplaceType));
-			typeDictionary.Add(XName.Get("WorkType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.WorkType));
-			typeDictionary.Add(XName.Get("CredentialsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CredentialsType));
-			typeDictionary.Add(XName.Get("ChangeCredentialsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.ChangeCredentialsType));
-			typeDictionary.Add(XName.Get("AccessInformationType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.AccessInformationType));
-			typeDictionary.Add(XName.Get("BalanceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.BalanceType));
-			typeDictionary.Add(XName.Get("IncidentCaseIDType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.IncidentCaseIDType));
-			typeDictionary.Add(XName.Get("IncidentCaseIDWithMapType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.IncidentCaseIDWithMapType));
-			typeDictionary.Add(XName.Get("TaxAtSourceCategoryType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.TaxAtSourceCategoryType));
-			typeDictionary.Add(XName.Get("UserAgentType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.UserAgentType));
-			typeDictionary.Add(XName.Get("NotificationsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.NotificationsType));
-			typeDictionary.Add(XName.Get("NotificationType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.NotificationType));
-			typeDictionary.Add(XName.Get("FaultStateType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.FaultStateType));
-			typeDictionary.Add(XName.Get("PingType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.PingType));
-			typeDictionary.Add(XName.Get("PingResponseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.PingResponseType));
-			typeDictionary.Add(XName.Get("CheckInteroperabilityType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CheckInteroperabilityType));
-			typeDictionary.Add(XName.Get("CheckInteroperabilityResponseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType));
-			typeDictionary.Add(XName.Get("PingConsumerType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.PingConsumerType));
-			typeDictionary.Add(XName.Get("RegisteredMaintenanceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.RegisteredMaintenanceType));
-			typeDictionary.Add(XName.Get("PingConsumerResponseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.PingConsumerResponseType));
-			typeDictionary.Add(XName.Get("PlannedMaintenanceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.PlannedMaintenanceType));
-			typeDictionary.Add(XName.Get("ProducerMessagesType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.ProducerMessagesType));
-			typeDictionary.Add(XName.Get("MessageType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Ixmevan.Xsd.Common.V1.MessageType));
+			typeDictionary.Add(XName.Get("CompanyDescriptionType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CompanyDescriptionType));
+			typeDictionary.Add(XName.Get("CompanyNameType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CompanyNameType));
+			typeDictionary.Add(XName.Get("CompanyOwnerType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CompanyOwnerType));
+			typeDictionary.Add(XName.Get("UID-BFS-UnknownType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.UIDBFSUnknownType));
+			typeDictionary.Add(XName.Get("ContactInstitutionType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.ContactInstitutionType));
+			typeDictionary.Add(XName.Get("DelegateType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.DelegateType));
+			typeDictionary.Add(XName.Get("ParticularsBaseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.ParticularsBaseType));
+			typeDictionary.Add(XName.Get("ParticularsBase2Type", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.ParticularsBase2Type));
+			typeDictionary.Add(XName.Get("ParticularsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.ParticularsType));
+			typeDictionary.Add(XName.Get("ParticularsLangOptType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.ParticularsLangOptType));
+			typeDictionary.Add(XName.Get("Social-InsuranceIdentificationType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.SocialInsuranceIdentificationType));
+			typeDictionary.Add(XName.Get("CivilStatusAndDateType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CivilStatusAndDateType));
+			typeDictionary.Add(XName.Get("EmptyType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.EmptyType));
+			typeDictionary.Add(XName.Get("TimePeriodType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.TimePeriodType));
+			typeDictionary.Add(XName.Get("NameAndAddressType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.NameAndAddressType));
+			typeDictionary.Add(XName.Get("AddressType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.AddressType));
+			typeDictionary.Add(XName.Get("AddressExtensionType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.AddressExtensionType));
+			typeDictionary.Add(XName.Get("CompanyWorkingTimeType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CompanyWorkingTimeType));
+			typeDictionary.Add(XName.Get("WeeklyHoursAndLessonsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.WeeklyHoursAndLessonsType));
+			typeDictionary.Add(XName.Get("WorkplaceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.WorkplaceType));
+			typeDictionary.Add(XName.Get("WorkType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.WorkType));
+			typeDictionary.Add(XName.Get("CredentialsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CredentialsType));
+			typeDictionary.Add(XName.Get("ChangeCredentialsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.ChangeCredentialsType));
+			typeDictionary.Add(XName.Get("AccessInformationType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.AccessInformationType));
+			typeDictionary.Add(XName.Get("BalanceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.BalanceType));
+			typeDictionary.Add(XName.Get("IncidentCaseIDType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.IncidentCaseIDType));
+			typeDictionary.Add(XName.Get("IncidentCaseIDWithMapType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.IncidentCaseIDWithMapType));
+			typeDictionary.Add(XName.Get("TaxAtSourceCategoryType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.TaxAtSourceCategoryType));
+			typeDictionary.Add(XName.Get("UserAgentType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.UserAgentType));
+			typeDictionary.Add(XName.Get("NotificationsType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.NotificationsType));
+			typeDictionary.Add(XName.Get("NotificationType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.NotificationType));
+			typeDictionary.Add(XName.Get("FaultStateType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.FaultStateType));
+			typeDictionary.Add(XName.Get("PingType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.PingType));
+			typeDictionary.Add(XName.Get("PingResponseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.PingResponseType));
+			typeDictionary.Add(XName.Get("CheckInteroperabilityType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CheckInteroperabilityType));
+			typeDictionary.Add(XName.Get("CheckInteroperabilityResponseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType));
+			typeDictionary.Add(XName.Get("PingConsumerType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.PingConsumerType));
+			typeDictionary.Add(XName.Get("RegisteredMaintenanceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.RegisteredMaintenanceType));
+			typeDictionary.Add(XName.Get("PingConsumerResponseType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.PingConsumerResponseType));
+			typeDictionary.Add(XName.Get("PlannedMaintenanceType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.PlannedMaintenanceType));
+			typeDictionary.Add(XName.Get("ProducerMessagesType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.ProducerMessagesType));
+			typeDictionary.Add(XName.Get("MessageType", "http://www.swissdec.ch/schema/common/20180901/Common"), typeof(Brivalor.Xsd.Common.V1.MessageType));
 			// Container-namespace entries start here. Names such as CredentialsType repeat ones in
 			// Common but map to different classes.
 			typeDictionary.Add(XName.Get("RegisterOrganizationRequestType", "http://www.swissdec.ch/schema/oa/20190301/OrganizationAuthenticationContainer"), typeof(Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.RegisterOrganizationRequestType));
@@ -234,10 +234,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1 {
 		/// element map and with the type map, for example Ping with Common PingType.
 		/// </summary>
 		private static void BuildWrapperDictionary() {
-			wrapperDictionary.Add(typeof(Ping), typeof(Ixmevan.Xsd.Common.V1.PingType));
-			wrapperDictionary.Add(typeof(PingResponse), typeof(Ixmevan.Xsd.Common.V1.PingResponseType));
-			wrapperDictionary.Add(typeof(CheckInteroperability), typeof(Ixmevan.Xsd.Common.V1.CheckInteroperabilityType));
-			wrapperDictionary.Add(typeof(CheckInteroperabilityResponse), typeof(Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType));
+			wrapperDictionary.Add(typeof(Ping), typeof(Brivalor.Xsd.Common.V1.PingType));
+			wrapperDictionary.Add(typeof(PingResponse), typeof(Brivalor.Xsd.Common.V1.PingResponseType));
+			wrapperDictionary.Add(typeof(CheckInteroperability), typeof(Brivalor.Xsd.Common.V1.CheckInteroperabilityType));
+			wrapperDictionary.Add(typeof(CheckInteroperabilityResponse), typeof(Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType));
 			// The element name omits "Request", but the content type keeps it:
 			// RegisterOrganization maps to RegisterOrganizationRequestType.
 			wrapperDictionary.Add(typeof(RegisterOrganization), typeof(Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.RegisterOrganizationRequestType));

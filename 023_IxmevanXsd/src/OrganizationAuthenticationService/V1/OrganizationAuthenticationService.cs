@@ -300,7 +300,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1 {
         /// Pass-through property to the Content for OrganizationAuthenticationFaultType sequence element:
         ///FaultState
         /// </summary>
-        public virtual Ixmevan.Xsd.Common.V1.FaultStateType FaultState {
+        public virtual Brivalor.Xsd.Common.V1.FaultStateType FaultState {
             get {
                 return ContentField.FaultState;
             }

@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.Xml.Schema;
 using System.Xml.Linq;
 
-using Ixmevan.Xsd.Common.V1;
+using Brivalor.Xsd.Common.V1;
 using Xml.Schema.Linq;
 
 namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1

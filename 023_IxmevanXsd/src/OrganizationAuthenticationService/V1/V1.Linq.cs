@@ -10,22 +10,22 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
     public class PingResponse : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Ixmevan.Xsd.Common.V1.PingResponseType ContentField;
+        private Brivalor.Xsd.Common.V1.PingResponseType ContentField;
         
         /// <summary>
         /// The cast builds a typed view over an existing element through the shared type manager;
         /// the element's name should match xName for the result to be meaningful.
         /// </summary>
         public static explicit operator PingResponse(global::System.Xml.Linq.XElement xe)
-        { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<PingResponse, Ixmevan.Xsd.Common.V1.PingResponseType>(xe, LinqToXsdTypeManager.Instance); }
+        { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<PingResponse, Brivalor.Xsd.Common.V1.PingResponseType>(xe, LinqToXsdTypeManager.Instance); }
         
         public PingResponse() {
             // A fresh content object is never rooted, so SetInnerType keeps it as is rather than
             // copying it.
-            this.SetInnerType(new Ixmevan.Xsd.Common.V1.PingResponseType());
+            this.SetInnerType(new Brivalor.Xsd.Common.V1.PingResponseType());
         }
         
-        public PingResponse(Ixmevan.Xsd.Common.V1.PingResponseType content) {
+        public PingResponse(Brivalor.Xsd.Common.V1.PingResponseType content) {
             // Content already attached to another element is copied here rather than moved, so the
             // caller's tree stays intact.
             this.SetInnerType(content);
@@ -45,13 +45,13 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
             }
         }
 
-        public virtual Ixmevan.Xsd.Common.V1.PingResponseType Content {
+        public virtual Brivalor.Xsd.Common.V1.PingResponseType Content {
             get {
                 return this.ContentField;
             }
         }
 
-        public virtual Ixmevan.Xsd.Common.V1.UserAgentType UserAgent {
+        public virtual Brivalor.Xsd.Common.V1.UserAgentType UserAgent {
             get {
                 return this.ContentField.UserAgent;
             }
@@ -123,30 +123,30 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
         public static PingResponse Load(global::System.String xmlFile) {
             // Load and Parse go through the same type manager as the cast, so a document whose
             // root is not this element yields no usable typed content.
-            return Xml.Schema.Linq.XTypedServices.Load<PingResponse, Ixmevan.Xsd.Common.V1.PingResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.Load<PingResponse, Brivalor.Xsd.Common.V1.PingResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
         }
 
         public static PingResponse Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<PingResponse, Ixmevan.Xsd.Common.V1.PingResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<PingResponse, Brivalor.Xsd.Common.V1.PingResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
         }
 
         public static PingResponse Parse(global::System.String xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<PingResponse, Ixmevan.Xsd.Common.V1.PingResponseType>(xml, LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<PingResponse, Brivalor.Xsd.Common.V1.PingResponseType>(xml, LinqToXsdTypeManager.Instance);
         }
 
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // The clone wraps a copy of the content, and the constructor then goes through
             // SetInnerType, so the new element carries the PingResponse name and shares no nodes
             // with this one.
-            return new PingResponse(((Ixmevan.Xsd.Common.V1.PingResponseType)(this.Content.Clone())));
+            return new PingResponse(((Brivalor.Xsd.Common.V1.PingResponseType)(this.Content.Clone())));
         }
         
-        private void SetInnerType(Ixmevan.Xsd.Common.V1.PingResponseType ContentField) {
+        private void SetInnerType(Brivalor.Xsd.Common.V1.PingResponseType ContentField) {
             // GetCloneIfRooted copies the inner content when it already belongs to another tree,
             // so one content object never sits under two parents; a caller who passes in content
             // owned elsewhere gets a copy, and later edits to the original no longer reach this
             // wrapper.
-            this.ContentField = ((Ixmevan.Xsd.Common.V1.PingResponseType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
+            this.ContentField = ((Brivalor.Xsd.Common.V1.PingResponseType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             // SetName has to run after the field is assigned, because it renames the stored inner
             // element to this element's schema name, PingResponse in the service namespace; run
             // before, it would rename the discarded argument instead.
@@ -174,16 +174,16 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
     public class CheckInteroperability : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Ixmevan.Xsd.Common.V1.CheckInteroperabilityType ContentField;
+        private Brivalor.Xsd.Common.V1.CheckInteroperabilityType ContentField;
         
         public static explicit operator CheckInteroperability(global::System.Xml.Linq.XElement xe)
-        { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CheckInteroperability, Ixmevan.Xsd.Common.V1.CheckInteroperabilityType>(xe, LinqToXsdTypeManager.Instance); }
+        { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CheckInteroperability, Brivalor.Xsd.Common.V1.CheckInteroperabilityType>(xe, LinqToXsdTypeManager.Instance); }
         
         public CheckInteroperability() {
-            this.SetInnerType(new Ixmevan.Xsd.Common.V1.CheckInteroperabilityType());
+            this.SetInnerType(new Brivalor.Xsd.Common.V1.CheckInteroperabilityType());
         }
         
-        public CheckInteroperability(Ixmevan.Xsd.Common.V1.CheckInteroperabilityType content) {
+        public CheckInteroperability(Brivalor.Xsd.Common.V1.CheckInteroperabilityType content) {
             this.SetInnerType(content);
         }
         
@@ -199,13 +199,13 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
             }
         }
 
-        public virtual Ixmevan.Xsd.Common.V1.CheckInteroperabilityType Content {
+        public virtual Brivalor.Xsd.Common.V1.CheckInteroperabilityType Content {
             get {
                 return this.ContentField;
             }
         }
 
-        public virtual Ixmevan.Xsd.Common.V1.UserAgentType UserAgent {
+        public virtual Brivalor.Xsd.Common.V1.UserAgentType UserAgent {
             get {
                 return this.ContentField.UserAgent;
             }
@@ -312,26 +312,26 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
         }
 
         public static CheckInteroperability Load(global::System.String xmlFile) {
-            return Xml.Schema.Linq.XTypedServices.Load<CheckInteroperability, Ixmevan.Xsd.Common.V1.CheckInteroperabilityType>(xmlFile, LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.Load<CheckInteroperability, Brivalor.Xsd.Common.V1.CheckInteroperabilityType>(xmlFile, LinqToXsdTypeManager.Instance);
         }
 
         public static CheckInteroperability Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<CheckInteroperability, Ixmevan.Xsd.Common.V1.CheckInteroperabilityType>(xmlFile, LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<CheckInteroperability, Brivalor.Xsd.Common.V1.CheckInteroperabilityType>(xmlFile, LinqToXsdTypeManager.Instance);
         }
 
         public static CheckInteroperability Parse(global::System.String xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<CheckInteroperability, Ixmevan.Xsd.Common.V1.CheckInteroperabilityType>(xml, LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<CheckInteroperability, Brivalor.Xsd.Common.V1.CheckInteroperabilityType>(xml, LinqToXsdTypeManager.Instance);
         }
 
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // The clone copies the content, so changing an operand on the copy leaves this request
             // as it was.
-            return new CheckInteroperability(((Ixmevan.Xsd.Common.V1.CheckInteroperabilityType)(this.Content.Clone())));
+            return new CheckInteroperability(((Brivalor.Xsd.Common.V1.CheckInteroperabilityType)(this.Content.Clone())));
         }
         
-        private void SetInnerType(Ixmevan.Xsd.Common.V1.CheckInteroperabilityType ContentField) {
+        private void SetInnerType(Brivalor.Xsd.Common.V1.CheckInteroperabilityType ContentField) {
             // Rooted content is copied here rather than moved, the same rule as in PingResponse.
-            this.ContentField = ((Ixmevan.Xsd.Common.V1.CheckInteroperabilityType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
+            this.ContentField = ((Brivalor.Xsd.Common.V1.CheckInteroperabilityType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             // SetName renames the content to CheckInteroperability and must run after the field is
             // set.
             Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
@@ -355,16 +355,16 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
     public class CheckInteroperabilityResponse : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType ContentField;
+        private Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType ContentField;
         
         public static explicit operator CheckInteroperabilityResponse(global::System.Xml.Linq.XElement xe)
-        { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CheckInteroperabilityResponse, Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType>(xe, LinqToXsdTypeManager.Instance); }
+        { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<CheckInteroperabilityResponse, Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType>(xe, LinqToXsdTypeManager.Instance); }
         
         public CheckInteroperabilityResponse() {
-            this.SetInnerType(new Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType());
+            this.SetInnerType(new Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType());
         }
         
-        public CheckInteroperabilityResponse(Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType content) {
+        public CheckInteroperabilityResponse(Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType content) {
             this.SetInnerType(content);
         }
         
@@ -380,13 +380,13 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
             }
         }
 
-        public virtual Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType Content {
+        public virtual Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType Content {
             get {
                 return this.ContentField;
             }
         }
 
-        public virtual Ixmevan.Xsd.Common.V1.UserAgentType UserAgent {
+        public virtual Brivalor.Xsd.Common.V1.UserAgentType UserAgent {
             get {
                 return this.ContentField.UserAgent;
             }
@@ -499,25 +499,25 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService.V1
         }
 
         public static CheckInteroperabilityResponse Load(global::System.String xmlFile) {
-            return Xml.Schema.Linq.XTypedServices.Load<CheckInteroperabilityResponse, Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.Load<CheckInteroperabilityResponse, Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
         }
 
         public static CheckInteroperabilityResponse Load(global::System.IO.TextReader xmlFile) {
-            return global::Xml.Schema.Linq.XTypedServices.Load<CheckInteroperabilityResponse, Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Load<CheckInteroperabilityResponse, Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType>(xmlFile, LinqToXsdTypeManager.Instance);
         }
 
         public static CheckInteroperabilityResponse Parse(global::System.String xml) {
-            return global::Xml.Schema.Linq.XTypedServices.Parse<CheckInteroperabilityResponse, Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType>(xml, LinqToXsdTypeManager.Instance);
+            return global::Xml.Schema.Linq.XTypedServices.Parse<CheckInteroperabilityResponse, Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType>(xml, LinqToXsdTypeManager.Instance);
         }
 
         public override global::Xml.Schema.Linq.XTypedElement Clone() {
             // The clone copies the content, so the copy shares no nodes with this reply.
-            return new CheckInteroperabilityResponse(((Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType)(this.Content.Clone())));
+            return new CheckInteroperabilityResponse(((Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType)(this.Content.Clone())));
         }
         
-        private void SetInnerType(Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType ContentField) {
+        private void SetInnerType(Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType ContentField) {
             // Rooted content is copied here rather than moved, the same rule as in PingResponse.
-            this.ContentField = ((Ixmevan.Xsd.Common.V1.CheckInteroperabilityResponseType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
+            this.ContentField = ((Brivalor.Xsd.Common.V1.CheckInteroperabilityResponseType)(Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField)));
             // SetName renames the content to CheckInteroperabilityResponse and must run after the
             // field is set.
             Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);

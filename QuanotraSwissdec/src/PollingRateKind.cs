@@ -1,0 +1,9 @@
+namespace Quanotra.Swissdec
+{
+	public enum PollingRateKind
+	{
+		None,
+		Fast,
+		Standard,
+	}
+}
