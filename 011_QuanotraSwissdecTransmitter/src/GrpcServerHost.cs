@@ -35,8 +35,8 @@ namespace Quanotra.Swissdec.Transmitter
 			this.Application.Uri = binder.Uri;
 
 			this.disposable = new CompositeDisposable();
-			// Shutdown is started but not awaited, so Dispose returns before the server has
-			// stopped.
+			// Shutdown waits (at most ShutdownTimeout) for the calls in progress, so the last
+			// responses and events reach the clients before the process ends.
 			this.disposable.Add(Disposable.Create(() =>
 			{
 				TraceMT.WriteLine($">>>> GrpcServerHost.Shutdown");
@@ -44,7 +44,8 @@ namespace Quanotra.Swissdec.Transmitter
 					.ContinueWith(_ =>
 					{
 						TraceMT.WriteLine($"<<<< GrpcServerHost.Shutdown");
-					});
+					})
+					.Wait(ShutdownTimeout);
 			}));
 
 			this.disposable.Add(this.Application);
@@ -111,6 +112,8 @@ namespace Quanotra.Swissdec.Transmitter
 			return result;
 		}
 
+
+		private static readonly TimeSpan         ShutdownTimeout = TimeSpan.FromSeconds(5);
 
 		private readonly Server                  server;
 		private readonly CompositeDisposable     disposable;

@@ -343,7 +343,8 @@ namespace Quanotra.Swissdec.Transmitter
 			var ctorArgTypes = ctorArgs.Select(arg => arg.GetType()).ToArray();
 			var ctor = subcommandOptionsType.GetConstructor(ctorArgTypes);
 			
-			return ctor?.Invoke(ctorArgs) as ICommandOptions;
+			// Exceptions of the constructor (e.g. a CommandLineException) come out unwrapped.
+			return ctor?.Invoke(System.Reflection.BindingFlags.DoNotWrapExceptions, null, ctorArgs, null) as ICommandOptions;
 		}
 
 		private static string Indent2Cols(string col1, string col2, int col1Index, int col2Index)

@@ -46,6 +46,13 @@ namespace Alririo.Grpc
                 return source;
             });
 
+        /// <summary>
+        /// Writes each value of the observable to the stream, one after the other, and passes it on
+        /// once written; a client stream is completed when the subscription ends.
+        /// </summary>
+        public static IObservable<T> Write<T>(this IAsyncStreamWriter<T> writer, IObservable<T> requestS, CancellationToken cancellationToken) =>
+            Observable.Using(writer.CompletionDisposable, _ => writer.Concat(requestS, cancellationToken));
+
         private static IObservable<T> Concat<T>(this IAsyncStreamWriter<T> writer, IObservable<T> requestS, CancellationToken cancellationToken) =>
             requestS.Select(request => writer.WriteObservable(request, cancellationToken)).Concat().CompleteWhenAny(cancellationToken);
 

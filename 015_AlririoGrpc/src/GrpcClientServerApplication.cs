@@ -242,8 +242,15 @@ namespace Alririo.Grpc
             }
             startInfo.CreateNoWindow = createNoWindow;
             // The shell is used only when a visible console window is wanted, since CreateNoWindow
-            // takes effect only without shell execution.
-            startInfo.UseShellExecute = !createNoWindow;
+            // takes effect only without shell execution. Only Windows opens such a window.
+            startInfo.UseShellExecute = !createNoWindow && OperatingSystem.IsWindows();
+            if (!OperatingSystem.IsWindows())
+            {
+                // Elsewhere the server would keep this process's standard streams open, and a
+                // reader of this process's output (e.g. "$(sd uri)") would wait for the server to
+                // end; its streams are pipes that are closed with the Process handle below.
+                startInfo.RedirectStandardInput = startInfo.RedirectStandardOutput = startInfo.RedirectStandardError = true;
+            }
             // The Process handle is released right away; the server keeps running independently.
             using (Process.Start(startInfo))
             {

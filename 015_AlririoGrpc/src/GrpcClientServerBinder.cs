@@ -1,5 +1,4 @@
 using Alririo.ConsoleUI;
-using Alririo.Core.Entities;
 using Alririo.Diagnostics;
 using Alririo.Grpc.Client;
 using Grpc.Core;

@@ -545,13 +545,13 @@ namespace Alririo.Epics
 
 		public static Epic<string, string> Json<T>(this Epic<T, T> epic, JsonDomainSettings settings, string tracePrefix = "JSN", bool? trace = null)
 		{
-			return epic.SelectIO(text => text.FromJson<T>(settings), value => value.ToJson(settings), tracePrefix, trace ?? EpicsTrace.On);
+			return epic.SelectIO<string, T, T, string>(text => text.FromJson<T>(settings), value => value.ToJson(settings), tracePrefix, trace ?? EpicsTrace.On);
 		}
 
 		public static Epic<string, string> Json<T>(this Epic<T, T> epic, string tracePrefix = "JSN", bool? trace = null)
 		{
 			// The trace argument is passed through as given, so SelectIO applies its own default.
-			return epic.SelectIO(text => text.FromJson<T>(), value => value.ToJson(), tracePrefix, trace);
+			return epic.SelectIO<string, T, T, string>(text => text.FromJson<T>(), value => value.ToJson(), tracePrefix, trace);
 		}
 
 		/// <summary>

@@ -10,7 +10,6 @@ namespace Alririo.Epics {
 	using Json;
 	using Collections;
 
-	using static Alririo.Json.JsonExtensions.Json;
 
 
 	[Obsolete("Redesign using raw epic composition")]

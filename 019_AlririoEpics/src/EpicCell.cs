@@ -9,7 +9,6 @@ using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using Alririo.Core;
 using Alririo.Epics;
 using Alririo.Reactive;
 using Alririo.Reactive.Linq;
@@ -25,6 +24,17 @@ namespace Alririo.Epics
     {
         readonly BehaviorSubject<EpicList<I, O>> listS;
         readonly CompositeDisposable disposable;
+
+        /// <summary>
+        /// The cell starts with the given list; Shift and Add replace it by new lists.
+        /// </summary>
+        protected EpicCell(Guid id, EpicList<I, O> list)
+        {
+            this.Id = id;
+            this.listS = new BehaviorSubject<EpicList<I, O>>(list);
+            this.disposable = new CompositeDisposable(this.listS);
+            this.Epic = this.CreateEpic(this.listS);
+        }
 
         public abstract string DebugPrefix { get; }
 

@@ -2,6 +2,7 @@ namespace Alririo.Epics {
 	using System;
 	using System.Reactive.Linq;
 	using System.Collections.Generic;
+	using System.Linq;
 
 	using static System.Reactive.Linq.Observable;
 

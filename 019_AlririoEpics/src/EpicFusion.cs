@@ -3,6 +3,7 @@ namespace Alririo.Epics {
 	using System.Reactive.Linq;
 	using System.Reactive.Joins;
 	using System.Collections.Generic;
+	using System.Linq;
 
 	using static Alririo.Epics.AlririoEpics_EpicExtensions;
 

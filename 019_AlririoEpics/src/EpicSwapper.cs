@@ -5,7 +5,6 @@ using System.Reactive;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
-using Alririo.Core;
 using Alririo.Diagnostics;
 using Alririo.Json;
 using Alririo.Reactive;

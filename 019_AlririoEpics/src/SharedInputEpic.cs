@@ -185,7 +185,7 @@ namespace Alririo.Epics
             {
                 // Input calls are serialized through a lock so concurrent producers, including
                 // feedback, cannot interleave.
-                this.Input = Subject.Create(Observer.Synchronize(input, true), input);
+                this.Input = Subject.Create<I>(Observer.Synchronize(input, true), input);
                 this.Inner = inner;
                 this.Outer = outer;
                 // Disposes both the synchronized wrapper and the raw subject, whichever of them is

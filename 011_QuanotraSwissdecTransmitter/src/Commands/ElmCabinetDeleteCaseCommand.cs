@@ -1,0 +1,17 @@
+using System;
+
+namespace Quanotra.Swissdec.Transmitter.Commands
+{
+	/// <summary>
+	/// Not implemented yet: running it raises a command error.
+	/// </summary>
+	public class ElmCabinetDeleteCaseCommand : Command<IElmCabinetDeleteCaseOptions>
+	{
+		public ElmCabinetDeleteCaseCommand(IElmCabinetDeleteCaseOptions options, Guid targetEntityId)
+			: base(options, targetEntityId)
+		{
+		}
+
+		public override IObservable<ICommandEvent> Execute(ICommandTarget target) => NotImplemented();
+	}
+}

@@ -1,0 +1,11 @@
+namespace Elm.Services
+{
+	/// <summary>
+	/// How the results of a case are integrated.
+	/// </summary>
+	public enum ResultIntegrationServiceKind
+	{
+		Auto,
+		Manual,
+	}
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Quanotra.Swissdec.Transmitter
+{
+	public interface IEntity : IEquatable<IEntity>
+	{
+		Guid EntityId { get; }
+	}
+}

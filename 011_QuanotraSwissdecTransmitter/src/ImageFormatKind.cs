@@ -1,0 +1,9 @@
+namespace Quanotra.Swissdec.Transmitter
+{
+	public enum ImageFormatKind
+	{
+		Bmp,
+		Gif,
+		Png,
+	}
+}

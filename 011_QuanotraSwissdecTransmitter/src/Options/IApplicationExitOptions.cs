@@ -1,0 +1,6 @@
+namespace Quanotra.Swissdec.Transmitter
+{
+	public interface IApplicationExitOptions : ICommandOptions
+	{
+	}
+}

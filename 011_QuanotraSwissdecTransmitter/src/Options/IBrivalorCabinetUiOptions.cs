@@ -1,0 +1,9 @@
+using System;
+
+namespace Quanotra.Swissdec.Transmitter
+{
+	public interface IBrivalorCabinetUiOptions : ICabinetCommandOptions
+	{
+		Uri TransmitterUri { get; }
+	}
+}

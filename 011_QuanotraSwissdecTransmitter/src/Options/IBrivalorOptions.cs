@@ -1,0 +1,7 @@
+namespace Quanotra.Swissdec.Transmitter
+{
+	public interface IBrivalorOptions : ICabinetCommandOptions
+	{
+		bool? Json { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Quanotra.Swissdec.Transmitter
+{
+	public interface ICabinetCommandOptions : ICommandOptions
+	{
+		string CabinetReferenceId { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace Quanotra.Swissdec.Transmitter
+{
+	public interface IElmCabinetMergeOptions : IElmCabinetCommandOptions
+	{
+		bool DeleteSource { get; }
+	}
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Quanotra.Swissdec.Transmitter
+{
+	public interface IElmCabinetReleaseCompletionOptions : IElmCabinetCommandOptions
+	{
+		IEnumerable<string> CaseReceiverSpecs { get; }
+	}
+}
