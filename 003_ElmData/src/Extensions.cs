@@ -1,5 +1,3 @@
-using Alririo.Infix.Core;
-using Alririo.Rx;
 using JetBrains.Annotations;
 using System.Collections.Generic;
 using System.Xml.Linq;

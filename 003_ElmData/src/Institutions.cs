@@ -1,5 +1,4 @@
 using Alririo.Linq;
-using Alririo.Reactive.Observables;
 using Alririo.Xml.Security;
 using Elm.Services;
 using System.Collections;

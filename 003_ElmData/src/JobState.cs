@@ -1,5 +1,3 @@
-using Alririo.Core;
-using Alririo.Infix.Core;
 using Alririo.Linq;
 using JetBrains.Annotations;
 using System.Collections;

@@ -64,7 +64,9 @@ namespace Elm.Data
 			{
 				foreach (var salary in salaryGroup.ToArraySlim())
 				{
-					if (!receiverIds.Contains(salary.ReferenceId))
+					// Loose, as the kept tax reference has no canton and stands for the salaries
+					// of every canton of taxation.
+					if (!receiverIds.Contains(salary.ReferenceId, ReceiverIdComparer.Loose))
 					{
 						salary.Root.Remove();
 					}

@@ -24,6 +24,12 @@ namespace Elm.Data
                 .ReferenceId;
         }
 
+        /// <summary>
+        /// The id itself; a missing id is refused with an ArgumentNullException.
+        /// </summary>
+        public static ReceiverId EnsureNonNull(this ReceiverId self)
+            => self ?? throw new ArgumentNullException(nameof(self), "Receiver id missing");
+
         public static ReceiverId ToInstanceId(this ReceiverId referenceId, IEnumerable<IReceiverInstance> sendRequestInstances)
         {
             if (referenceId == null || sendRequestInstances == null) return null;

@@ -58,7 +58,7 @@ namespace Elm.Data
         {
             get
             {
-                yield return Response;
+                yield return SdcTag.Response;
             }
         }
     }

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using System.Xml.Linq;
-using Alririo.Xml.Xsd;
 using Alririo.Linq;
 using System.Reactive.Linq;
 

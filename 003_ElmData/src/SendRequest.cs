@@ -380,9 +380,9 @@ namespace Elm.Data
         /// </param>
         /// <param name="comparer">
         /// Determines how to compare the specified <paramref name="referenceIds" /> to the the annotations of <see cref="Person"/> fields.
-        /// If left <b>null</b> a comparer using <see cref="ReceiverId.InstanceName"/> but ignoring
-        /// <see cref="ReceiverId.DomainId"/> is used. However, there is nothing preventing call code from
-        /// defining a custom comparer.
+        /// If left <b>null</b> <see cref="ReceiverIdComparer.Loose"/> is used (same <see cref="ReceiverId.DomainId"/>,
+        /// and an id without <see cref="ReceiverId.InstanceName"/> matches every instance). However, there is nothing
+        /// preventing call code from defining a custom comparer.
         /// </param>
         public SendRequest Extract(bool? testCase = null, IEnumerable<ReceiverId> referenceIds = null, IReceiverIdComparer comparer = null)
         {
@@ -393,7 +393,8 @@ namespace Elm.Data
                 return this.Extract(testCase, _ => true);
             }
             comparer = comparer ?? ReceiverIdComparer.Loose;
-            // The loose comparer by default matches on instance name and ignores the domain id.
+            // The loose comparer by default matches within the domain, an id without instance name
+            // matching every instance.
             return this.Extract(testCase, r => referenceIds.Where(srid => comparer.Equals(srid, r.ReferenceId)).Any());
         }
 

@@ -64,6 +64,13 @@ namespace Elm.Data
         public override ReceiverStepKind? GetReceiverStepKind
             (Quanotra.Swissdec.Configuration configuration, ReceiverId referenceId, ICompletionLoginInfo loginInfo) => ReceiverStepKind.Fetch;
 
+        /// <summary>
+        /// A send response has the constant state DONE, so any two send responses have the same
+        /// status.
+        /// </summary>
+        public override bool HasSameStatus(ServiceResponse other)
+            => other is SendResponse sendResponse && this.StateKind == sendResponse.StateKind;
+
         #endregion
 
         #region Methods

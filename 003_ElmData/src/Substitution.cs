@@ -1,4 +1,3 @@
-using Alririo.Core;
 using JetBrains.Annotations;
 using System.Collections.Generic;
 using System.Xml.Linq;

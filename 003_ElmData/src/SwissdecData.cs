@@ -5,11 +5,10 @@ using System.Diagnostics;
 using System.Linq;
 using System.Xml.Linq;
 using Alririo;
-using static Alririo.HashExtensions;
 using static Elm.Data.SdTagExtensions;
 
 namespace Elm.Data {
-    public abstract class SwissdecData : ISwissdecData {
+    public abstract partial class SwissdecData : ISwissdecData {
 
         public static implicit operator XElement(SwissdecData data) {
             return data?.Root;

@@ -1,5 +1,3 @@
-using Swissdec;
-
 namespace Elm.Data
 {
     /// <summary>

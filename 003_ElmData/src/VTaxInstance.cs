@@ -1,5 +1,4 @@
 using System;
-using Swissdec;
 
 namespace Elm.Data
 {

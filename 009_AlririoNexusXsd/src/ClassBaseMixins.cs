@@ -346,7 +346,7 @@ namespace Alririo.Nexus.Xsd
     /// A DOM base wins over a core base.
     /// </summary>
     private static Func<IDomType, ICoreType, IType> DefaultBaseClassSelector =>
-               (domBaseClass, coreBaseClass) => domBaseClass ?? coreBaseClass;
+               (domBaseClass, coreBaseClass) => (IType)domBaseClass ?? coreBaseClass;
 
 
     [System.Diagnostics.Conditional("DEBUG")]

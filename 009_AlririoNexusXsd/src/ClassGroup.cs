@@ -6,7 +6,6 @@ using System.Reflection;
 using Alririo.Linq;
 using Alririo.Maths;
 
-using Microsoft.Experimental.Collections;
 
 namespace Alririo.Nexus.Xsd
 {

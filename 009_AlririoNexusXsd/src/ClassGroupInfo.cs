@@ -5,7 +5,6 @@ namespace Alririo.Nexus.Xsd
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Alririo.Core;
 
 	public class ClassGroupInfo
 	{

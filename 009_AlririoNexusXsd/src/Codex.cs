@@ -1,6 +1,5 @@
 using System.Linq;
 using System;
-using Alririo.Core;
 using Alririo.Linq;
 
 namespace Alririo.Nexus.Xsd

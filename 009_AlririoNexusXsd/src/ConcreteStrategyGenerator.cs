@@ -27,6 +27,10 @@ namespace Alririo.Nexus.Xsd
             this.MethGens = CreateMethodGenerators().ToArray();
         }
 
+        public override void Report(Writer writer)
+        {
+        }
+
         public override void Generate(Writer writer)
         {
             this.GenerateSummary(writer);
@@ -215,7 +219,7 @@ namespace Alririo.Nexus.Xsd
             }
             else if (Singleton != null)
             {
-                yield return new SingletonCtorGenerator(this, (Constructor)new FakeConstructor
+                yield return new SingletonCtorGenerator(this, new FakeConstructor
                 (
                     Type,
                     Array.Empty<ParameterInfo>()
@@ -224,7 +228,7 @@ namespace Alririo.Nexus.Xsd
 
             // The letter constructor is always emitted for non-stubs, after the optional default
             // or singleton one.
-            yield return new LetterCtorGenerator(this, (Constructor)new FakeConstructor
+            yield return new LetterCtorGenerator(this, new FakeConstructor
             (
                 Type,
                 Array.Empty<ParameterInfo>()

@@ -3,13 +3,8 @@ using System.Linq;
 using System.Reflection;
 using Alririo.Linq;
 using Alririo.Maths;
-using Alririo.Nexus.Collections.Generic;
-using Alririo.Nexus.Reflection;
-using Alririo.Nexus.Reflection.Meta;
-using Alririo.Nexus.Reflection.Xsd;
-using Alririo.Nexus.Xsd.TypeInfo.Strategy;
 using Alririo.Reflection;
-using Microsoft.Experimental.Collections;
+using static Alririo.Nexus.Xsd.TypeModel;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 
-using Alririo.Core;
 using Alririo.Linq;
 
 namespace Alririo.Nexus.Xsd

@@ -1,7 +1,6 @@
 namespace Alririo.Nexus.Xsd
 {
 	using Alririo.Maths;
-	using Alririo.Nexus.Xsd.CodeGen;
 	using System.Collections.Generic;
 	using System.Linq;
 

@@ -1,6 +1,4 @@
 using Alririo.Collections;
-using Alririo.Nexus.AlririoApi.CodeGen;
-using Alririo.Nexus.CmtApi;
 using System.Reflection;
 
 namespace Alririo.Nexus.Xsd;

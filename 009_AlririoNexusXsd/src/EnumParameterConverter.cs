@@ -1,5 +1,4 @@
 using System;
-using Alririo.Core;
 using Alririo.Maths;
 using Alririo.Reflection;
 

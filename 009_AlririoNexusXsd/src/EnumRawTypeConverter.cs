@@ -1,6 +1,5 @@
 using System;
 using System.Text;
-using Alririo.Core;
 using static Alririo.Nexus.Xsd.TypeExtensions;
 
 namespace Alririo.Nexus.Xsd

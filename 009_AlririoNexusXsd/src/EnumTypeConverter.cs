@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using Alririo.Core;
 using Alririo.Reflection;
 
 namespace Alririo.Nexus.Xsd

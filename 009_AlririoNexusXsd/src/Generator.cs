@@ -4,9 +4,6 @@ using System.Linq;
 using Alririo.Extensions;
 using Alririo.Linq;
 using Alririo.Reflection;
-using Alririo.Reflection.MVD;
-using Alririo.Reflection.MVD.Expression;
-using Alririo.Reflection.MVD.Generator;
 
 namespace Alririo.Nexus.Xsd
 {

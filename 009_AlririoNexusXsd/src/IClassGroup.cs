@@ -1,5 +1,4 @@
 using System.Reflection;
-using Alririo.Core;
 using Alririo.Maths;
 
 namespace Alririo.Nexus.Xsd

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -1,4 +1,3 @@
-using Alririo.Core;
 using Alririo.Maths;
 
 namespace Alririo.Nexus.Xsd

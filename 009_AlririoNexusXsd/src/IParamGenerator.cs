@@ -1,6 +1,5 @@
 using System;
 
-using Alririo.Core;
 using Alririo.Maths;
 
 namespace Alririo.Nexus.Xsd

@@ -1,5 +1,4 @@
 using System;
-using Alririo.Core;
 using Alririo.Reflection;
 
 namespace Alririo.Nexus.Xsd

@@ -4,7 +4,6 @@ using Alririo.Collections;
 
 namespace Alririo.Nexus.Xsd
 {
-    using Runtime;
 
     /// <summary>
     /// A strategy that dispatches by version to its concrete strategies.

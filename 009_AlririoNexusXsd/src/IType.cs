@@ -2,14 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Alririo.Collections;
-using Alririo.Core;
-using Alririo.Extended.Definitions;
-using Alririo.Extended.Definitions.Constraints;
-using Alririo.Extended.Xml;
-using Alririo.Extended.Xml.Bindings;
-using Alririo.Logging;
-using Alririo.Nexus.Xsd.Extended;
-using Alririo.PlatformServices;
 using Alririo.Reflection;
 using MethodBase = System.Reflection.MethodBase;
 

@@ -10,37 +10,8 @@ namespace Alririo.Nexus.Xsd
     {
         #region Extension Methods
 
-        public static IEnumerable<ITypeInfo> GetSelfAndOriginals(this ITypeInfo self)
-            => self.GetOriginals().StartWith(self);
-
-        public static IEnumerable<ITypeInfo> GetOriginals(this ITypeInfo self)
-        {
-            // The root is the info whose Original is itself; the walk yields each original up to
-            // and including the root, never self.
-            while (!self.IsRoot())
-            {
-                self = self.Original;
-                yield return self;
-            }
-        }
-
-        public static bool IsRoot(this ITypeInfo self)
-            => self.Original == self;
-
         public static bool IsComposite(this ITypeInfo self)
             => self.Type is ICompositeType;
-
-        public static bool IsConcrete(this ITypeInfo self)
-            => self.Type == self.ConcreteType;
-
-        public static bool IsMapped(this ITypeInfo self)
-            => self.Type == self.MappedType;
-
-        public static bool IsSurrogate(this ITypeInfo self)
-            => self.Type == self.SurrogateType;
-
-        public static bool IsBoolable(this ITypeInfo self)
-            => self.Type.IsBoolable();
 
         public static ITypeInfo MapComposite(this ITypeInfo self, ITypeInfoMapper mapper)
         {
@@ -95,13 +66,6 @@ namespace Alririo.Nexus.Xsd
         public static CompositeTypeInfo GetCompositeTypeInfo(this ITypeInfo self)
             => CompositeTypeInfoSource.Instance.EnsureTypeInfo(self);
 
-        public static void MapBoolable(this ITypeInfo self)
-        {
-            // Only non-composite, non-concrete boolable types get a boolable entry, created once
-            // per info through GetOrCreate.
-            if (!self.IsComposite() && !self.IsConcrete() && self.IsBoolable())
-                self.Mapper.Boolable.GetOrCreate(self, () => new BoolableTypeInfo(self));
-        }
         #endregion
 
         #region Internal
@@ -116,11 +80,6 @@ namespace Alririo.Nexus.Xsd
         #endregion
 
         #region Debugging
-
-        [Conditional("DEBUG")]
-        public static void AssertValid(this ITypeInfo self)
-        {
-        }
 
         [Conditional("DEBUG")]
         static void AssertConcreteVersion(this ITypeInfo self)

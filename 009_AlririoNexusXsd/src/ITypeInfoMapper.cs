@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Alririo.Core;
 using Alririo.Maths;
 
 namespace Alririo.Nexus.Xsd

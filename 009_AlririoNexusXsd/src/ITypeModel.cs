@@ -1,9 +1,6 @@
 using System;
 using System.Reflection;
-using Alririo.Core;
 using Alririo.Maths;
-using Alririo.Nexus.Xsd.Extended;
-using Alririo.PlatformServices;
 
 namespace Alririo.Nexus.Xsd
 {

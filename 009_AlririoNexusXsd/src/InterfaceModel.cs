@@ -1,4 +1,3 @@
-using Alririo.Nexus.AlririoApi.CodeGen;
 using System.Reflection;
 
 namespace Alririo.Nexus.Xsd;

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Reflection;
-using Alririo.Extended;
 
 namespace Alririo.Nexus.Xsd;
 

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using Alririo.Nexus.RawTypes;
 using Alririo.Reflection;
 
 namespace Alririo.Nexus.Xsd
@@ -123,7 +122,7 @@ namespace Alririo.Nexus.Xsd
                     return lmatches.Select(lmatch => ProcessLMatch(typeGroup, member, lmatch)).NonNull().ToArray();
                 }
 
-                var rmatches = matchResult.GetMatches(member.MemberInfo, lhs: false).ToArray();
+                var rmatches = matchResult.GetMatches(member.MemberInfo, false).ToArray();
 
                 if (rmatches.Any() && member.Version == this.RVersion)
                 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Alririo.Core;
 using Alririo.Linq;
 using Alririo.Maths;
 

@@ -153,7 +153,7 @@ namespace Alririo.Nexus.Xsd
         // marked done by a group that owns it.
         if (!processedMembers.Contains(member))
         {
-          var leftMatches = matchResult.GetMatches(member.MemberInfo, fromLeft: true).ToArray();
+          var leftMatches = matchResult.GetMatches(member.MemberInfo, true).ToArray();
           // The left lookup is used only for members of the left version, and the right lookup
           // only for right members. Other members fall through to the ownership check.
           if (leftMatches.Any() && member.Version == LVersion)
@@ -161,7 +161,7 @@ namespace Alririo.Nexus.Xsd
             return leftMatches .Select(lmatch => ProcessLMatch(typeGroup, member, lmatch)).NonNull().ToArray();
           }
 
-          var rightMatches = matchResult.GetMatches(member.MemberInfo, fromLeft: false).ToArray();
+          var rightMatches = matchResult.GetMatches(member.MemberInfo, false).ToArray();
           if (rightMatches.Any() && member.Version == RVersion)
           {
             return rightMatches.Select(rmatch => ProcessRMatch(typeGroup, member, rmatch)).NonNull().ToArray();
@@ -186,8 +186,8 @@ namespace Alririo.Nexus.Xsd
 
         var versionortedProperties = coreProperties.GroupBy(model => model.Version);
 
-        var lcore = versionortedProperties.Where(g => g.Key == LVersion).Flatten().Distinct(MemberComparer.BySignature).ToArray();
-        var rcore = versionortedProperties.Where(g => g.Key == RVersion).Flatten().Distinct(MemberComparer.BySignature).ToArray();
+        var lcore = versionortedProperties.Where(g => g.Key == LVersion).Flatten().Distinct<Member>(MemberComparer.BySignature).ToArray();
+        var rcore = versionortedProperties.Where(g => g.Key == RVersion).Flatten().Distinct<Member>(MemberComparer.BySignature).ToArray();
 
         // Core members pair up only when both the reflected type name and the signature agree on
         // the two sides.

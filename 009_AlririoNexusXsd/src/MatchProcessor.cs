@@ -8,7 +8,6 @@ using System.Reflection;
 using Alririo.Collections.Generic;
 using Alririo.Linq;
 using Alririo.Maths;
-using Alririo.ObjectModel;
 using Alririo.Reflection;
 
 namespace Alririo.Nexus.Xsd

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using Alririo.Extensions;
 using Alririo.Reflection;
-using Alririo.Reflection.MVD.Expression;
-using Alririo.Reflection.MVD.Generator;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -54,7 +54,7 @@ namespace Alririo.Nexus.Xsd
 
 		private MethodFlags GetPrivateFlags()
 		{
-			return MethodFlags.Explicit | (rawInfo.IsExplicit() ? MethodFlags.OpExplicit : MethodFlags.None);
+			return MethodFlags.Explicit | (rawInfo.IsExplicit() && rawInfo.Name.EndsWith(".op_Explicit") ? MethodFlags.OpExplicit : MethodFlags.None);
 		}
 
 		private IEnumerable<MethodInfo> GetConflicts()

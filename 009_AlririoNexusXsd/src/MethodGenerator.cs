@@ -240,7 +240,7 @@ public class MethodGenerator : MemberGenerator
                 return CreateOutputCode();
 
             return Options.CodeGen.NotSupportedHandling switch {
-                NotSupportedHandling.Throw => "=> " + ThrowNotSupportedText + ";",
+                CodexNotSupportedHandling.Throw => "=> " + ThrowNotSupportedText + ";",
                 _                          => "=> default; // " + NotSupportedText
             };
         }

@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Reflection;
-using Alririo.Extended;
 using Alririo.Linq;
 using Alririo.Maths;
 

@@ -1,4 +1,3 @@
-using Alririo.Extended;
 
 namespace Alririo.Nexus.Xsd;
 

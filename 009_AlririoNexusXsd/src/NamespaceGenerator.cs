@@ -88,7 +88,7 @@ namespace Alririo.Nexus.Xsd
         {
             // Only the L2Xsd namespace gets the XmlTypeConverter class; every other namespace has
             // no custom generators.
-            if (!IsL2XsdNamespace(this)) return Array.Empty<IGenerator>();
+            if (!this.IsL2XsdNamespace()) return Array.Empty<IGenerator>();
 
             return new IGenerator[] { new XmlTypeConverterGenerator(this) };
         }

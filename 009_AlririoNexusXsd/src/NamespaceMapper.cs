@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Alririo.Collections;
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -1,5 +1,4 @@
 using Alririo.Maths;
-using Alririo.Nexus.Core;
 using System.Collections.Generic;
 using System.Linq;
 using static Alririo.Collections.AnonymousEqualityComparer;

@@ -72,15 +72,21 @@ namespace Alririo.Nexus.Xsd
         private static class SwitchArmGen
         {
             /// <summary>
-            /// The left and right fields are never assigned in this class and no constructor is
-            /// shown.
+            /// The arm that maps null to null.
             /// </summary>
             public class Null : CustomMemberGeneratorBase
             {
-                public override string Name => string.Empty;
-
                 private readonly string left;
                 private readonly string right;
+
+                public Null(StrategyGenerator strategyGen)
+                    : base(strategyGen)
+                {
+                    left = "null";
+                    right = "null";
+                }
+
+                public override string Name => string.Empty;
 
                 public override int StrategyColumn0Size => left.Length;
 

@@ -1,4 +1,3 @@
-using Alririo.Nexus.Reflection;
 
 namespace Alririo.Nexus.Xsd
 {

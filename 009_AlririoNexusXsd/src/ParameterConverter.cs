@@ -1,5 +1,4 @@
 using System;
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -75,7 +75,7 @@ public partial class PropertyGenerator : MemberGenerator
             DecorateProperty(m);
             // The throw mode needs expression bodies. Read-write properties use a block because
             // two accessors cannot share one arrow.
-            if (Options.CodeGen.NotSupportedHandling == NotSupportedHandling.Throw)
+            if (Options.CodeGen.NotSupportedHandling == CodexNotSupportedHandling.Throw)
             {
                 var getBody = ThrowNotSupportedText;
                 if (IsReadOnly)

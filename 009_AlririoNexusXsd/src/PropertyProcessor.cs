@@ -46,14 +46,14 @@ public class PropertyProcessor
                 if(group is StrategyGroup strategyGroup)
                 {
                     // Strategy groups skip Validate, unlike the other class groups.
-                    var disabledMatches = matches.Disable(basePropertyMatches, including: null);
+                    var disabledMatches = matches.Disable(basePropertyMatches, skipPredicate: null);
                     Matches = matches = disabledMatches;
                 }
                 else
                 {
                     var propertyMatches = hierarchyInfo.InhPropertyMatches;
                     var otherMatches = propertyMatches.Concat(basePropertyMatches);
-                    var disabledMatches = matches.Disable(otherMatches, including: null);
+                    var disabledMatches = matches.Disable(otherMatches, skipPredicate: null);
                     Matches = matches = disabledMatches.Validate(group.Context, currentFrame);
                 }
             }

@@ -1,4 +1,3 @@
-using Alririo.Core;
 using Alririo.Reflection;
 
 namespace Alririo.Nexus.Xsd;

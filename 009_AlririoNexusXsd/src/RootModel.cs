@@ -1,4 +1,3 @@
-using Alririo.Nexus.Xsd.Dom;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {

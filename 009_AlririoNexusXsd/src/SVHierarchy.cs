@@ -1,5 +1,4 @@
 using System.Linq;
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -1,4 +1,3 @@
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {

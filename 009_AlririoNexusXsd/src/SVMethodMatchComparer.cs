@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -129,7 +129,7 @@ namespace Alririo.Nexus.Xsd
         {
             if (declaringType == null)
             {
-                var domNamespace = Source.TypeManager.GlobalScope;
+                INamespace domNamespace = Source.TypeManager.GlobalScope;
                 
                 // Builds or reuses one namespace per dotted segment, for example "A.B" gives A
                 // then B under the global scope.

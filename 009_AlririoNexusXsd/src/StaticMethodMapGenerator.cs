@@ -50,6 +50,7 @@ public class StaticMethodMapGenerator : MemberGenerator
 
     public override void ImplementStrategy(Writer writer)
     {
+        var veName = TypeGen.GetVersionEnumName();
         void GenerateVerFuncPairs(Writer c)
         {
             var concreteStrategyGenerators = ((StrategyGenerator) TypeGen).ValidConcreteStrategyGens;
@@ -62,7 +63,6 @@ public class StaticMethodMapGenerator : MemberGenerator
             }
         }
 
-        var veName = TypeGen.GetVersionEnumName();
         writer.WriteLine($"{col0.Align(writer[0])} {col1.Align(writer[1])} = new()");
         writer.WriteLine("{");
         GenerateVerFuncPairs(writer.Indent());

@@ -155,7 +155,7 @@ public class StrategyGroup :
                     )
                 );
 
-            return model.With(newTypeInfo);
+            return (IStrategyModel)model.With(newTypeInfo);
         }
 
         // Expects exactly two models. Only the first and last are used, and an empty sequence
@@ -204,7 +204,7 @@ public class StrategyGroup :
             {
                 // Replaces the DOM base and carries any pending base interfaces. A model whose
                 // base needs no update is returned unchanged.
-                return model.WithDomBase(updatedBaseModel, pendingBaseInterfaceModels);
+                return (IStrategyModel)model.WithDomBase(updatedBaseModel, pendingBaseInterfaceModels);
             }
 
             return model;

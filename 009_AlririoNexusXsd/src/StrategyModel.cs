@@ -3,9 +3,7 @@ using System.Linq;
 using System.Reflection;
 using Alririo.Linq;
 using Alririo.Maths;
-using Alririo.Nexus.Api;
 using Alririo.Reflection;
-using Alririo.Xsd;
 
 namespace Alririo.Nexus.Xsd
 {

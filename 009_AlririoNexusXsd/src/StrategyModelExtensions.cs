@@ -1,4 +1,3 @@
-using Alririo.Nexus.AlririoApi.CodeGen;
 
 namespace Alririo.Nexus.Xsd;
 

@@ -6,10 +6,9 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using System.Reflection;
-using Alririo.Core;
 using Alririo.Maths;
 using Alririo.Reflection;
-using Alririo.Nexus.Xsd.Linters;
+using static Alririo.Collections.ExtensionMethods;
 
 namespace Alririo.Nexus.Xsd
 {

@@ -1,10 +1,7 @@
-using Alririo.Core;
 using Alririo.Linq;
 using Alririo.Maths;
 using Alririo.Nexus;
 using Alririo.Reflection;
-using Alririo.Reflection.Types;
-using Alririo.Utils;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -14,6 +14,13 @@ namespace Alririo.Nexus.Xsd
         Nested = 1 << 2,
         Enum = 1 << 3,
         Interface = 1 << 4,
+        Core = 1 << 5,
+        Intrinsic = 1 << 6,
+        Dom = 1 << 7,
+        Concrete = 1 << 8,
+        Mapped = 1 << 9,
+        Surrogate = 1 << 10,
+        Virtual = 1 << 11,
     }
 
     public static class TypeFlagsExtensions {

@@ -1,7 +1,5 @@
 using System.Linq;
 using Alririo.Maths;
-using Alririo.Nexus.Core;
-using Alririo.Nexus.Core.Context;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,4 @@
 using Alririo.Linq;
-using Alririo.Nexus.Core;
-using Alririo.Nexus.Core.Context;
 using System;
 using System.Collections.Generic;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Alririo.Extensions;
-using Alririo.Nexus.Extensions;
 using Alririo.Reflection;
 
 namespace Alririo.Nexus.Xsd

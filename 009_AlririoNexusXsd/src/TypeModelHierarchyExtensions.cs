@@ -1,5 +1,4 @@
 using System.Linq;
-using Alririo.Platform;
 using Alririo.Reflection;
 
 namespace Alririo.Nexus.Xsd

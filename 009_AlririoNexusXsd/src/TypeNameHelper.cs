@@ -25,7 +25,7 @@ namespace Alririo.Nexus.Xsd
                 : tail;
         }
 
-        public static string GetPathLeaf(string typeName, char separator = '.')
+        public static string GetPathLeaf(this string typeName, char separator = '.')
         {
             // Null gives an empty string; a name without the separator is returned whole.
             if (typeName == null) return String.Empty;
@@ -35,7 +35,7 @@ namespace Alririo.Nexus.Xsd
                        : typeName;
         }
 
-        public static string GetParentPath(string path, char separator = '.')
+        public static string GetParentPath(this string path, char separator = '.')
         {
             // A path with no separator has an empty parent.
             var i = path.LastIndexOf(separator);
@@ -68,7 +68,7 @@ namespace Alririo.Nexus.Xsd
             return segments.Take(segments.Length - 1).EndWith(lastName).Join(".");
         }
 
-        public static string RemoveGenericSuffix(string name)
+        public static string RemoveGenericSuffix(this string name)
         {
             return RemoveSuffix(name, '`');
         }

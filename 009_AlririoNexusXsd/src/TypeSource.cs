@@ -137,8 +137,9 @@ namespace Alririo.Nexus.Xsd
             if (type.IsVirtual)
                 return TryGetClassFromVirtualSurrogate((IVirtualType) type);
 
+            // A core interface stands for no dom class, even one whose name matches.
             if (type.IsInterface)
-                return TryGetClassFromRawSurrogate(type);
+                return type.IsCore ? null : TryGetClassFromRawSurrogate(type);
 
             return type;
         }

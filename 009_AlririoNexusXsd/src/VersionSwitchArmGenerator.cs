@@ -1,6 +1,5 @@
 using System;
 
-using Alririo.Core;
 
 namespace Alririo.Nexus.Xsd
 {
@@ -45,13 +44,20 @@ namespace Alririo.Nexus.Xsd
         }
 
         /// <summary>
-        /// No constructor is shown, so left and right keep their default null; reading Length on
-        /// left would then throw.
+        /// The arm of a version whose concrete strategy has no default constructor: it throws.
         /// </summary>
         public class WithoutDefaultCtor : CustomMemberGeneratorBase
         {
             readonly string left;
             readonly string right;
+
+            public WithoutDefaultCtor( ConcreteStrategyGenerator concreteStrategyGen,
+                string versionEnumName ) :
+                    base( concreteStrategyGen )
+            {
+                left = versionEnumName + "." + concreteStrategyGen.Model.Version;
+                right = ThrowNoDefaultCtor( concreteStrategyGen );
+            }
 
             public override string Name => string.Empty;
             public override int StrategyColumn0Size => left.Length;

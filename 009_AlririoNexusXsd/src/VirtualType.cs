@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using Alririo.Reflection;
-using static Alririo.Reflection.TypeNameHelper;
-using static Alririo.Reflection.TypeExtensions;
-using static Alririo.Nexus.Xsd.TypeProxy;
+using static Alririo.Nexus.Xsd.TypeNameHelper;
 
 namespace Alririo.Nexus.Xsd {
 	public class VirtualType : DomType, IVirtualType {

@@ -43,9 +43,9 @@ public class WellKnownRawTypeConverterSource
         .ToArray();
 
     /// <summary>
-    /// Keeps Convert.ToX methods with exactly one parameter, excluding object, arrays, void returns
-    /// and identity overloads such as ToInt32(int), so each remaining one is a real type-to-type
-    /// conversion.
+    /// Keeps Convert.ToX methods with exactly one parameter, excluding object, arrays, spans, void
+    /// returns and identity overloads such as ToInt32(int), so each remaining one is a real
+    /// type-to-type conversion.
     /// </summary>
     static bool IsConversionMethod(MethodInfo m)
     {
@@ -64,7 +64,8 @@ public class WellKnownRawTypeConverterSource
                 var ppt = parameters[0].ParameterType;
                 return ppt != typeof(object)
                     && ppt != pt
-                    && !ppt.IsArray;
+                    && !ppt.IsArray
+                    && !ppt.IsByRefLike;
             }
         }
 

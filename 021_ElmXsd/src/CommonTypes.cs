@@ -35,7 +35,11 @@ namespace Elm.Xsd
         /// </summary>
         object Letter { get; }
 
-        ElmVersion Version { get; }
+        /// <summary>
+        /// A class that does not state its version has the version of its letter's namespace
+        /// (Elm.Xsd.*.V5 or an older one).
+        /// </summary>
+        ElmVersion Version => Letter?.GetType().Namespace?.EndsWith(".V5") == true ? ElmVersion.V5 : ElmVersion.V4;
 
         /// <summary>
         /// The result is itself an IEnvelope, so its Version can be checked again after the call. A
@@ -43,7 +47,7 @@ namespace Elm.Xsd
         /// changes. The interface does not say whether the receiver is changed or a new envelope is
         /// returned, so callers should use the returned value.
         /// </summary>
-        IEnvelope Migrate();
+        IEnvelope Migrate() => this;
     }
 }
 

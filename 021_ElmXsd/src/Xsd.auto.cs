@@ -13,8 +13,6 @@ namespace Elm.Xsd
     using Alririo;
     using Alririo.Diagnostics;
     using Xml.Schema.Linq;
-    using Elm.Xsd.XmlDSig;
-    using Elm.Xsd.Confirmation;
 
 
     namespace SalaryDeclaration

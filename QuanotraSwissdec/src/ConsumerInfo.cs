@@ -22,15 +22,21 @@ namespace Quanotra.Swissdec
 		);
 
 		/// <summary>
-		/// The consumer used where none is configured.
+		/// The consumer the requests are made for: Salaires until sd's connect command sets the
+		/// connected one.
 		/// </summary>
-		public static ConsumerInfo Default => Salaires;
+		public static ConsumerInfo Default { get; set; } = Salaires;
 
 		/// <summary>
-		/// The monitoring id sent with requests for a configuration: the default consumer's
-		/// monitoring id, the same for every configuration.
+		/// The monitoring id sent with requests for a configuration: SD_MONITORING_ID when set (a
+		/// debug override), else the default consumer's monitoring id, the same for every
+		/// configuration.
 		/// </summary>
-		public static string GetMonitoringId(Configuration configuration) => Default.MonitoringId;
+		public static string GetMonitoringId(Configuration configuration)
+		{
+			var overridden = Environment.GetEnvironmentVariable("SD_MONITORING_ID");
+			return string.IsNullOrEmpty(overridden) ? Default.MonitoringId : overridden;
+		}
 
 		/// <summary>
 		/// A new, unique request id (a GUID in its "D" format).

@@ -1,6 +1,5 @@
 // Stand-in for Xml.Schema.Linq.IXMetaData of the LinqToXsd runtime (XObjectsCore): the schema facts of a
-// generated class. Content and LocalElementsDictionary have default bodies because not every generated class
-// implements them.
+// generated class. Every member has a default body because not every generated class implements them.
 using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
@@ -15,12 +14,12 @@ namespace Xml.Schema.Linq
         /// <summary>The typed content; a class that is not a global-element wrapper is its own content.</summary>
         XTypedElement Content => this as XTypedElement;
 
-        XName SchemaName { get; }
+        XName SchemaName => XName.Get(GetType().Name);
 
-        SchemaOrigin TypeOrigin { get; }
+        SchemaOrigin TypeOrigin => SchemaOrigin.Fragment;
 
-        ILinqToXsdTypeManager TypeManager { get; }
+        ILinqToXsdTypeManager TypeManager => null;
 
-        ContentModelEntity GetContentModel();
+        ContentModelEntity GetContentModel() => ContentModelEntity.Default;
     }
 }

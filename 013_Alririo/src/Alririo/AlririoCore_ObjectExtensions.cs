@@ -8,6 +8,12 @@ namespace Alririo
     public static class AlririoCore_ObjectExtensions
     {
         /// <summary>
+        /// func(self), or default when self is null (for chains such as (x as A).Let(...) ?? (x as B).Let(...)).
+        /// </summary>
+        public static TResult Let<T, TResult>(this T self, Func<T, TResult> func)
+            => self is null ? default : func(self);
+
+        /// <summary>
         /// then(self) where condition holds, else self (for optional steps in a fluent chain).
         /// </summary>
         public static T If<T>(this T self, bool condition, Func<T, T> then)

@@ -8,6 +8,12 @@ namespace Alririo
     public static class AlririoCore_StringExtensions
     {
         /// <summary>
+        /// Writes the text as a trace line (TraceMT).
+        /// </summary>
+        public static void WriteLine(this string message)
+            => Alririo.Diagnostics.TraceMT.WriteLine(message);
+
+        /// <summary>
         /// Null for an empty string (and modified set to true), else the string itself.
         /// </summary>
         public static string NullifyIfEmpty(this string self, ref bool modified)

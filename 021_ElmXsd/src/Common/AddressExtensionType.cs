@@ -358,7 +358,7 @@ namespace Elm.Xsd.Common
 					{
 						// The shared CantonAddressType is cast to the V5 enum. A null value passes
 						// through as null.
-						letter.Canton = Alririo.EnumConverter.Cast<
+						letter.Canton = (global::Elm.Xsd.Common.V5.CantonAddressType)Alririo.EnumConverter.Cast<
 							CantonAddressType,
 							Elm.Xsd.Common.V5.CantonAddressType
 						>.Instance.Convert(value);
@@ -384,16 +384,16 @@ namespace Elm.Xsd.Common
 			#region IXMetaData.V5
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			System.Collections.Generic.Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary
-				=> letter.LocalElementsDictionary;
+				=> ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			XName IXMetaData.SchemaName => letter.SchemaName;
+			XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+			SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+			ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 			#endregion
 
 			#region IEnvelope.V5
@@ -406,7 +406,7 @@ namespace Elm.Xsd.Common
 			ElmVersion IEnvelope.Version => ElmVersion.V5;
 			#endregion
 
-			ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+			ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 			/// <summary>
 			/// V5 is the newest version handled here, so migrating returns this same instance
 			/// wrapped, not a copy. Edits through the result change this letter.
@@ -602,7 +602,7 @@ namespace Elm.Xsd.Common
 					try
 					{
 						// Same conversion as in V5, but targeting the V4 schema enum.
-						letter.Canton = Alririo.EnumConverter.Cast<
+						letter.Canton = (global::Elm.Xsd.SalaryDeclaration.V4.CantonAddressType)Alririo.EnumConverter.Cast<
 							CantonAddressType,
 							Elm.Xsd.SalaryDeclaration.V4.CantonAddressType
 						>.Instance.Convert(value);
@@ -628,16 +628,16 @@ namespace Elm.Xsd.Common
 			#region IXMetaData.V4
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			System.Collections.Generic.Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary
-				=> letter.LocalElementsDictionary;
+				=> ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			XName IXMetaData.SchemaName => letter.SchemaName;
+			XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+			SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+			ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 			#endregion
 
 			#region IEnvelope.V4
@@ -647,7 +647,7 @@ namespace Elm.Xsd.Common
 			ElmVersion IEnvelope.Version => ElmVersion.V4;
 			#endregion
 
-			ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+			ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
 			/// <summary>
 			/// Migration copies each field into a fresh V5 through the unified properties. Canton

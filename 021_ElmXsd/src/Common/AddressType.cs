@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.Common
 {
     #region Using Directives

@@ -169,7 +169,7 @@ namespace Elm.Xsd.Common {
         get { return Alririo.EnumConverter.Cast<Xsd.Common.V5.YesNoUnknownType, YesNoUnknownType>.Instance.Convert(letter.Default); }
         // If the setter's conversion or assignment throws, the exception is traced and not
         // rethrown. The stored value then stays as it was, and the caller gets no signal.
-        set { try {  letter.Default = Alririo.EnumConverter.Cast<YesNoUnknownType, Xsd.Common.V5.YesNoUnknownType>.Instance.Convert(value);  } catch (Exception exception) { Alririo.Diagnostics.TraceMT.WriteLine(exception.FormatMessageTree()); } }
+        set { try {  letter.Default = (global::Elm.Xsd.Common.V5.YesNoUnknownType)Alririo.EnumConverter.Cast<YesNoUnknownType, Xsd.Common.V5.YesNoUnknownType>.Instance.Convert(value);  } catch (Exception exception) { Alririo.Diagnostics.TraceMT.WriteLine(exception.FormatMessageTree()); } }
       }
       
       /// <summary>[0..1] element (local element Common/V5:AnswerYesNoUnknownType/@value) 
@@ -182,7 +182,7 @@ namespace Elm.Xsd.Common {
         // Uses the same enum mapping as Default, so the same alignment rule applies.
         get { return Alririo.EnumConverter.Cast<Xsd.Common.V5.YesNoUnknownType, YesNoUnknownType>.Instance.Convert(letter.Value); }
         // Setter failures are traced and swallowed here too, leaving the previous value in place.
-        set { try {  letter.Value = Alririo.EnumConverter.Cast<YesNoUnknownType, Xsd.Common.V5.YesNoUnknownType>.Instance.Convert(value);  } catch (Exception exception) { Alririo.Diagnostics.TraceMT.WriteLine(exception.FormatMessageTree()); } }
+        set { try {  letter.Value = (global::Elm.Xsd.Common.V5.YesNoUnknownType)Alririo.EnumConverter.Cast<YesNoUnknownType, Xsd.Common.V5.YesNoUnknownType>.Instance.Convert(value);  } catch (Exception exception) { Alririo.Diagnostics.TraceMT.WriteLine(exception.FormatMessageTree()); } }
       }
       
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]

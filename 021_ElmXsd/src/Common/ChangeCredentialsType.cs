@@ -82,7 +82,7 @@ namespace Elm.Xsd.Common
         /// The result depends on the strategy: a V4 strategy yields a new V5-backed wrapper, while
         /// a V5 strategy returns a wrapper around the same instance.
         /// </summary>
-        Common.IEnvelope IEnvelope.Migrate() => ((IEnvelope)strategy).Migrate();
+        IEnvelope IEnvelope.Migrate() => ((IEnvelope)strategy).Migrate();
         #endregion
 
         #region Ctor

@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.Common {
     
     
@@ -862,7 +863,7 @@ namespace Elm.Xsd.Common {
                         // The write path uses its own table for the opposite direction. If members
                         // are added to either enum, both tables must change together, or a value
                         // written and then read back will not match.
-                        this.letter.CategoryPredefined = Alririo.EnumConverter.Map<CategoryPredefinedType, Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedType>.Get(() => new int[] {
+                        this.letter.CategoryPredefined = (global::Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedType)Alririo.EnumConverter.Map<CategoryPredefinedType, Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedType>.Get(() => new int[] {
                                     0,
                                     3,
                                     1,

@@ -476,12 +476,12 @@ namespace Elm.Xsd.Common
             /// </summary>
             public virtual Elm.Xsd.Common.FaultCodeType Code
             {
-                get { return EnumConverter.Cast<Elm.Xsd.SalaryDeclarationContainer.V4.FaultCodeType, Elm.Xsd.Common.FaultCodeType>.Instance.Convert(letter.Code); }
+                get { return EnumConverter.Cast<Elm.Xsd.SalaryDeclarationContainer.FaultCodeType, Elm.Xsd.Common.FaultCodeType>.Instance.Convert(letter.Code); }
                 set
                 {
                     try
                     {
-                        letter.Code = EnumConverter.Cast<Elm.Xsd.Common.FaultCodeType, Elm.Xsd.SalaryDeclarationContainer.V4.FaultCodeType>.Instance.Convert(value);
+                        letter.Code = EnumConverter.Cast<Elm.Xsd.Common.FaultCodeType, Elm.Xsd.SalaryDeclarationContainer.FaultCodeType>.Instance.Convert(value);
                     }
                     catch (Exception e)
                     {

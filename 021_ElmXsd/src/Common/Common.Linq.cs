@@ -1,7 +1,6 @@
 namespace Elm.Xsd.Common
 {
 	using Alririo;
-	using Elm.Linq;
 	using System;
 	using System.Collections.Generic;
 	using System.Diagnostics;
@@ -9,7 +8,7 @@ namespace Elm.Xsd.Common
 	using System.Xml;
 	using System.Xml.Linq;
 	using System.Xml.Schema;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System.Xml.Serialization;
 	
 	

@@ -7,7 +7,6 @@ namespace Elm.Xsd.Common {
     using System.Xml;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using static Xml.Schema.Linq.Extensions;
     
     
     /// <summary>

@@ -60,14 +60,12 @@ namespace Elm.Xsd.Common {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly ICredentialsType strategy;
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal CredentialsType(ICredentialsType strategy) {
             // The strategy is taken as given and every member below delegates to it, so it must
             // not be null.
             this.strategy = strategy;
         }
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         internal CredentialsType(object value) {
             // The runtime type of the letter picks the strategy, so a letter of either schema
             // version can be wrapped without the caller naming the version.

@@ -1,7 +1,7 @@
 namespace Elm.Xsd.Common
 {
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using Alririo;
     using System.Diagnostics.CodeAnalysis;

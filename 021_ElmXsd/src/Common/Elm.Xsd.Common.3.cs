@@ -1,4 +1,4 @@
-namespace Elm.Xsd.Common{using Alririo.Async;using Alririo.Async.Core;using Alririo.Diagnostics;using Alririo.IO;using Alririo.Json;using Alririo.Linq;using Alririo.No.XObjects;using Alririo.Pdf.iText;using Alririo.Reactive;using Alririo.Receiver;using Alririo.Receiver.Mail;using Alririo.Rtf;using Alririo.Security.Cryptography.Xml;using Alririo.Storage.MasterData;using Alririo.UI;using Alririo.Wpf;using Alririo.Wpf.Core;using Alririo.Xml;using Alririo.Xml.Compare;using Alririo.Xml.Converter;using Alririo.Xml.Query;using Alririo.Abstractions;using Alririo;using Elm.Services;using Elm.Services.Core;using Elm.Services.Wpf;using Elm;using Swissdec.Services;using Swissdec;using System.Collections.Generic;using System.Data;using System.Linq;using System.Reflection;using System.Threading.Tasks;using System.Xml.Linq;using Xml.Schema.Linq;
+namespace Elm.Xsd.Common{using Alririo.Diagnostics;using Alririo.IO;using Alririo.Json;using Alririo.Linq;using Alririo.Reactive;using Alririo.Xml;using Alririo;using Elm.Services;using Elm;using System.Collections.Generic;using System.Data;using System.Linq;using System.Reflection;using System.Threading.Tasks;using System.Xml.Linq;using Xml.Schema.Linq;
 
     /// <summary>
     /// Version-neutral wrapper for an employee's particulars. Every member forwards to a strategy
@@ -959,7 +959,7 @@ catch (System.Exception ex
 // The V4 language code is optional. A missing code reads as the enum's default value, so an absent
 // element cannot be told apart from that default.
 [System.Diagnostics.DebuggerNonUserCode] get
-    {return EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.LanguageCodeType, LanguageCodeType_1>.Instance.Convert(letter.LanguageCode.GetValueOrDefault());}
+    {return EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.LanguageCodeType, LanguageCodeType_1>.Instance.Convert(letter.LanguageCode);}
 [System.Diagnostics.DebuggerNonUserCode] set
     {try
 {letter.LanguageCode = EnumConverter.Cast<LanguageCodeType_1, Elm.Xsd.SalaryDeclaration.V4.LanguageCodeType>.Instance.Convert(value);
@@ -1009,7 +1009,7 @@ catch (System.Exception ex
 [System.Diagnostics.DebuggerNonUserCode] set
     {try
 {letter.DegreeOfRelationship = (
-    IEnumConverterExtensions.Convert<Elm.Xsd.SalaryDeclaration.DegreeOfRelationshipType, Elm.Xsd.SalaryDeclaration.V4.DegreeOfRelationshipType>(EnumConverter.Map<Elm.Xsd.SalaryDeclaration.DegreeOfRelationshipType, Elm.Xsd.SalaryDeclaration.V4.DegreeOfRelationshipType>.Get(()=>new[]{0, 0, 1, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 7, 7, 6}), value))
+    (global::Elm.Xsd.SalaryDeclaration.V4.DegreeOfRelationshipType)IEnumConverterExtensions.Convert<Elm.Xsd.SalaryDeclaration.DegreeOfRelationshipType, Elm.Xsd.SalaryDeclaration.V4.DegreeOfRelationshipType>(EnumConverter.Map<Elm.Xsd.SalaryDeclaration.DegreeOfRelationshipType, Elm.Xsd.SalaryDeclaration.V4.DegreeOfRelationshipType>.Get(()=>new[]{0, 0, 1, 1, 2, 2, 3, 3, 4, 4, 5, 5, 6, 7, 7, 6}), value))
 ;
 }
 catch (System.Exception ex

@@ -127,7 +127,7 @@ namespace Elm.Xsd.Common
         }
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        object Common.IEnvelope.Letter
+        object IEnvelope.Letter
         {
             get { return ((IEnvelope) strategy).Letter; }
         }
@@ -400,14 +400,14 @@ namespace Elm.Xsd.Common
             virtual public Common.QualityLevelType QualityLevel
             {
                 // Reads convert the older enum into the shared enum.
-                get { return Alririo.EnumConverter.Cast<SalaryDeclarationContainer.V4.QualityLevelType, QualityLevelType>.Instance.Convert(letter.QualityLevel); }
+                get { return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclarationContainer.QualityLevelType, QualityLevelType>.Instance.Convert(letter.QualityLevel); }
                 // Same rule as the V5 setter: the conversion into the older enum can fail, and
                 // that failure is traced, not thrown.
                 set
                 {
                     try
                     {
-                        letter.QualityLevel = Alririo.EnumConverter.Cast<QualityLevelType, SalaryDeclarationContainer.V4.QualityLevelType>.Instance.Convert(value);
+                        letter.QualityLevel = Alririo.EnumConverter.Cast<QualityLevelType, Elm.Xsd.SalaryDeclarationContainer.QualityLevelType>.Instance.Convert(value);
                     }
                     catch (System.Exception e)
                     {

@@ -11,7 +11,6 @@ namespace Elm.Xsd.Common
     using Alririo;
     using Alririo.Diagnostics;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
         
     /// <summary>
     /// Represents the XSD type: ParagraphAnswerType.

@@ -46,7 +46,7 @@ namespace Elm.Xsd.Common {
         ///</summary>
         ///<param name='version'>The version of the backing consumer to be instantiated.</param>
         ///<exception cref="ArgumentException">Invalid version.</exception>
-        public ParagraphType(global::Elm.ElmVersion version) {
+        public ParagraphType(global::Elm.Xsd.ElmVersion version) {
             // Only V5 and V4 are accepted. A new version needs a case here, an entry in
             // CastXElement and a nested strategy class.
             switch (version) {
@@ -134,12 +134,12 @@ namespace Elm.Xsd.Common {
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] 
-        object global::Elm.IEnvelope.Letter {
-            get { return ((global::Elm.IEnvelope)(strategy)).Letter; }
+        object global::Elm.Xsd.IEnvelope.Letter {
+            get { return ((global::Elm.Xsd.IEnvelope)(strategy)).Letter; }
         }
 
-        global::Elm.ElmVersion global::Elm.IEnvelope.Version {
-            get { return ((global::Elm.IEnvelope)(strategy)).Version; }
+        global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
+            get { return ((global::Elm.Xsd.IEnvelope)(strategy)).Version; }
         }
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return ((global::Xml.Schema.Linq.IXMetaData)(strategy)).GetContentModel();
@@ -149,8 +149,8 @@ namespace Elm.Xsd.Common {
         /// Forwarded to the strategy. A V5 strategy returns a new wrapper around the same instance;
         /// a V4 strategy builds a fresh V5 copy.
         /// </summary>
-        global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
-            return ((global::Elm.IEnvelope)(strategy)).Migrate();
+        global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
+            return ((global::Elm.Xsd.IEnvelope)(strategy)).Migrate();
         }
         /// <summary>
         /// Wraps the given strategy as is, without copying. The implicit conversions from V5 and V4
@@ -174,10 +174,10 @@ namespace Elm.Xsd.Common {
         /// Cast table used by the explicit XElement operator, keyed by version. The operator looks
         /// up only ElmVersions.Default, so that version must have an entry here.
         /// </summary>
-        public static readonly global::System.Collections.Generic.Dictionary<global::Elm.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Elm.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphType>>
+        public static readonly global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphType>>
         {
-            {global::Elm.ElmVersion.V5, (xe) => new global::Elm.Xsd.Common.ParagraphType((object)(global::Elm.Xsd.Common.V5.ParagraphType)xe)},
-            {global::Elm.ElmVersion.V4, (xe) => new global::Elm.Xsd.Common.ParagraphType((object)(global::Elm.Xsd.Common.V5.ParagraphType)xe)},
+            {global::Elm.Xsd.ElmVersion.V5, (xe) => new global::Elm.Xsd.Common.ParagraphType((object)(global::Elm.Xsd.Common.V5.ParagraphType)xe)},
+            {global::Elm.Xsd.ElmVersion.V4, (xe) => new global::Elm.Xsd.Common.ParagraphType((object)(global::Elm.Xsd.Common.V5.ParagraphType)xe)},
         };
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]    
@@ -234,14 +234,14 @@ namespace Elm.Xsd.Common {
                 // Unwraps the assigned wrapper through IEnvelope.Letter. Null clears the element.
                 // A V4-backed value has a null Letter and also clears it. A Letter of another type
                 // fails the cast, which is traced and ignored.
-                set { try { letter.Value = (global::Elm.Xsd.Common.V5.ParagraphValueType)((global::Elm.IEnvelope)value)?.Letter; } catch (global::System.Exception ex) { global::Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }}
+                set { try { letter.Value = (global::Elm.Xsd.Common.V5.ParagraphValueType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (global::System.Exception ex) { global::Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }}
             }
             
             public virtual global::Elm.Xsd.Common.ParagraphAnswerType Answer {
                 get { return global::Elm.Xsd.Common.ParagraphAnswerType.Create(letter.Answer); }
                 // Same unwrapping as Value: null or a V4-backed answer clears Answer, and a wrong
                 // Letter type is traced and ignored.
-                set { try { letter.Answer = (global::Elm.Xsd.Common.V5.ParagraphAnswerType)((global::Elm.IEnvelope)value)?.Letter; } catch (global::System.Exception ex) { global::Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }}
+                set { try { letter.Answer = (global::Elm.Xsd.Common.V5.ParagraphAnswerType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (global::System.Exception ex) { global::Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); }}
             }
 
             ///<remarks>
@@ -302,20 +302,20 @@ namespace Elm.Xsd.Common {
             }
 
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] 
-            object global::Elm.IEnvelope.Letter {
+            object global::Elm.Xsd.IEnvelope.Letter {
                 // Exposes the schema object by reference; changes made through it are visible
                 // through this wrapper.
                 get { return letter; }
             }
 
-            global::Elm.ElmVersion global::Elm.IEnvelope.Version {
-                get { return global::Elm.ElmVersion.V5;}
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
+                get { return global::Elm.Xsd.ElmVersion.V5;}
             }
             global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
                 return ((global::Xml.Schema.Linq.IXMetaData)(letter)).GetContentModel();
             }
 
-            global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
                 // Already the current version, so migrating only rewraps this same instance;
                 // nothing is copied.
                 return  (ParagraphType) this;
@@ -373,14 +373,14 @@ namespace Elm.Xsd.Common {
             }
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] 
-            object global::Elm.IEnvelope.Letter {
+            object global::Elm.Xsd.IEnvelope.Letter {
                 // Null Letter is what makes a V4 value clear the target when it is assigned to a
                 // V5 setter.
                 get { return null; }
             }
 
-            global::Elm.ElmVersion global::Elm.IEnvelope.Version {
-                get { return global::Elm.ElmVersion.V4;}
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
+                get { return global::Elm.Xsd.ElmVersion.V4;}
             }
 
             /// <summary>
@@ -389,12 +389,12 @@ namespace Elm.Xsd.Common {
             /// through a swallowing V5 setter, so a rejected field is traced and left empty while
             /// the rest still migrate.
             /// </summary>
-            global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
                 return (ParagraphType) new V5 {
                     ID          = this.ID                                                                , 
                     Label       = this.Label                                                             , 
-                    Value       = ParagraphValueType.Create(((global::Elm.IEnvelope)this.Value)?.Migrate()?.Letter), 
-                    Answer      = ParagraphAnswerType.Create(((global::Elm.IEnvelope)this.Answer)?.Migrate()?.Letter), 
+                    Value       = ParagraphValueType.Create(((global::Elm.Xsd.IEnvelope)this.Value)?.Migrate()?.Letter), 
+                    Answer      = ParagraphAnswerType.Create(((global::Elm.Xsd.IEnvelope)this.Answer)?.Migrate()?.Letter), 
                     sectionIDRef = this.sectionIDRef                                                       , 
                 };
             }

@@ -45,7 +45,7 @@ namespace Elm.Xsd.Common {
         ///</summary>
         ///<param name='version'>The version of the backing consumer to be instantiated.</param>
         ///<exception cref="ArgumentException">Invalid version.</exception>
-        public ParagraphValueType(global::Elm.ElmVersion version) {
+        public ParagraphValueType(global::Elm.Xsd.ElmVersion version) {
             // Only V5 and V4 are accepted. A new version needs a case here, a CastXElement entry
             // and a strategy class.
             switch (version) {
@@ -170,12 +170,12 @@ namespace Elm.Xsd.Common {
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] 
-        object global::Elm.IEnvelope.Letter {
-            get { return ((global::Elm.IEnvelope)(strategy)).Letter; }
+        object global::Elm.Xsd.IEnvelope.Letter {
+            get { return ((global::Elm.Xsd.IEnvelope)(strategy)).Letter; }
         }
 
-        global::Elm.ElmVersion global::Elm.IEnvelope.Version {
-            get { return ((global::Elm.IEnvelope)(strategy)).Version; }
+        global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
+            get { return ((global::Elm.Xsd.IEnvelope)(strategy)).Version; }
         }
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return ((global::Xml.Schema.Linq.IXMetaData)(strategy)).GetContentModel();
@@ -185,8 +185,8 @@ namespace Elm.Xsd.Common {
         /// Forwarded to the strategy. V5 rewraps the same instance; V4 copies every slot into a new
         /// V5.
         /// </summary>
-        global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
-            return ((global::Elm.IEnvelope)(strategy)).Migrate();
+        global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
+            return ((global::Elm.Xsd.IEnvelope)(strategy)).Migrate();
         }
         /// <summary>
         /// Shares the given strategy without copying it; used by the implicit conversions from V5
@@ -210,10 +210,10 @@ namespace Elm.Xsd.Common {
         /// Cast table for the explicit XElement operator. Only the entry for ElmVersions.Default is
         /// ever looked up.
         /// </summary>
-        public static readonly global::System.Collections.Generic.Dictionary<global::Elm.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphValueType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Elm.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphValueType>>
+        public static readonly global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphValueType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, global::Elm.Xsd.Common.ParagraphValueType>>
         {
-            {global::Elm.ElmVersion.V5, (xe) => new global::Elm.Xsd.Common.ParagraphValueType((object)(global::Elm.Xsd.Common.V5.ParagraphValueType)xe)},
-            {global::Elm.ElmVersion.V4, (xe) => new global::Elm.Xsd.Common.ParagraphValueType((object)(global::Elm.Xsd.Common.V5.ParagraphValueType)xe)},
+            {global::Elm.Xsd.ElmVersion.V5, (xe) => new global::Elm.Xsd.Common.ParagraphValueType((object)(global::Elm.Xsd.Common.V5.ParagraphValueType)xe)},
+            {global::Elm.Xsd.ElmVersion.V4, (xe) => new global::Elm.Xsd.Common.ParagraphValueType((object)(global::Elm.Xsd.Common.V5.ParagraphValueType)xe)},
         };
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]    
@@ -366,20 +366,20 @@ namespace Elm.Xsd.Common {
             }
 
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] 
-            object global::Elm.IEnvelope.Letter {
+            object global::Elm.Xsd.IEnvelope.Letter {
                 // Returns the schema object by reference; ParagraphType setters unwrap values
                 // through this.
                 get { return letter; }
             }
 
-            global::Elm.ElmVersion global::Elm.IEnvelope.Version {
-                get { return global::Elm.ElmVersion.V5;}
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
+                get { return global::Elm.Xsd.ElmVersion.V5;}
             }
             global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
                 return ((global::Xml.Schema.Linq.IXMetaData)(letter)).GetContentModel();
             }
 
-            global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
                 // Already current, so migration rewraps this same instance without copying.
                 return  (ParagraphValueType) this;
             }
@@ -468,17 +468,17 @@ namespace Elm.Xsd.Common {
             }
             
             [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)] 
-            object global::Elm.IEnvelope.Letter {
+            object global::Elm.Xsd.IEnvelope.Letter {
                 // Null Letter means assigning a V4 value to a V5 paragraph clears that paragraph's
                 // Value.
                 get { return null; }
             }
 
-            global::Elm.ElmVersion global::Elm.IEnvelope.Version {
-                get { return global::Elm.ElmVersion.V4;}
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
+                get { return global::Elm.Xsd.ElmVersion.V4;}
             }
 
-            global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
                 // Copies every slot into a new V5 through its swallowing setters. A value the V5
                 // schema refuses is traced and dropped, and the remaining slots are still copied.
                 return (ParagraphValueType) new V5 {

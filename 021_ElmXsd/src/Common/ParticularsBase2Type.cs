@@ -1,3 +1,4 @@
+using static Alririo.EnumConverter;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -8,35 +9,13 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Alririo;
 using Alririo.Diagnostics;
-using Alririo.EnumConverter;
-using Alririo.PCLExtensions;
-using Alririo.PCLExtensions.Attributes;
-using Alririo.Xml.Schema.Linq;
-using Elm.Xsd.Common.V4;
+using Xml.Schema.Linq;
 using Elm.Xsd.Common.V5;
-using Elm.Xsd.Common.V6;
-using Elm.Xsd.Common.V7.Save;
-using Elm.Reports;
-using Elm.Runtime;
-using Elm.Semantics;
 using Elm.Services;
 using Elm.Xsd;
-using Elm.Xsd.Pn.V5.Save;
-using Elm.Xsd.Pn.V6.Save;
-using Elm.Xsd.V0000;
-using Elm.Xsd.V0100;
-using Elm.Xsd.V0200;
-using Elm.Xsd.V0300;
-using Elm.Xsd.V0400;
-using Elm.Xsd.V0500;
-using Elm.Xsd.V0600.Save;
-using Elm.Xsd.V0601.Save;
-using Elm.Xsd.V0700.Save;
-using Elm.Xsd.V0800.Save;
 using Newtonsoft.Json;
 namespace Elm.Xsd.Common {
     using Xml.Schema.Linq;
-    using Version = Alririo.Version;
 
     [SuppressMessage("ReSharper", "RedundantAttributeUsageProperty")]
     [SuppressMessage("ReSharper", "PartialMethodWithSinglePart")]

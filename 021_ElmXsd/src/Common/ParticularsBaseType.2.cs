@@ -1,10 +1,10 @@
+using static Alririo.EnumConverter;
 using Alririo;
 using Alririo.Diagnostics;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Linq;
-using Alririo.EnumConverter;
 
 namespace Elm.Xsd.Common
 {

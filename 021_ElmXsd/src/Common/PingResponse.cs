@@ -7,15 +7,6 @@ using Xml.Schema.Linq;
 
 namespace Elm.Xsd.Common
 {
-    /// <summary>Type abstraction for PingResponseType</summary>
-    public interface IPingResponseType : IXMetaData, IEnvelope
-    {
-        UserAgentType? UserAgent { get; set; }
-        System.DateTime SystemDateTime { get; set; }
-        XElement Untyped { get; set; }
-        XTypedElement Clone();
-        IXTyped Query { get; }
-    }
 
     /// <summary>Type abstraction for PingResponseType</summary>
     public class PingResponseType : XTypedElement, IPingResponseType, IXMetaData, IEnvelope

@@ -7,16 +7,6 @@ using Xml.Schema.Linq;
 
 namespace Elm.Xsd.Common
 {
-    /// <summary>Type abstraction for PingType</summary>
-    public interface IPingType : IXMetaData, IEnvelope
-    {
-        UserAgentType? UserAgent { get; set; }
-        System.DateTime SystemDateTime { get; set; }
-        string? MonitoringID { get; set; }
-        XElement Untyped { get; set; }
-        XTypedElement Clone();
-        IXTyped Query { get; }
-    }
 
     /// <summary>Type abstraction for PingType</summary>
     public class PingType : XTypedElement, IPingType, IXMetaData, IEnvelope

@@ -10,13 +10,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace Elm.Xsd.Common {
-public interface ITimePeriodType: Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable {
-  System.DateTime from {get; set;}
-  System.DateTime until {get; set;}
-  Xml.Schema.Linq.IXTyped Query {get;}
-  new System.Xml.Linq.XElement Untyped {get; set;}
-  new Xml.Schema.Linq.XTypedElement Clone();
-}
 
 public class TimePeriodType: Xml.Schema.Linq.XTypedElement, ITimePeriodType, Xml.Schema.Linq.IXMetaData, IEnvelope {
   

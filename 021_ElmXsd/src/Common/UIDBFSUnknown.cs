@@ -10,13 +10,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace Elm.Xsd.Common {
-public interface IUIDBFSUnknownType: Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable {
-  string UID {get; set;}
-  bool Unknown {get; set;}
-  Xml.Schema.Linq.IXTyped Query {get;}
-  new System.Xml.Linq.XElement Untyped {get; set;}
-  new Xml.Schema.Linq.XTypedElement Clone();
-}
 
 public class UIDBFSUnknownType: Xml.Schema.Linq.XTypedElement, IUIDBFSUnknownType, Xml.Schema.Linq.IXMetaData, IEnvelope {
   

@@ -310,13 +310,13 @@ namespace Elm.Xsd.Common {
             }
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.Common.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
             }
             
-            ElmVersion Elm.Xsd.Common.IEnvelope.Version {
+            ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
                     return ElmVersion.V5;
                 }
@@ -326,7 +326,7 @@ namespace Elm.Xsd.Common {
                 return ((Xml.Schema.Linq.IXMetaData)(this.letter)).GetContentModel();
             }
             
-            IEnvelope Elm.Xsd.Common.IEnvelope.Migrate() {
+            IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 // Already the newest version, so migration only wraps this instance again. No data
                 // is copied.
                 return (WeeklyHoursAndLessonsIDType)this;

@@ -244,7 +244,6 @@ namespace Elm.Xsd.SalaryDeclaration
 
 		#region IXTyped IAHVAVSCustomerIdentificationType.Query { get; }
 		[SuppressMessage("Microsoft.Design", "CA1062:ValidateArgumentsOfPublicMethods")]
-		[DebuggerStepThrough]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		IXTyped IAHVAVSCustomerIdentificationType.Query { get { return base.Query; } }
 		#endregion

@@ -259,7 +259,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
         }
         
-        XTyped IAHVAVSCustomerIdentificationBaseType.Query
+        IXTyped IAHVAVSCustomerIdentificationBaseType.Query
         {
             get
             {
@@ -519,7 +519,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 return ((AHVAVSCustomerIdentificationNormalType)(this));
             }
             
-            XTyped IAHVAVSCustomerIdentificationBaseType.Query
+            IXTyped IAHVAVSCustomerIdentificationBaseType.Query
             {
                 get
                 {
@@ -552,7 +552,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Explicit implementation that exposes the inherited Query through the base interface.
             /// </summary>
-            XTyped IAHVAVSCustomerIdentificationBaseType.Query
+            IXTyped IAHVAVSCustomerIdentificationBaseType.Query
             {
                 get
                 {

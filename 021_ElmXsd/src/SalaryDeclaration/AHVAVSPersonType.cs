@@ -480,7 +480,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                     try
                     {
-                        this.letter.Sex = EnumConverter.Cast<global::Elm.Xsd.Common.SexType, global::Elm.Xsd.Common.V5.SexType>.Instance.Convert(value);
+                        this.letter.Sex = (global::Elm.Xsd.Common.V5.SexType)EnumConverter.Cast<global::Elm.Xsd.Common.SexType, global::Elm.Xsd.Common.V5.SexType>.Instance.Convert(value);
                     }
                     catch (Exception ex)
                     {
@@ -792,7 +792,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                     try
                     {
-                        this.letter.Sex = EnumConverter.Cast<global::Elm.Xsd.Common.SexType, global::Elm.Xsd.SalaryDeclaration.V4.SexType>.Instance.Convert(value);
+                        this.letter.Sex = (global::Elm.Xsd.SalaryDeclaration.V4.SexType)EnumConverter.Cast<global::Elm.Xsd.Common.SexType, global::Elm.Xsd.SalaryDeclaration.V4.SexType>.Instance.Convert(value);
                     }
                     catch (Exception ex)
                     {

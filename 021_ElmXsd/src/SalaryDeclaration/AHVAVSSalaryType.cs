@@ -192,7 +192,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// The enum is mapped across in both directions through EnumConverter, because the V5
             /// schema enum and the shared enum are distinct types.
             /// </summary>
-            public virtual DegreeOfRelationshipType? DegreeOfRelationship { get => EnumConverter.Cast<SalaryDeclaration.V5.DegreeOfRelationshipType, DegreeOfRelationshipType>.Instance.Convert<SalaryDeclaration.V5.DegreeOfRelationshipType, DegreeOfRelationshipType>(letter.DegreeOfRelationship); set { try { letter.DegreeOfRelationship = EnumConverter.Cast<DegreeOfRelationshipType, SalaryDeclaration.V5.DegreeOfRelationshipType>.Instance.Convert<DegreeOfRelationshipType, SalaryDeclaration.V5.DegreeOfRelationshipType>(value); } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } } }
+            public virtual DegreeOfRelationshipType? DegreeOfRelationship { get => EnumConverter.Cast<SalaryDeclaration.V5.DegreeOfRelationshipType, DegreeOfRelationshipType>.Instance.Convert<SalaryDeclaration.V5.DegreeOfRelationshipType, DegreeOfRelationshipType>(letter.DegreeOfRelationship); set { try { letter.DegreeOfRelationship = (global::Elm.Xsd.SalaryDeclaration.V5.DegreeOfRelationshipType)EnumConverter.Cast<DegreeOfRelationshipType, SalaryDeclaration.V5.DegreeOfRelationshipType>.Instance.Convert<DegreeOfRelationshipType, SalaryDeclaration.V5.DegreeOfRelationshipType>(value); } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } } }
             public override string? ToString() => letter.ToString();
 
             public override XTypedElement? Clone()

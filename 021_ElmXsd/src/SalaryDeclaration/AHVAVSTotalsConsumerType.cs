@@ -3,7 +3,6 @@ using System.Xml.Linq;
 using System.Diagnostics.CodeAnalysis;
 using System.Collections.Generic;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.RuntimeTypeInfo;
 using SXL = Xml.Schema.Linq;
 using System.Diagnostics;
 using System.Xml.Serialization;
@@ -13,17 +12,6 @@ using Alririo.Diagnostics;
 
 namespace Elm.Xsd.SalaryDeclaration
 {
-    public interface IAHVAVSTotalsConsumerType : IXTyped, IEnvelope {
-        decimal TotalAHVAVSIncomes { get; set; }
-        decimal TotalAHVAVSOpen { get; set; }
-        decimal TotalALVACIncomes { get; set; }
-        decimal TotalALVZACSIncomes { get; set; }
-        decimal TotalALVACOpen { get; set; }
-        decimal? TotalFLGLFAIncomes { get; set; }
-        decimal? TotalFLGLFAFamilyIncomeSupplement { get; set; }
-        XTypedElement Clone();
-        new IXTyped Query { get; }
-    }
     /// <summary>
     /// Version-neutral facade over one schema version. Every member forwards to the strategy chosen
     /// at construction, which is never replaced. Schema metadata, Version and Letter therefore

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 
 namespace Elm.Xsd.SalaryDeclaration
 {
-    using elm_xsd_base;
     
     
     /// <summary>

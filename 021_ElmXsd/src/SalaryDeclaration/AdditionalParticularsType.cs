@@ -121,7 +121,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>Denomination</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual global::Elm.Xsd.SalaryDeclaration.DenominationType? Denomination
         {
@@ -132,7 +131,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>OtherActivities</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual global::Elm.Xsd.SalaryDeclaration.OtherActivitiesType OtherActivities
         {
@@ -143,7 +141,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>SingleParentFamily</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual global::Elm.Xsd.SalaryDeclaration.SingleParentFamilyType SingleParentFamily
         {
@@ -154,7 +151,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>MarriagePartner</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual global::Elm.Xsd.SalaryDeclaration.MarriagePartnerType MarriagePartner
         {
@@ -165,7 +161,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>Children</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual global::System.Collections.Generic.IEnumerable<Elm.Xsd.SalaryDeclaration.ChildType> Children
         {
@@ -177,7 +172,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// Gets or sets the underlying <c>XObject</c>.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public override global::System.Xml.Linq.XElement Untyped
         {
@@ -190,7 +184,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>Employment</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual global::Elm.Xsd.SalaryDeclaration.EmploymentType? Employment
         {
@@ -201,7 +194,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>Annuity</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual bool Annuity
         {
@@ -212,7 +204,6 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// Gets or sets the <c>Concubinage</c> element.
         /// </summary>
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         public virtual global::Elm.Xsd.Common.YesNoUnknownType? Concubinage
         {
@@ -236,25 +227,21 @@ namespace Elm.Xsd.SalaryDeclaration
         public override global::Xml.Schema.Linq.XTypedElement Clone() => this.strategy.Clone();
 
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
             => ((global::Xml.Schema.Linq.IXMetaData)this.strategy).LocalElementsDictionary;
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
             => ((Xml.Schema.Linq.IXMetaData)this.strategy).SchemaName;
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
             => ((Xml.Schema.Linq.IXMetaData)this.strategy).TypeOrigin;
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
             => ((Xml.Schema.Linq.IXMetaData)this.strategy).TypeManager;
@@ -264,11 +251,9 @@ namespace Elm.Xsd.SalaryDeclaration
         /// or V4 wrapper.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         global::System.Object IEnvelope.Letter => ((IEnvelope)this.strategy).Letter;
         
-        [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
         ElmVersion IEnvelope.Version => ((IEnvelope)this.strategy).Version;
 
@@ -283,7 +268,7 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         [global::System.Diagnostics.DebuggerStepThroughAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
-        global::Elm.Xsd.SalaryDeclaration.IEnvelope global::Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+        global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
             => ((IEnvelope)this.strategy).Migrate();
 
 
@@ -334,7 +319,6 @@ namespace Elm.Xsd.SalaryDeclaration
                 this.letter = letter;
             }
 
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::Xml.Schema.Linq.IXTyped IAdditionalParticularsType.Query => this.Query;
 
@@ -342,7 +326,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>OtherActivities</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.OtherActivitiesType OtherActivities
             {
@@ -372,7 +355,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>SingleParentFamily</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.SingleParentFamilyType SingleParentFamily
             {
@@ -396,7 +378,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>MarriagePartner</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.MarriagePartnerType MarriagePartner
             {
@@ -420,7 +401,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Children</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::System.Collections.Generic.IEnumerable<Elm.Xsd.SalaryDeclaration.ChildType> Children
             {
@@ -451,7 +431,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// Gets or sets the underlying <c>XObject</c>.
             /// </summary>
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public override global::System.Xml.Linq.XElement Untyped
             {
@@ -478,7 +457,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Denomination</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.DenominationType? Denomination
             {
@@ -493,7 +471,7 @@ namespace Elm.Xsd.SalaryDeclaration
                         // Converting back to the V5 enum can throw for a value that has no V5
                         // counterpart. That failure is caught below, so the stored denomination
                         // stays unchanged.
-                        this.letter.Denomination = EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.DenominationType, Elm.Xsd.SalaryDeclaration.V5.DenominationType>
+                        this.letter.Denomination = (global::Elm.Xsd.SalaryDeclaration.V5.DenominationType)EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.DenominationType, Elm.Xsd.SalaryDeclaration.V5.DenominationType>
                             .Instance.Convert(value);
                     }
                     catch (System.Exception ex)
@@ -506,7 +484,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Employment</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.EmploymentType? Employment
             {
@@ -520,7 +497,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Annuity</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual bool Annuity
             {
@@ -533,7 +509,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Concubinage</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.Common.YesNoUnknownType? Concubinage
             {
@@ -558,38 +533,32 @@ namespace Elm.Xsd.SalaryDeclaration
                 => ((Xml.Schema.Linq.XTypedElement)this.letter).Clone();
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
                 => ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
                 => ((Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
                 => ((Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
                 => ((Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::System.Object IEnvelope.Letter => this.letter;
             
             /// <summary>
             /// The version is fixed by the class and not read from the XML.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             ElmVersion IEnvelope.Version => ElmVersion.V5;
 
@@ -603,7 +572,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// </summary>
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
-            global::Elm.Xsd.SalaryDeclaration.IEnvelope global::Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
                 => (AdditionalParticularsType)this;
         }
             
@@ -644,7 +613,6 @@ namespace Elm.Xsd.SalaryDeclaration
                 this.letter = letter;
             }
 
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::Xml.Schema.Linq.IXTyped IAdditionalParticularsType.Query => this.Query;
 
@@ -652,7 +620,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>MarriagePartner</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.MarriagePartnerType MarriagePartner
             {
@@ -679,7 +646,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Children</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::System.Collections.Generic.IEnumerable<Elm.Xsd.SalaryDeclaration.ChildType> Children
             {
@@ -706,7 +672,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// Gets or sets the underlying <c>XObject</c>.
             /// </summary>
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public override global::System.Xml.Linq.XElement Untyped
             {
@@ -730,7 +695,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Denomination</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.DenominationType? Denomination
             {
@@ -740,7 +704,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                     try
                     {
-                        this.letter.Denomination = EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.DenominationType, Elm.Xsd.SalaryDeclaration.V4.DenominationType>
+                        this.letter.Denomination = (global::Elm.Xsd.SalaryDeclaration.V4.DenominationType)EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.DenominationType, Elm.Xsd.SalaryDeclaration.V4.DenominationType>
                             .Instance.Convert(value);
                     }
                     catch (System.Exception ex)
@@ -753,7 +717,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Employment</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.EmploymentType? Employment
             {
@@ -765,7 +728,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                     try
                     {
-                        this.letter.Employment = EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.EmploymentType, Elm.Xsd.SalaryDeclaration.V4.EmploymentType>
+                        this.letter.Employment = (global::Elm.Xsd.SalaryDeclaration.V4.EmploymentType)EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.EmploymentType, Elm.Xsd.SalaryDeclaration.V4.EmploymentType>
                             .Instance.Convert(value);
                     }
                     catch (System.Exception ex)
@@ -778,7 +741,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Annuity</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual bool Annuity
             {
@@ -804,7 +766,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>Concubinage</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.Common.YesNoUnknownType? Concubinage
             {
@@ -818,7 +779,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     {
                         // A shared value with no V4 counterpart makes the conversion throw. The
                         // exception is traced, and the previous value is kept.
-                        this.letter.Concubinage = EnumConverter.Cast<Elm.Xsd.Common.YesNoUnknownType, Elm.Xsd.SalaryDeclaration.V4.ConcubinageType>
+                        this.letter.Concubinage = (global::Elm.Xsd.SalaryDeclaration.V4.ConcubinageType)EnumConverter.Cast<Elm.Xsd.Common.YesNoUnknownType, Elm.Xsd.SalaryDeclaration.V4.ConcubinageType>
                             .Instance.Convert(value);
                     }
                     catch (System.Exception ex)
@@ -831,7 +792,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>OtherActivities</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.OtherActivitiesType OtherActivities
             {
@@ -844,7 +804,6 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Gets or sets the <c>SingleParentFamily</c> element.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             public virtual global::Elm.Xsd.SalaryDeclaration.SingleParentFamilyType SingleParentFamily
             {
@@ -869,38 +828,32 @@ namespace Elm.Xsd.SalaryDeclaration
                 => ((Xml.Schema.Linq.XTypedElement)this.letter).Clone();
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, System.Type> global::Xml.Schema.Linq.IXMetaData.LocalElementsDictionary
                 => ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::System.Xml.Linq.XName global::Xml.Schema.Linq.IXMetaData.SchemaName
                 => ((Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
                 => ((Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager
                 => ((Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             global::System.Object IEnvelope.Letter => this.letter;
             
             /// <summary>
             /// Migrate uses this value to choose conversion over rewrapping.
             /// </summary>
-            [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
             ElmVersion IEnvelope.Version => ElmVersion.V4;
 
@@ -911,7 +864,7 @@ namespace Elm.Xsd.SalaryDeclaration
 
             [global::System.Diagnostics.DebuggerStepThroughAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xml.Schema.Linq", "3.5.0.0 (Parser 2.0.0.0)")]
-            global::Elm.Xsd.SalaryDeclaration.IEnvelope global::Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
             {
                 // Builds a V5 counterpart property by property; the V4 wrapper and its letter are
                 // left unchanged. Each nested element runs its own Migrate and is rewrapped

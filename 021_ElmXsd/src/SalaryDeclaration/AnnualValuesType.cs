@@ -1,10 +1,8 @@
 using Alririo;
 using Alririo.Diagnostics;
 using Alririo.Linq;
-using Alririo.Linq.ChainLinq;
 using Alririo.Reflection;
 using Alririo.Xml;
-using Alririo.Xsd;
 using Elm.Services;
 using Newtonsoft.Json;
 using System.Collections.Generic;

@@ -12,7 +12,6 @@ namespace Elm.Xsd.SalaryDeclaration
     using Alririo.Xml;
     using Elm.Xsd.Common;
     using Xml.Schema.Linq;
-    using V2 = Elm.Xsd.SalaryDeclaration.V5;
     using V1 = Elm.Xsd.SalaryDeclaration.V4;
     
     public  class BVGLPPCustomerIdentificationMultiType : XTypedElement, IBVGLPPCustomerIdentificationMultiType
@@ -264,8 +263,8 @@ namespace Elm.Xsd.SalaryDeclaration
             // Selects the strategy from the concrete schema type of the value. Any other type
             // throws ArgumentException. Create filters out null; calling this constructor directly
             // with null reaches GetType and throws NullReferenceException.
-            if (value is V2.BVGLPPCustomerIdentificationMultiType) {
-                strategy = new V5((V2.BVGLPPCustomerIdentificationMultiType)value);
+            if (value is global::Elm.Xsd.SalaryDeclaration.V5.BVGLPPCustomerIdentificationMultiType) {
+                strategy = new V5((global::Elm.Xsd.SalaryDeclaration.V5.BVGLPPCustomerIdentificationMultiType)value);
                 return;
             }
 
@@ -291,7 +290,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public  class V5 : BaseCustomerIdentificationMultiType.V5, IBVGLPPCustomerIdentificationMultiType
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            readonly V2.BVGLPPCustomerIdentificationMultiType letter;
+            readonly global::Elm.Xsd.SalaryDeclaration.V5.BVGLPPCustomerIdentificationMultiType letter;
             /// <summary>
             /// Migrate depends on this conversion to turn a version wrapper into the
             /// version-neutral type. It wraps the same instance without copying.
@@ -305,7 +304,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// Initializes a new instance of BVGLPPCustomerIdentificationMultiType.
             /// </summary>
             public V5()
-            : this(new V2.BVGLPPCustomerIdentificationMultiType())
+            : this(new global::Elm.Xsd.SalaryDeclaration.V5.BVGLPPCustomerIdentificationMultiType())
             { 
             }
             
@@ -313,7 +312,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// Initializes a new instance of BVGLPPCustomerIdentificationMultiType from the specified instance.
             /// </summary>
             /// <param name="letter"></param>
-            public V5(V2.BVGLPPCustomerIdentificationMultiType letter) 
+            public V5(global::Elm.Xsd.SalaryDeclaration.V5.BVGLPPCustomerIdentificationMultiType letter) 
                 : base(letter)
             {
                 // The same letter instance is passed to the base class. Base and derived members

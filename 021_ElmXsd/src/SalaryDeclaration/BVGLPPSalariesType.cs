@@ -181,9 +181,9 @@ namespace Elm.Xsd.SalaryDeclaration
         }
 
         /// <summary>
-        /// Gets a <see cref="T:System.Xml.Schema.Linq.SchemaOrigin"/> / <see cref="T:System.Xml.Schema.Linq.XNamespaceInfo"/> collection of the namespaces that the schema type uses.
+        /// Gets a <see cref="T:Xml.Schema.Linq.SchemaOrigin"/> / <see cref="T:Xml.Schema.Linq.XNamespaceInfo"/> collection of the namespaces that the schema type uses.
         /// </summary>
-        /// <returns>A <see cref="T:System.Xml.Schema.Linq.SchemaOrigin"/> / <see cref="T:System.Xml.Schema.Linq.XNamespaceInfo"/> collection.</returns>
+        /// <returns>A <see cref="T:Xml.Schema.Linq.SchemaOrigin"/> / <see cref="T:Xml.Schema.Linq.XNamespaceInfo"/> collection.</returns>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {

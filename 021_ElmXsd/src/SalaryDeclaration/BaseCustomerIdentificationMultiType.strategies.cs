@@ -167,7 +167,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     {
                         // True writes an empty element and false removes it, so the flag never
                         // appears in the XML with a false value.
-                        this.letter.DeclarationIncomplete = value ? new EmptyType() : null;
+                        this.letter.DeclarationIncomplete = value ? new Common.V5.EmptyType() : null;
                     }
                     catch (Exception ex)
                     {
@@ -183,20 +183,20 @@ namespace Elm.Xsd.SalaryDeclaration
             #region Explicit proxy implementations
             #pragma warning disable 1591
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            System.Collections.Generic.Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => this.letter.LocalElementsDictionary;
+            System.Collections.Generic.Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName IXMetaData.SchemaName => this.letter.SchemaName;
+            XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            SchemaOrigin IXMetaData.TypeOrigin => this.letter.TypeOrigin;
+            SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            ILinqToXsdTypeManager IXMetaData.TypeManager => this.letter.TypeManager;
+            ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => this.letter;
             /// <summary>
             /// This strategy always reports V5, whatever content the letter holds.
             /// </summary>
             ElmVersion IEnvelope.Version => ElmVersion.V5;
-            ContentModelEntity IXMetaData.GetContentModel() => this.letter.GetContentModel();
+            ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
             /// <summary>
             /// V5 is already the newest version, so migrating only wraps this strategy in a public
             /// proxy over the same letter, with no copy made.
@@ -348,20 +348,20 @@ namespace Elm.Xsd.SalaryDeclaration
             #region Explicit proxy implementations
             #pragma warning disable 1591
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            System.Collections.Generic.Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => this.letter.LocalElementsDictionary;
+            System.Collections.Generic.Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName IXMetaData.SchemaName => this.letter.SchemaName;
+            XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            SchemaOrigin IXMetaData.TypeOrigin => this.letter.TypeOrigin;
+            SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            ILinqToXsdTypeManager IXMetaData.TypeManager => this.letter.TypeManager;
+            ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => this.letter;
             /// <summary>
             /// This strategy always reports V4, whatever content the letter holds.
             /// </summary>
             ElmVersion IEnvelope.Version => ElmVersion.V4;
-            ContentModelEntity IXMetaData.GetContentModel() => this.letter.GetContentModel();
+            ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
             /// <summary>
             /// This builds a new V5 letter field by field, so later changes to the migrated object
             /// do not touch this V4 letter. Any value V5 rejects is dropped by its setter and only

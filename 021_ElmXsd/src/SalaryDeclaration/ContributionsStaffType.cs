@@ -1,3 +1,4 @@
+using Alririo;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -6,7 +7,6 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Alririo.AlririoCore_ExceptionExtensions;
 using Alririo.Diagnostics;
 using Xml.Schema.Linq;
 
@@ -209,7 +209,7 @@ namespace Elm.Xsd.SalaryDeclaration
 					// previous value.
 					try
 					{
-						letter.Person = value?.Select(item => (Elm.Xsd.SalaryDeclaration.V5.ContributionsPersonType)item?.Letter).ToList();
+						letter.Person = value?.Select(item => (Elm.Xsd.SalaryDeclaration.V5.ContributionsPersonType)((global::Elm.Xsd.IEnvelope)item)?.Letter).ToList();
 					}
 					catch (global::System.Exception ex)
 					{
@@ -331,7 +331,7 @@ namespace Elm.Xsd.SalaryDeclaration
 					// its previous Identified value. A null value clears it.
 					try
 					{
-						letter.Identified = (Elm.Xsd.SalaryDeclaration.V4.ContributionsPersonsType)value?.Letter;
+						letter.Identified = (Elm.Xsd.SalaryDeclaration.V4.ContributionsPersonsType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
 					}
 					catch (global::System.Exception ex)
 					{
@@ -348,7 +348,7 @@ namespace Elm.Xsd.SalaryDeclaration
 				{
 					try
 					{
-						letter.Unknown = (Elm.Xsd.SalaryDeclaration.V4.ContributionsPersonsType)value?.Letter;
+						letter.Unknown = (Elm.Xsd.SalaryDeclaration.V4.ContributionsPersonsType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
 					}
 					catch (global::System.Exception ex)
 					{
@@ -365,7 +365,7 @@ namespace Elm.Xsd.SalaryDeclaration
 				{
 					try
 					{
-						letter.Missing = (Elm.Xsd.SalaryDeclaration.V4.ContributionsPersonsType)value?.Letter;
+						letter.Missing = (Elm.Xsd.SalaryDeclaration.V4.ContributionsPersonsType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
 					}
 					catch (global::System.Exception ex)
 					{

@@ -10,7 +10,7 @@ namespace Elm.Xsd.SalaryDeclaration
     /// Version-neutral wrapper. Every member forwards to a strategy that holds one schema-specific
     /// element, either V4 or V5, chosen once at construction.
     /// </summary>
-    public class DeclarationCategoryDetailMutationType : Xml.Schema.Linq.XTypedElement, Elm.Xsd.SalaryDeclaration.IDeclarationCategoryDetailMutationType, Xml.Schema.Linq.IXMetaData, Elm.IEnvelope
+    public class DeclarationCategoryDetailMutationType : Xml.Schema.Linq.XTypedElement, Elm.Xsd.SalaryDeclaration.IDeclarationCategoryDetailMutationType, Xml.Schema.Linq.IXMetaData, Elm.Xsd.IEnvelope
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private readonly Elm.Xsd.SalaryDeclaration.IDeclarationCategoryDetailMutationType strategy;
@@ -27,12 +27,12 @@ namespace Elm.Xsd.SalaryDeclaration
         /// Uses ElmVersions.Default, so the schema chosen by a parameterless construction follows
         /// that setting.
         /// </summary>
-        public DeclarationCategoryDetailMutationType() : this(Elm.ElmVersions.Default) { }
+        public DeclarationCategoryDetailMutationType() : this(Elm.Xsd.ElmVersions.Default) { }
         /// <summary>
         /// Only V4 and V5 are supported. Any other version throws ArgumentException, so adding a
         /// schema version needs a new case here and in the object constructor.
         /// </summary>
-        public DeclarationCategoryDetailMutationType(Elm.ElmVersion version)
+        public DeclarationCategoryDetailMutationType(Elm.Xsd.ElmVersion version)
         {
             switch (version)
             {
@@ -99,7 +99,7 @@ namespace Elm.Xsd.SalaryDeclaration
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        object Elm.IEnvelope.Letter
+        object Elm.Xsd.IEnvelope.Letter
         {
             get
             {
@@ -107,7 +107,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
         }
 
-        Elm.ElmVersion Elm.IEnvelope.Version
+        Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
         {
             get
             {
@@ -151,7 +151,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
         }
 
-        Elm.IEnvelope Elm.IEnvelope.Migrate()
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
         {
             return strategy.Migrate();
         }
@@ -339,7 +339,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            object Elm.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -351,7 +351,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// Fixed to V5 regardless of content. Envelope consumers use this to decide whether
             /// migration is needed.
             /// </summary>
-            Elm.ElmVersion Elm.IEnvelope.Version
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
@@ -368,7 +368,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// V5 is the newest version handled here, so migrating only rewraps this same strategy.
             /// No copy is made.
             /// </summary>
-            Elm.IEnvelope Elm.IEnvelope.Migrate()
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
             {
                 return (Elm.Xsd.SalaryDeclaration.DeclarationCategoryDetailMutationType)this;
             }
@@ -522,7 +522,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            object Elm.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -533,7 +533,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// <summary>
             /// Fixed to V4. Migrate turns instances of this version into V5.
             /// </summary>
-            Elm.ElmVersion Elm.IEnvelope.Version
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
@@ -552,7 +552,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// swallow failures, so a value V5 rejects is left at its default instead of stopping
             /// the migration.
             /// </summary>
-            Elm.IEnvelope Elm.IEnvelope.Migrate()
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
             {
                 return (Elm.Xsd.SalaryDeclaration.DeclarationCategoryDetailMutationType)new Elm.Xsd.SalaryDeclaration.DeclarationCategoryDetailMutationType.V5
                 {

@@ -10,11 +10,8 @@ namespace Elm.Xsd.SalaryDeclaration
 	using System.Collections.Generic;
 	using System.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;
-	using Swissdec.ElmVersions;
 	using Alririo;
-	using XObjectsCore.Extension;
 	using Alririo.Diagnostics;
-	using Swissdec;
 	
 	
 	/// <summary>
@@ -459,11 +456,8 @@ namespace Elm.Xsd.SalaryDeclaration
 	using System.Collections.Generic;
 	using System.Diagnostics;
 	using System.Diagnostics.CodeAnalysis;
-	using Swissdec.ElmVersions;
 	using Alririo;
-	using XObjectsCore.Extension;
 	using Alririo.Diagnostics;
-	using Swissdec;
 	
 	
 	/// <summary>

@@ -104,7 +104,7 @@ namespace Elm.Xsd.SalaryDeclaration {
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager { get { return ((Xml.Schema.Linq.IXMetaData) strategy).TypeManager; } }
 
-    Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+    Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
     {    return ((IEnvelope) strategy).Migrate();
     }
 
@@ -226,12 +226,12 @@ namespace Elm.Xsd.SalaryDeclaration {
       /// casts, as the Comment setters do.
       /// </summary>
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter { get { return letter; } }
+      object Elm.Xsd.IEnvelope.Letter { get { return letter; } }
 
       /// <summary>
       /// Fixed to V5 regardless of content, because the letter type decides the version.
       /// </summary>
-      ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version { get { return ElmVersion.V5; } }
+      ElmVersion Elm.Xsd.IEnvelope.Version { get { return ElmVersion.V5; } }
 
       Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
       {    return ((Xml.Schema.Linq.IXMetaData) letter).GetContentModel();
@@ -241,7 +241,7 @@ namespace Elm.Xsd.SalaryDeclaration {
       /// Version 5 is the newest version, so Migrate returns this same instance wrapped, not a
       /// copy. Later edits through either reference change the same letter.
       /// </summary>
-      Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+      Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
       {    return (FAKCAFCustomerIdentificationType) this;
       }
 
@@ -333,12 +333,12 @@ namespace Elm.Xsd.SalaryDeclaration {
       /// casts, as the Comment setters do.
       /// </summary>
       [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-      object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter { get { return letter; } }
+      object Elm.Xsd.IEnvelope.Letter { get { return letter; } }
 
       /// <summary>
       /// Fixed to V4, because the letter type decides the version.
       /// </summary>
-      ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version { get { return ElmVersion.V4; } }
+      ElmVersion Elm.Xsd.IEnvelope.Version { get { return ElmVersion.V4; } }
 
       Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
       {    return ((Xml.Schema.Linq.IXMetaData) letter).GetContentModel();
@@ -350,7 +350,7 @@ namespace Elm.Xsd.SalaryDeclaration {
       /// is silently left unset in the result. Check the trace output when migrated data looks
       /// incomplete.
       /// </summary>
-      Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+      Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
       {    return (FAKCAFCustomerIdentificationType) new FAKCAFCustomerIdentificationType.V5
            {
              FAKCAFBranchNumber = this.FAKCAFBranchNumber,

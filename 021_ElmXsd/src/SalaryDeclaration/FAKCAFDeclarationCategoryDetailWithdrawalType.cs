@@ -5,7 +5,7 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Diagnostics;
     using System.Linq;
     using System.Text;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Serialization;
     using System.Xml.Linq;
     using Alririo;

@@ -4,7 +4,7 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Collections.Generic;
     using System.Diagnostics;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Xml.Serialization;
     using Alririo;
 

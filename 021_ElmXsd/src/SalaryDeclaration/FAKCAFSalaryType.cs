@@ -14,7 +14,6 @@ using Xml.Schema.Linq;
 using Elm.Xsd.SalaryDeclaration.V5;
 using Elm.Xsd.Common.V5;
 using Elm.Xsd.SalaryDeclaration.V4;
-using Elm.Xsd.Common.V4;
 
 namespace Elm.Xsd.SalaryDeclaration
 {

@@ -360,7 +360,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                     try
                     {
-                        letter.Sex = IEnumConverterExtensions.Convert<Elm.Xsd.Common.SexType, Elm.Xsd.Common.V5.SexType>(EnumConverter.Cast<Elm.Xsd.Common.SexType, Elm.Xsd.Common.V5.SexType>.Instance, value);
+                        letter.Sex = (global::Elm.Xsd.Common.V5.SexType)IEnumConverterExtensions.Convert<Elm.Xsd.Common.SexType, Elm.Xsd.Common.V5.SexType>(EnumConverter.Cast<Elm.Xsd.Common.SexType, Elm.Xsd.Common.V5.SexType>.Instance, value);
                     }
                     catch (Exception ex)
                     {
@@ -571,7 +571,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                     try
                     {
-                        letter.Sex = IEnumConverterExtensions.Convert<Elm.Xsd.Common.SexType, Elm.Xsd.SalaryDeclaration.V4.SexType>(EnumConverter.Cast<Elm.Xsd.Common.SexType, Elm.Xsd.SalaryDeclaration.V4.SexType>.Instance, value);
+                        letter.Sex = (global::Elm.Xsd.SalaryDeclaration.V4.SexType)IEnumConverterExtensions.Convert<Elm.Xsd.Common.SexType, Elm.Xsd.SalaryDeclaration.V4.SexType>(EnumConverter.Cast<Elm.Xsd.Common.SexType, Elm.Xsd.SalaryDeclaration.V4.SexType>.Instance, value);
                     }
                     catch (Exception ex)
                     {
@@ -589,7 +589,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                     try
                     {
-                        letter.FamilyStatus = IEnumConverterExtensions.Convert<Elm.Xsd.SalaryDeclaration.FamilyStatusType, Elm.Xsd.SalaryDeclaration.V4.FamilyStatusType>(EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.FamilyStatusType, Elm.Xsd.SalaryDeclaration.V4.FamilyStatusType>.Instance, value);
+                        letter.FamilyStatus = (global::Elm.Xsd.SalaryDeclaration.V4.FamilyStatusType)IEnumConverterExtensions.Convert<Elm.Xsd.SalaryDeclaration.FamilyStatusType, Elm.Xsd.SalaryDeclaration.V4.FamilyStatusType>(EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.FamilyStatusType, Elm.Xsd.SalaryDeclaration.V4.FamilyStatusType>.Instance, value);
                     }
                     catch (Exception ex)
                     {

@@ -19,7 +19,7 @@ namespace Elm.Xsd.SalaryDeclaration
     /// and schema metadata all come from the wrapped letter, not from this instance's own base
     /// element.
     /// </summary>
-    public class GeneralSalaryDeclarationDescriptionType : XTypedElement, IGeneralSalaryDeclarationDescriptionType, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.SalaryDeclaration.IEnvelope
+    public class GeneralSalaryDeclarationDescriptionType : XTypedElement, IGeneralSalaryDeclarationDescriptionType, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.IEnvelope
     {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -55,7 +55,7 @@ namespace Elm.Xsd.SalaryDeclaration
         {
         }
         
-        public GeneralSalaryDeclarationDescriptionType(global::Elm.Xsd.SalaryDeclaration.ElmVersion version)
+        public GeneralSalaryDeclarationDescriptionType(global::Elm.Xsd.ElmVersion version)
         {
             IGeneralSalaryDeclarationDescriptionType temp_strategy;
             // Only V4 and V5 are accepted. Each gets an empty letter of its own schema version.
@@ -205,19 +205,19 @@ namespace Elm.Xsd.SalaryDeclaration
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter
+        object Elm.Xsd.IEnvelope.Letter
         {
             get
             {
-                return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Letter;
+                return ((Elm.Xsd.IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version
+        Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
         {
             get
             {
-                return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Version;
+                return ((Elm.Xsd.IEnvelope)(this.strategy)).Version;
             }
         }
         
@@ -226,9 +226,9 @@ namespace Elm.Xsd.SalaryDeclaration
             return ((IXMetaData)(this.strategy)).GetContentModel();
         }
         
-        Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
         {
-            return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Migrate();
+            return ((Elm.Xsd.IEnvelope)(this.strategy)).Migrate();
         }
         
         /// <summary>
@@ -282,7 +282,7 @@ namespace Elm.Xsd.SalaryDeclaration
         /// Create, so a missing child yields null. Setters accept neutral wrappers and store the V5
         /// letter they carry.
         /// </summary>
-        public class V5 : XTypedElement, IGeneralSalaryDeclarationDescriptionType, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.SalaryDeclaration.IEnvelope
+        public class V5 : XTypedElement, IGeneralSalaryDeclarationDescriptionType, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.IEnvelope
         {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -370,7 +370,7 @@ namespace Elm.Xsd.SalaryDeclaration
                         // would fail this cast. That exception is caught below, so the assignment
                         // is silently skipped apart from the trace line. A null value propagates
                         // through ?. and clears the element.
-                        letter.ContactPerson = ((global::Elm.Xsd.SalaryDeclaration.V5.ContactPersonType)(((Elm.Xsd.SalaryDeclaration.IEnvelope)(value))?.Letter));
+                        letter.ContactPerson = ((global::Elm.Xsd.SalaryDeclaration.V5.ContactPersonType)(((Elm.Xsd.IEnvelope)(value))?.Letter));
                     }
                     catch (Exception e) {
                         Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree(null));
@@ -391,7 +391,7 @@ namespace Elm.Xsd.SalaryDeclaration
                         // cast targets the Common.V5 notifications type. The target must match
                         // this letter's Comment property type, or the cast throws and only a trace
                         // line records it.
-                        letter.Comment = ((global::Elm.Xsd.Common.V5.NotificationsType)(((Elm.Xsd.SalaryDeclaration.IEnvelope)(value))?.Letter));
+                        letter.Comment = ((global::Elm.Xsd.Common.V5.NotificationsType)(((Elm.Xsd.IEnvelope)(value))?.Letter));
                     }
                     catch (Exception e) {
                         Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree(null));
@@ -486,7 +486,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -496,13 +496,13 @@ namespace Elm.Xsd.SalaryDeclaration
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
                     // The version is fixed by the strategy class, not read from the letter's
                     // content.
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -511,7 +511,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 return ((IXMetaData)(this.letter)).GetContentModel();
             }
             
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
             {
                 // V5 is the newest version here, so migrating it returns the same letter, wrapped
                 // in the version-neutral type. No copy is made, so edits to the result affect this
@@ -524,7 +524,7 @@ namespace Elm.Xsd.SalaryDeclaration
         /// This strategy wraps a V4 schema letter, with the same getter and setter rules as V5. Its
         /// Migrate copies the values into a new V5 letter instead of returning itself.
         /// </summary>
-        public class V4 : XTypedElement, IGeneralSalaryDeclarationDescriptionType, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.SalaryDeclaration.IEnvelope
+        public class V4 : XTypedElement, IGeneralSalaryDeclarationDescriptionType, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.IEnvelope
         {
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -606,7 +606,7 @@ namespace Elm.Xsd.SalaryDeclaration
                         // The cast targets the V4 contact person type, so only a wrapper holding a
                         // V4 letter is accepted. Any other version throws, the exception is
                         // caught, and the letter keeps its previous contact person.
-                        letter.ContactPerson = ((global::Elm.Xsd.SalaryDeclaration.V4.ContactPersonType)(((Elm.Xsd.SalaryDeclaration.IEnvelope)(value))?.Letter));
+                        letter.ContactPerson = ((global::Elm.Xsd.SalaryDeclaration.V4.ContactPersonType)(((Elm.Xsd.IEnvelope)(value))?.Letter));
                     }
                     catch (Exception e) {
                         Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree(null));
@@ -626,7 +626,7 @@ namespace Elm.Xsd.SalaryDeclaration
                         // V4 uses the SalaryDeclaration.V4 notifications type, unlike V5, which
                         // uses the Common.V5 one. A wrapper over any other notifications type
                         // makes the cast throw, and the failure is only traced.
-                        letter.Comment = ((global::Elm.Xsd.SalaryDeclaration.V4.NotificationsType)(((Elm.Xsd.SalaryDeclaration.IEnvelope)(value))?.Letter));
+                        letter.Comment = ((global::Elm.Xsd.SalaryDeclaration.V4.NotificationsType)(((Elm.Xsd.IEnvelope)(value))?.Letter));
                     }
                     catch (Exception e) {
                         Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree(null));
@@ -719,7 +719,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -729,13 +729,13 @@ namespace Elm.Xsd.SalaryDeclaration
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
                     // The V4 strategy always reports V4, even when its letter was built from an
                     // element of another shape.
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
             
@@ -744,7 +744,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 return ((IXMetaData)(this.letter)).GetContentModel();
             }
             
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate()
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
             {
                 // Migration builds a fresh V5 wrapper and copies the dates straight across.
                 // Contact person and comment are migrated through their own IEnvelope.Migrate, and
@@ -756,8 +756,8 @@ namespace Elm.Xsd.SalaryDeclaration
                 {
                         CreationDate = this.CreationDate,
                         AccountingPeriod = this.AccountingPeriod,
-                        ContactPerson = ContactPersonType.Create(((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.ContactPerson))?.Migrate()?.Letter),
-                        Comment = Elm.Xsd.Common.NotificationsType.Create(((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.Comment))?.Migrate()?.Letter)}));
+                        ContactPerson = ContactPersonType.Create(((Elm.Xsd.IEnvelope)(this.ContactPerson))?.Migrate()?.Letter),
+                        Comment = Elm.Xsd.Common.NotificationsType.Create(((Elm.Xsd.IEnvelope)(this.Comment))?.Migrate()?.Letter)}));
             }
         }
     }

@@ -596,13 +596,13 @@ namespace Elm.Xsd.SalaryDeclaration
                 // The nullable form lets an absent schema value read as null instead of a default
                 // enum member.
                 get { return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V5.Location2Type, Location2Type>.Instance.Convert(letter.ResidenceAtRealisation); }
-                set { try { letter.ResidenceAtRealisation = Alririo.EnumConverter.Cast<Location2Type, Elm.Xsd.SalaryDeclaration.V5.Location2Type>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
+                set { try { letter.ResidenceAtRealisation = (global::Elm.Xsd.SalaryDeclaration.V5.Location2Type)Alririo.EnumConverter.Cast<Location2Type, Elm.Xsd.SalaryDeclaration.V5.Location2Type>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
             }
 
             public virtual System.Nullable<Location3Type> WorkplaceAtRealisation
             {
                 get { return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V5.Location3Type, Location3Type>.Instance.Convert(letter.WorkplaceAtRealisation); }
-                set { try { letter.WorkplaceAtRealisation = Alririo.EnumConverter.Cast<Location3Type, Elm.Xsd.SalaryDeclaration.V5.Location3Type>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
+                set { try { letter.WorkplaceAtRealisation = (global::Elm.Xsd.SalaryDeclaration.V5.Location3Type)Alririo.EnumConverter.Cast<Location3Type, Elm.Xsd.SalaryDeclaration.V5.Location3Type>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
             }
             #endregion Person Heirachy
 

@@ -5,14 +5,7 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using Elm.Xsd.Common;
-    using Location = Elm.Xsd.Common.Location;
-    using LearningCard = Elm.Xsd.Common.LearningCard;
-    using ID = Swissdec.ID;
-    using Error = Swissdec.Error;
-    using Info = Swissdec.Info;
-    using Validation = Swissdec.Validation;
     /// <summary>
     /// Typed view over one UVG-ZL salary entry; the "new" members hide equally named members of the
     /// inherited interfaces so callers get the strongly typed accessors.

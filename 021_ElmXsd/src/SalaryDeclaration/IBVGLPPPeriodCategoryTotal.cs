@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Summe Pro BVG-Code.</para><para>Last update: 28.09.2012</para><para>xs:complexType name="BVGLPPPeriodCategoryTotal.Type"</para></summary>
-    public interface IBVGLPPPeriodCategoryTotal : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IBVGLPPPeriodCategoryTotal : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to attribute AccountingTime</para></summary>
         global::Elm.Xsd.Common.TimePeriodType AccountingTime { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Summenliste pro BVG-Code je Institution.</para><para>Last update: 28.09.2012</para><para>xs:complexType name="BVGLPPPeriodCategoryTotals.Type"</para></summary>
-    public interface IBVGLPPPeriodCategoryTotalsType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IBVGLPPPeriodCategoryTotalsType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element BVGLPPPeriodCategoryTotal</para></summary>
         global::System.Collections.Generic.IEnumerable<global::Elm.Xsd.SalaryDeclaration.BVGLPPPeriodCategoryTotal> BVGLPPPeriodCategoryTotal { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 21.07.2010</para><para>Syntax type</para><para>xs:complexType name="BVGLPPPeriodSalary.Type"</para></summary>
-    public interface IBVGLPPPeriodSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IBVGLPPPeriodSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to attribute AccountingTime</para></summary>
         global::Elm.Xsd.Common.TimePeriodType AccountingTime { get; set; }

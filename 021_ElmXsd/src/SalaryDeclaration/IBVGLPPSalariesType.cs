@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Salarie for BVG LPP.</para><para>Last update: 21.07.2010</para><para>xs:complexType name="BVGLPPSalaries.Type"</para></summary>
-    public interface IBVGLPPSalariesType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IBVGLPPSalariesType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element BVGLPPSalary</para></summary>
         global::System.Collections.Generic.IEnumerable<global::Elm.Xsd.SalaryDeclaration.BVGLPPSalaryType> BVGLPPSalary { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 21.07.2010</para><para>Salarie for BVG LPP.</para><para>xs:complexType name="BVGLPPSalary.Type"</para></summary>
-    public interface IBVGLPPSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IBVGLPPSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to attribute BVGLPPCode</para></summary>
         string BVGLPPCode { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Summary contribution warning types only for BVG LPP.</para><para>xs:complexType name="BVGLPPSummaryContributions.Type"</para></summary>
-    public interface IBVGLPPSummaryContributions : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {   
+    public interface IBVGLPPSummaryContributions : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {   
         /// <summary>
         /// Query gives the IXTyped view. Every counter below is a uint and so is never negative.
         /// Each one is a required attribute holding a count per outcome category.

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 01.06.2011 - CCB Kinderzulagenregelung.</para><para>Frequency of deduction care costs.</para><para>xs:complexType name="ChargesRule.Type"</para></summary>
-    public interface IChargesRuleType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IChargesRuleType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element WithRegulation</para></summary>
         global::Elm.Xsd.SalaryDeclaration.GrantType WithRegulation { get; set; }

@@ -4,7 +4,7 @@ namespace Elm.Xsd.SalaryDeclaration
     /// Typed view whose only data member is an optional FamilyIncome decimal. A null value there
     /// means the element is absent.
     /// </summary>
-    public interface IChildAllowancePerAHVAVSType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IChildAllowancePerAHVAVSType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         /// Query gives the IXTyped view of this element.
         /// </summary>

@@ -7,7 +7,7 @@ namespace Elm.Xsd.SalaryDeclaration
     /// to be listed in a confession or an agreement.</para><para>If child is younger than 16 years and
     /// isn't mentionned in a confession or an agreement than type should be doe
     /// child of dishonored father.</para><para>Last update: 23.06.2008</para><para>xs:complexType name="Child.Type"</para></summary>
-    public interface IChildType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IChildType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element Lastname</para></summary>
         string Lastname { get; set; }

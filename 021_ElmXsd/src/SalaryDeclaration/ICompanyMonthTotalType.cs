@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>For FAK and CAF with monthly statistics.</para><para>Last update: 03.06.2009</para><para>xs:complexType name="CompanyMonthTotal.Type"</para></summary>
-    public interface ICompanyMonthTotalType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface ICompanyMonthTotalType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element CompanyDescription</para></summary>
         global::Elm.Xsd.Common.CompanyDescriptionBaseType CompanyDescription { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>lastupdate: 08.05.2009 - added statistic</para><para>xs:complexType name="Company.Type"</para></summary>
-    public interface ICompanyType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface ICompanyType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element CompanyDescription</para></summary>
         global::Elm.Xsd.Common.CompanyDescriptionType CompanyDescription { get; set; }

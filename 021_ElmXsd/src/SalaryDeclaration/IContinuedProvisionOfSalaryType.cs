@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 10.08.2018 - re-generated</para><para>Last update: 10.08.2018</para><para>xs:complexType name="ContinuedProvisionOfSalary.Type"</para></summary>
-    public interface IContinuedProvisionOfSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope { 
+    public interface IContinuedProvisionOfSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope { 
         /// <summary>
         ///<para>maps to element Lastname</para></summary>
         string Lastname { get; set; }

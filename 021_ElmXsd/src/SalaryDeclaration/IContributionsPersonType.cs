@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Contributions information for one person.</para><para>Last update: 21.10.2013 - master in birth date and civil status.</para><para>Last update: 08.03.2012</para><para>Last update: 23.06.2008</para><para>xs:complexType name="ContributionsPerson.Type"</para></summary>
-    public interface IContributionsPersonType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IContributionsPersonType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element Process</para></summary>
         global::Elm.Xsd.SalaryDeclaration.BVGLPPProcessType Process { get; set; }

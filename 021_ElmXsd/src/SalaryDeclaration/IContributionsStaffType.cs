@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>xs:complexType name="ContributionsStaff.Type"</para></summary>
-    public interface IContributionsStaffType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IContributionsStaffType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element Person</para></summary>
         global::System.Collections.Generic.IEnumerable<global::Elm.Xsd.SalaryDeclaration.ContributionsPersonType> Person { get; set; }

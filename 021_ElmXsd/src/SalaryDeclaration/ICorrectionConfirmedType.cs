@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 13.07.2018 - Last update: 03.10.2017</para><para>xs:complexType name="CorrectionConfirmed.Type"</para></summary>
-    public interface ICorrectionConfirmedType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope { 
+    public interface ICorrectionConfirmedType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope { 
         /// <summary>
         ///<para>maps to element Month</para></summary>
         global::System.DateTime Month { get; set; }

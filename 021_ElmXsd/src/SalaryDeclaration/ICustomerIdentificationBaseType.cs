@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>xs:complexType name="CustomerIdentificationBase.Type"</para></summary>
-    public interface ICustomerIdentificationBaseType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface ICustomerIdentificationBaseType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element InsuranceID</para></summary>
         string InsuranceID { get; set; }

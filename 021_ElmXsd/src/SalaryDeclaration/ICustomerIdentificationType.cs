@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Defines the set of customer identifications.</para><para>Last update: 10.08.2018 - adding continued provision of salary</para><para>old last update: 11.12.2013</para><para>old Last update: 05.06.2009</para><para>xs:complexType name="CustomerIdentification.Type"</para></summary>
-    public interface ICustomerIdentificationType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface ICustomerIdentificationType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element AHVAVS</para></summary>
         global::System.Collections.Generic.IEnumerable<global::Elm.Xsd.SalaryDeclaration.AHVAVSCustomerIdentificationType> AHVAVS { get; set; }

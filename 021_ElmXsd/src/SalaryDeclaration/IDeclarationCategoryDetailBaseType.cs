@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Syntax type</para><para>Last update: 15.12.2008</para><para>xs:complexType name="DeclarationCategoryDetailBase.Type"</para></summary>
-    public interface IDeclarationCategoryDetailBaseType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope { 
+    public interface IDeclarationCategoryDetailBaseType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope { 
         /// <summary>
         ///<para>maps to element ValidAsOf</para></summary>
         global::System.DateTime ValidAsOf { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 15.12.2008</para><para>Syntax type</para><para>xs:complexType name="DeclarationCategory.Type"</para></summary>
-    public interface IDeclarationCategoryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IDeclarationCategoryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element Entry</para></summary>
         global::Elm.Xsd.SalaryDeclaration.DeclarationCategoryDetailEntryType Entry { get; set; }

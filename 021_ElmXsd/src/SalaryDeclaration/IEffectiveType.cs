@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 01.06.2011 - CCB Kinderzulagenregelung.</para><para>xs:complexType name="Effective.Type"</para></summary>
-    public interface IEffectiveType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope { 
+    public interface IEffectiveType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope { 
         /// <summary>
         ///<para>maps to element TravelFoodAccommodation</para></summary>
         global::System.Nullable<decimal> TravelFoodAccommodation { get; set; }

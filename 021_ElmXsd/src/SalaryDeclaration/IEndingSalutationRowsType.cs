@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Last update: 15.06.2009</para><para>xs:complexType name="EndingSalutationRows.Type"</para></summary>
-    public interface IEndingSalutationRowsType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {  
+    public interface IEndingSalutationRowsType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {  
         /// <summary>
         ///<para>maps to element row</para></summary>
         global::System.Collections.Generic.IEnumerable<string> row { get; set; }

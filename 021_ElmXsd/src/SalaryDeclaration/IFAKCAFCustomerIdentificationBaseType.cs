@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>To be used for all SD business areas.</para><para>Last update: 09.09.2009</para><para>xs:complexType name="FAKCAFCustomerIdentificationBase.Type"</para></summary>
-    public interface IFAKCAFCustomerIdentificationBaseType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IFAKCAFCustomerIdentificationBaseType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element FAKCAFBranchNumber</para></summary>
         string FAKCAFBranchNumber { get; set; }

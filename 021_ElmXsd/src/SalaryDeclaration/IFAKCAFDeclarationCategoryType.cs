@@ -6,7 +6,7 @@ namespace Elm.Xsd.SalaryDeclaration
     /// <para>para  is special for FAK
     ///</para>
     /// <para>CAF special</para><para>Last update: 09.09.2009</para><para>Syntax type</para><para>xs:complexType name="FAKCAFDeclarationCategory.Type"</para></summary>
-    public interface IFAKCAFDeclarationCategoryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IFAKCAFDeclarationCategoryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element Entry</para></summary>
         global::Elm.Xsd.SalaryDeclaration.DeclarationCategoryDetailEntryType Entry { get; set; }

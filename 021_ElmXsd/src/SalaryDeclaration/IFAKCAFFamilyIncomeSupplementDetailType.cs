@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>xs:complexType name="FAKCAFFamilyIncomeSupplementDetail.Type"</para></summary>
-    public interface IFAKCAFFamilyIncomeSupplementDetailType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IFAKCAFFamilyIncomeSupplementDetailType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element FamilyIncomeSupplementRepetitive</para></summary>
         global::System.Nullable<decimal> FamilyIncomeSupplementRepetitive { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>xs:complexType name="FAKCAFFamilyIncomeSupplement.Type"</para></summary>
-    public interface IFAKCAFFamilyIncomeSupplementType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {
+    public interface IFAKCAFFamilyIncomeSupplementType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {
         /// <summary>
         ///<para>maps to element FAKCAFFamilyIncomeSupplementPerPerson</para></summary>
         global::System.Nullable<decimal> FAKCAFFamilyIncomeSupplementPerPerson { get; set; }

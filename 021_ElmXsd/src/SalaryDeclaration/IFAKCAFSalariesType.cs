@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Salarie for FAK and CAF.</para><para>Last update: 09.09.2009</para><para>xs:complexType name="FAKCAFSalaries.Type"</para></summary>
-    public interface IFAKCAFSalariesType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {  
+    public interface IFAKCAFSalariesType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {  
         /// <summary>
         ///<para>maps to element FAKCAFSalary</para></summary>
         global::System.Collections.Generic.IEnumerable<global::Elm.Xsd.SalaryDeclaration.FAKCAFSalaryType> FAKCAFSalary { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>Complement to org.swissdec.common.SalaryType for FAK and CAF statistics.</para><para>Last update: 17.11.2018</para><para>page 2 - Rolle: Employees</para><para>page 3 - Figure (without 13th) R2 Mandatory</para><para>page 3 - Beitrags-Lohnsumme R3 Feld ist bei FAKund CAF optional</para><para>page 3 - Allocation for household R4 Wenn ein Wert hier angegeben wird, wird der Wert auf die CAF-Kasse gemeldet.</para><para>page 3 - Allocation for household R4 But required for CAF, optional for FAK where the min value has to be 4 Rp Hours and salary have to be in another declaration</para><para>xs:complexType name="FAKCAFSalary.Type"</para></summary>
-    public interface IFAKCAFSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {        
+    public interface IFAKCAFSalaryType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {        
         /// <summary>
         ///<para>maps to element DeclarationCategory</para></summary>
         global::Elm.Xsd.SalaryDeclaration.FAKCAFDeclarationCategoryType DeclarationCategory { get; set; }

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
     ///<para>xs:complexType name="FAKCAFTotalsConsumer.Type"</para></summary>
-    public interface IFAKCAFTotalsConsumerType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.SalaryDeclaration.IEnvelope {  
+    public interface IFAKCAFTotalsConsumerType : global::Xml.Schema.Linq.IXMetaData, global::Xml.Schema.Linq.IXTyped, global::System.Xml.Serialization.IXmlSerializable, global::Elm.Xsd.IEnvelope {  
         /// <summary>
         ///<para>maps to element TotalFAKCAFPerCanton</para></summary>
         global::System.Collections.Generic.IEnumerable<global::Elm.Xsd.SalaryDeclaration.TotalFAKCAFPerCantonType> TotalFAKCAFPerCanton { get; set; }

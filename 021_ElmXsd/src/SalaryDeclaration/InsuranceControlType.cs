@@ -5,7 +5,7 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Xml.Serialization;
     using System.Diagnostics;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using Alririo;
     using Common;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using Alririo;
 using Alririo.Diagnostics;
-using Swissdec.Base;
 using Xml.Schema.Linq;
 namespace Elm.Xsd.SalaryDeclaration {
  /// <summary>

@@ -1,8 +1,6 @@
 namespace Elm.Xsd.SalaryDeclaration {
     using System;
     using System.Xml.Linq;
-    using Elm.Common;
-    using Elm.Common.XObjectsCore;
     using System.Collections.Generic;
     using Alririo;
     using Alririo.Diagnostics;

@@ -2,54 +2,6 @@ using Alririo;
 
 namespace Elm.Xsd.SalaryDeclaration {
   
-  
-  /// <summary>
-  /// Common surface of every schema version of this type, so callers can read and write fields
-  /// without knowing which version backs the object.
-  /// </summary>
-  public interface INoTimeConstraintType {
-    
-    System.Xml.Linq.XElement Untyped {
-      get; set;
-    }
-    
-    string ToString();
-    
-    Xml.Schema.Linq.XTypedElement Clone();
-    
-    Xml.Schema.Linq.IXTyped Query {
-      get;
-    }
-    
-    EmploymentNoTimeConstraintContractType Contract {
-      get; set;
-    }
-    
-    decimal ContractualAnnualWage {
-      get; set;
-    }
-    
-    Elm.Xsd.Common.CompanyWorkingTimeRefType WorkingTime {
-      get; set;
-    }
-    
-    System.Nullable<decimal> ActivityRate {
-      get; set;
-    }
-    
-    System.Nullable<decimal> Vacation {
-      get; set;
-    }
-    
-    System.Nullable<decimal> PublicHolidayCompensation {
-      get; set;
-    }
-    
-    System.Collections.Generic.IEnumerable<decimal> Contractual13th {
-      get; set;
-    }
-  }
-  
   /// <summary>
   /// Version-neutral facade that forwards every member to a per-version strategy chosen at
   /// construction; the strategy never changes afterwards because the field is readonly.

@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     using System.Linq;
     using global::System;
-    using global::System.Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
     using global::System.Collections.Generic;
     using global::System.Collections.Specialized;
     using global::System.Collections;

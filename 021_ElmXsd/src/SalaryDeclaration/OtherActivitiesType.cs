@@ -2,30 +2,6 @@ using Alririo;
 
 namespace Elm.Xsd.SalaryDeclaration {
   
-  
-  /// <summary>
-  /// Common surface of every schema version of this type, so callers can read and write the total
-  /// activity rate without knowing the version.
-  /// </summary>
-  public interface IOtherActivitiesType {
-    
-    System.Xml.Linq.XElement Untyped {
-      get; set;
-    }
-    
-    string ToString();
-    
-    Xml.Schema.Linq.XTypedElement Clone();
-    
-    Xml.Schema.Linq.IXTyped Query {
-      get;
-    }
-    
-    System.Nullable<decimal> TotalActivityRate {
-      get; set;
-    }
-  }
-  
   /// <summary>
   /// Version-neutral facade that forwards every member to a per-version strategy chosen once at
   /// construction.

@@ -8,7 +8,6 @@ namespace Elm.Xsd.SalaryDeclaration
 	using Xml.Schema.Linq;
 	using System.Xml.Serialization;
 	using Alririo;
-	using Elm.Internals;
 
 	/// <summary>
 	/// Version-neutral wrapper for one ownership-right detail; unlike the plural type, the backing

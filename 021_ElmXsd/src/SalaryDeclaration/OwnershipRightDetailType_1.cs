@@ -1104,19 +1104,19 @@ namespace Elm.Xsd.SalaryDeclaration
                 // The reverse mapping from the shared enum to the V4 enum. A value that has no V4
                 // counterpart is expected to surface as an exception inside the try, which is
                 // traced, leaving the field unchanged.
-                set { try { this.letter.WorkplaceTimeOfRealisation = Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.Location3Type, Elm.Xsd.SalaryDeclaration.V4.Location3Type>.Instance.Convert(value); } catch (System.Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } }
+                set { try { this.letter.WorkplaceTimeOfRealisation = (global::Elm.Xsd.SalaryDeclaration.V4.Location3Type)Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.Location3Type, Elm.Xsd.SalaryDeclaration.V4.Location3Type>.Instance.Convert(value); } catch (System.Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } }
             }
 
             public virtual Elm.Xsd.SalaryDeclaration.Location2Type? ResidenceTimeOfRealisation
             {
                 get { return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.Location2Type, Elm.Xsd.SalaryDeclaration.Location2Type>.Instance.Convert(this.letter.ResidenceTimeOfRealisation); }
-                set { try { this.letter.ResidenceTimeOfRealisation = Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.Location2Type, Elm.Xsd.SalaryDeclaration.V4.Location2Type>.Instance.Convert(value); } catch (System.Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } }
+                set { try { this.letter.ResidenceTimeOfRealisation = (global::Elm.Xsd.SalaryDeclaration.V4.Location2Type)Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.Location2Type, Elm.Xsd.SalaryDeclaration.V4.Location2Type>.Instance.Convert(value); } catch (System.Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } }
             }
 
             public virtual Elm.Xsd.SalaryDeclaration.OperationOwnershipRightType? Operation
             {
                 get { return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.OperationOwnershipRightType, Elm.Xsd.SalaryDeclaration.OperationOwnershipRightType>.Instance.Convert(this.letter.Operation); }
-                set { try { this.letter.Operation = Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.OperationOwnershipRightType, Elm.Xsd.SalaryDeclaration.V4.OperationOwnershipRightType>.Instance.Convert(value); } catch (System.Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } }
+                set { try { this.letter.Operation = (global::Elm.Xsd.SalaryDeclaration.V4.OperationOwnershipRightType)Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.OperationOwnershipRightType, Elm.Xsd.SalaryDeclaration.V4.OperationOwnershipRightType>.Instance.Convert(value); } catch (System.Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } }
             }
 
             /// <summary>

@@ -8,7 +8,6 @@ namespace Elm.Xsd.SalaryDeclaration
 	using Xml.Schema.Linq;
 	using System.Xml.Serialization;
 	using Alririo;
-	using Elm.Internals;
 
 	/// <summary>
 	/// Version-neutral wrapper that forwards every member to a strategy holding one schema

@@ -37,7 +37,7 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// If that default has no entry in the dictionary, the lookup throws KeyNotFoundException.
         /// </summary>
         public static explicit operator Elm.Xsd.SalaryDeclaration.ParticularsORDType(System.Xml.Linq.XElement xe) {
-            return Elm.Xsd.SalaryDeclaration.ParticularsORDType.CastXElement[Elm.Xsd.SalaryDeclaration.ElmVersions.Default](xe);
+            return Elm.Xsd.SalaryDeclaration.ParticularsORDType.CastXElement[Elm.Xsd.ElmVersions.Default](xe);
         }
         
         /// <summary>
@@ -121,20 +121,20 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// which schema every parameterless construction targets.
         /// </summary>
         public ParticularsORDType() : 
-                this(Elm.Xsd.SalaryDeclaration.ElmVersions.Default) {
+                this(Elm.Xsd.ElmVersions.Default) {
         }
         
         /// <summary>
         /// Only V4 and V5 are accepted; any other ElmVersion value throws ArgumentException before
         /// the strategy is set.
         /// </summary>
-        public ParticularsORDType(Elm.Xsd.SalaryDeclaration.ElmVersion version) {
+        public ParticularsORDType(Elm.Xsd.ElmVersion version) {
             Elm.Xsd.SalaryDeclaration.IParticularsORDType strategyForVersion;
-            if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V4)) {
+            if ((version == Elm.Xsd.ElmVersion.V4)) {
                 strategyForVersion = new Elm.Xsd.SalaryDeclaration.ParticularsORDType.V4();
             }
             else {
-                if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V5)) {
+                if ((version == Elm.Xsd.ElmVersion.V5)) {
                     strategyForVersion = new Elm.Xsd.SalaryDeclaration.ParticularsORDType.V5();
                 }
                 else {
@@ -174,14 +174,14 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// Both the V5 and the V4 entries cast the element to the V5 generated type, so an element
         /// cast under either key ends up with a V5 strategy.
         /// </summary>
-        public static readonly System.Collections.Generic.Dictionary<Elm.Xsd.SalaryDeclaration.ElmVersion, System.Func<System.Xml.Linq.XElement, Elm.Xsd.SalaryDeclaration.ParticularsORDType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.Xsd.SalaryDeclaration.ElmVersion, System.Func<System.Xml.Linq.XElement, Elm.Xsd.SalaryDeclaration.ParticularsORDType>>() {
+        public static readonly System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, Elm.Xsd.SalaryDeclaration.ParticularsORDType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, Elm.Xsd.SalaryDeclaration.ParticularsORDType>>() {
                 {
-                    Elm.Xsd.SalaryDeclaration.ElmVersion.V5,
+                    Elm.Xsd.ElmVersion.V5,
                     ((System.Func<System.Xml.Linq.XElement, Elm.Xsd.SalaryDeclaration.ParticularsORDType>)((System.Xml.Linq.XElement xe) => {
                         return new Elm.Xsd.SalaryDeclaration.ParticularsORDType(((object)((Elm.Xsd.SalaryDeclaration.V5.ParticularsORDType)(xe))));
                     }))},
                 {
-                    Elm.Xsd.SalaryDeclaration.ElmVersion.V4,
+                    Elm.Xsd.ElmVersion.V4,
                     ((System.Func<System.Xml.Linq.XElement, Elm.Xsd.SalaryDeclaration.ParticularsORDType>)((System.Xml.Linq.XElement xe) => {
                         return new Elm.Xsd.SalaryDeclaration.ParticularsORDType(((object)((Elm.Xsd.SalaryDeclaration.V5.ParticularsORDType)(xe))));
                     }))}};
@@ -234,15 +234,15 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// V5, null under V4.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+        object Elm.Xsd.IEnvelope.Letter {
             get {
-                return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Letter;
+                return ((Elm.Xsd.IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+        Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
             get {
-                return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Version;
+                return ((Elm.Xsd.IEnvelope)(this.strategy)).Version;
             }
         }
         
@@ -250,8 +250,8 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// Migration is left to the strategy. V5 returns a wrapper around itself; V4 copies its
         /// fields into a new V5 record.
         /// </summary>
-        Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
-            return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Migrate();
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
+            return ((Elm.Xsd.IEnvelope)(this.strategy)).Migrate();
         }
         
         /// <summary>
@@ -284,7 +284,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                         // A wrapper passed in must expose a V5 letter. A V4 letter, or a value
                         // that is not a Common IEnvelope, fails the cast; the catch below logs it
                         // and the old value stays.
-                        this.letter.SocialInsuranceIdentification = ((Elm.Xsd.Common.V5.SocialInsuranceIdentificationType)((value == null) ? null : ((Elm.Xsd.Common.IEnvelope)(value)).Letter));
+                        this.letter.SocialInsuranceIdentification = ((Elm.Xsd.Common.V5.SocialInsuranceIdentificationType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch(System.Exception ex) {
                         // Every V5 setter swallows exceptions after tracing them, so a failed
@@ -342,7 +342,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
                 set {
                     try {
-                        this.letter.Address = ((Elm.Xsd.Common.V5.AddressType)((value == null) ? null : ((Elm.Xsd.Common.IEnvelope)(value)).Letter));
+                        this.letter.Address = ((Elm.Xsd.Common.V5.AddressType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch(System.Exception ex) {
                         Alririo.Diagnostics.TraceMT.WriteLine(Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(ex));
@@ -425,15 +425,15 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -441,7 +441,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// V5 is already the newest version, so migrating just wraps this instance; no data is
             /// copied.
             /// </summary>
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 return ((Elm.Xsd.SalaryDeclaration.ParticularsORDType)(this));
             }
         }
@@ -494,15 +494,15 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return null;
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
             
@@ -511,13 +511,13 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// their own envelopes and rewrapped; the ?. chain means a null nested value stays
             /// null.
             /// </summary>
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 return ((Elm.Xsd.SalaryDeclaration.ParticularsORDType)(new Elm.Xsd.SalaryDeclaration.ParticularsORDType.V5() {
-                        SocialInsuranceIdentification = Elm.Xsd.Common.SocialInsuranceIdentificationType.Create(((Elm.Xsd.Common.IEnvelope)(this.SocialInsuranceIdentification))?.Migrate()?.Letter),
+                        SocialInsuranceIdentification = Elm.Xsd.Common.SocialInsuranceIdentificationType.Create(((Elm.Xsd.IEnvelope)(this.SocialInsuranceIdentification))?.Migrate()?.Letter),
                         DateOfBirth = this.DateOfBirth,
                         Lastname = this.Lastname,
                         Firstname = this.Firstname,
-                        Address = Elm.Xsd.Common.AddressType.Create(((Elm.Xsd.Common.IEnvelope)(this.Address))?.Migrate()?.Letter)}));
+                        Address = Elm.Xsd.Common.AddressType.Create(((Elm.Xsd.IEnvelope)(this.Address))?.Migrate()?.Letter)}));
             }
         }
     }

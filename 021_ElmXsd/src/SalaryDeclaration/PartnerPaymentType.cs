@@ -80,19 +80,19 @@ namespace Elm.Xsd.SalaryDeclaration {
         }
         
         public PartnerPaymentType() : 
-                this(Elm.Xsd.SalaryDeclaration.ElmVersions.Default) {
+                this(Elm.Xsd.ElmVersions.Default) {
         }
         
         /// <summary>
         /// Only V4 and V5 are accepted; any other version throws ArgumentException.
         /// </summary>
-        public PartnerPaymentType(Elm.Xsd.SalaryDeclaration.ElmVersion version) {
+        public PartnerPaymentType(Elm.Xsd.ElmVersion version) {
             Elm.Xsd.SalaryDeclaration.IPartnerPaymentType strategyForVersion;
-            if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V4)) {
+            if ((version == Elm.Xsd.ElmVersion.V4)) {
                 strategyForVersion = new Elm.Xsd.SalaryDeclaration.PartnerPaymentType.V4();
             }
             else {
-                if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V5)) {
+                if ((version == Elm.Xsd.ElmVersion.V5)) {
                     strategyForVersion = new Elm.Xsd.SalaryDeclaration.PartnerPaymentType.V5();
                 }
                 else {
@@ -159,15 +159,15 @@ namespace Elm.Xsd.SalaryDeclaration {
         }
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+        object Elm.Xsd.IEnvelope.Letter {
             get {
-                return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Letter;
+                return ((Elm.Xsd.IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+        Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
             get {
-                return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Version;
+                return ((Elm.Xsd.IEnvelope)(this.strategy)).Version;
             }
         }
         
@@ -179,8 +179,8 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// Migration is left to the strategy. Both V4 and V5 return a wrapper around the same
         /// instance, so no V5 data is produced.
         /// </summary>
-        Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
-            return ((Elm.Xsd.SalaryDeclaration.IEnvelope)(this.strategy)).Migrate();
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
+            return ((Elm.Xsd.IEnvelope)(this.strategy)).Migrate();
         }
         
         /// <summary>
@@ -219,19 +219,19 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return null;
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 return ((Elm.Xsd.SalaryDeclaration.PartnerPaymentType)(this));
             }
         }
@@ -260,7 +260,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                     try {
                         // The value's Letter must be a V4 record. Anything else fails the cast;
                         // the failure is traced and swallowed, and the field keeps its old value.
-                        this.letter.WorkOrCompensatory = ((Elm.Xsd.SalaryDeclaration.V4.WorkOrCompensatoryType)((value == null) ? null : ((Elm.Xsd.SalaryDeclaration.IEnvelope)(value)).Letter));
+                        this.letter.WorkOrCompensatory = ((Elm.Xsd.SalaryDeclaration.V4.WorkOrCompensatoryType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch(System.Exception ex) {
                         Alririo.Diagnostics.TraceMT.WriteLine(Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(ex));
@@ -274,7 +274,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
                 set {
                     try {
-                        this.letter.WorkOrCompensatoryAndAnnuity = ((Elm.Xsd.SalaryDeclaration.V4.WorkOrCompensatoryType)((value == null) ? null : ((Elm.Xsd.SalaryDeclaration.IEnvelope)(value)).Letter));
+                        this.letter.WorkOrCompensatoryAndAnnuity = ((Elm.Xsd.SalaryDeclaration.V4.WorkOrCompensatoryType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch(System.Exception ex) {
                         Alririo.Diagnostics.TraceMT.WriteLine(Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(ex));
@@ -370,15 +370,15 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
             
@@ -390,7 +390,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// Returns this V4 strategy wrapped as is; the record stays V4 and Version still
             /// reports V4 after migrating.
             /// </summary>
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 return ((Elm.Xsd.SalaryDeclaration.PartnerPaymentType)(this));
             }
         }

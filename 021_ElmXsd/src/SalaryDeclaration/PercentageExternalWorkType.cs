@@ -135,13 +135,13 @@ namespace Elm.Xsd.SalaryDeclaration {
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+        object Elm.Xsd.IEnvelope.Letter {
             get {
                 return ((IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+        ElmVersion Elm.Xsd.IEnvelope.Version {
             get {
                 return ((IEnvelope)(this.strategy)).Version;
             }
@@ -151,7 +151,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             return ((Xml.Schema.Linq.IXMetaData)(this.strategy)).GetContentModel();
         }
         
-        Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
             return ((IEnvelope)(this.strategy)).Migrate();
         }
         
@@ -307,13 +307,13 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
             }
             
-            ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
                     return ElmVersion.V5;
                 }
@@ -323,7 +323,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 return ((Xml.Schema.Linq.IXMetaData)(this.letter)).GetContentModel();
             }
             
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 // V5 is already the current version, so migration only rewraps this instance, with
                 // no copy.
                 return ((PercentageExternalWorkType)(this));
@@ -354,19 +354,19 @@ namespace Elm.Xsd.SalaryDeclaration {
             public virtual RulingType Ruling { get; set; }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return null;
                 }
             }
             
-            ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
                     return ElmVersion.V4;
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 // V4 holds its values only in auto-properties, with no XML behind them, so
                 // migration copies Effective, Lump and Ruling into a fresh V5 element. Ruling is
                 // migrated on its own and rewrapped from the migrated letter. A null Ruling, or a

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Xml.Linq;
 using System.Xml.XPath;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.RuntimeTypeInfoUtil;
 using Alririo;
 using Alririo.Diagnostics;
 

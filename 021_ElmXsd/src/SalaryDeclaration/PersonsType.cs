@@ -118,13 +118,13 @@ namespace Elm.Xsd.SalaryDeclaration {
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+        object Elm.Xsd.IEnvelope.Letter {
             get {
                 return ((IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+        ElmVersion Elm.Xsd.IEnvelope.Version {
             get {
                 return ((IEnvelope)(this.strategy)).Version;
             }
@@ -134,7 +134,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             return ((Xml.Schema.Linq.IXMetaData)(this.strategy)).GetContentModel();
         }
         
-        Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
             return ((IEnvelope)(this.strategy)).Migrate();
         }
         
@@ -267,13 +267,13 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
             }
             
-            ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
                     return ElmVersion.V5;
                 }
@@ -283,7 +283,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 return ((Xml.Schema.Linq.IXMetaData)(this.letter)).GetContentModel();
             }
             
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 // V5 is current, so migrating returns this same data wrapped, not a copy. Changes
                 // to the result also change this instance.
                 return ((PersonsType)(this));
@@ -386,13 +386,13 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
             }
             
-            ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
                     return ElmVersion.V4;
                 }
@@ -402,7 +402,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 return ((Xml.Schema.Linq.IXMetaData)(this.letter)).GetContentModel();
             }
             
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 // Each V4 person is migrated on its own and rewrapped from its migrated letter.
                 // Null items, or persons whose migration yields null, become null entries instead
                 // of being dropped. The V5 Person setter then unwraps them again, so the count and

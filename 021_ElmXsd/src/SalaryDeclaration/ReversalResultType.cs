@@ -1,5 +1,4 @@
 using Alririo;
-using Alririo.AlririoCore;
 using Alririo.Diagnostics;
 
 namespace Elm.Xsd.SalaryDeclaration
@@ -153,23 +152,6 @@ namespace Elm.Xsd.SalaryDeclaration
     }
 
     IXTyped IReversalResultType.Query => this.Query;
-  }
-  
-  /// <summary>
-  /// Common surface for both schema versions; both the wrapper and each versioned class implement
-  /// it, so code written against it is version-agnostic.
-  /// </summary>
-  public interface IReversalResultType : IEnvelope
-  {
-    System.DateTime Month { get; set; }
-
-    TaxAtSourceBaseType Old { get; set; }
-
-    TaxAtSourceBaseType New { get; set; }
-
-    Elm.Xsd.Common.NotificationsType Comment { get; set; }
-
-    IXTyped Query { get; }
   }
   
   [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code.")]

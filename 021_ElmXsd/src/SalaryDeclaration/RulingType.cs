@@ -1,5 +1,4 @@
 using Alririo;
-using Alririo.AlririoCore;
 using Alririo.Diagnostics;
 
 namespace Elm.Xsd.SalaryDeclaration
@@ -125,19 +124,6 @@ namespace Elm.Xsd.SalaryDeclaration
     }
 
     IXTyped IRulingType.Query => this.Query;
-  }
-  
-  /// <summary>
-  /// Shared surface for both ruling versions, so callers need not know which schema backs an
-  /// instance.
-  /// </summary>
-  public interface IRulingType : IEnvelope
-  {
-    decimal Percent { get; set; }
-
-    Elm.Xsd.Common.CantonAddressType Canton { get; set; }
-
-    IXTyped Query { get; }
   }
   
   [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code.")]

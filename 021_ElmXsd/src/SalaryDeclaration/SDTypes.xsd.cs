@@ -15,12 +15,12 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// <summary>
         /// A static dictionary for all versions of SD based declarations of the TotallyWorkedType element.
         /// </summary>
-        public static readonly System.Collections.Generic.Dictionary<Elm.ElmVersion, System.Func<System.Xml.Linq.XElement, TotallyWorkedType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.ElmVersion, System.Func<System.Xml.Linq.XElement, TotallyWorkedType>>() {
+        public static readonly System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, TotallyWorkedType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, TotallyWorkedType>>() {
                 {
-                    Elm.ElmVersion.V5,
+                    Elm.Xsd.ElmVersion.V5,
                     xe => new TotallyWorkedType((object)(Elm.Xsd.SalaryDeclaration.V5.TotallyWorkedType)xe)},
                 {
-                    Elm.ElmVersion.V4,
+                    Elm.Xsd.ElmVersion.V4,
                     xe => new TotallyWorkedType((object)(Elm.Xsd.SalaryDeclaration.V5.TotallyWorkedType)xe)}};
 
         /// <summary>
@@ -51,13 +51,13 @@ namespace Elm.Xsd.SalaryDeclaration {
             // The xsi:schemaLocation of the element is not consulted here; the Default version
             // alone picks the entry. Both the V4 and V5 entries parse as a V5 element, so reading
             // always yields V5 data.
-            return CastXElement[Elm.ElmVersions.Default](xe);
+            return CastXElement[Elm.Xsd.ElmVersions.Default](xe);
         }
         
         /// <summary>
         /// Default ctor.
         /// </summary>
-        public TotallyWorkedType(): this(Elm.ElmVersions.Default){
+        public TotallyWorkedType(): this(Elm.Xsd.ElmVersions.Default){
         }
         /// <summary>
         /// Wrapper ctor for the TotallyWorkedType element.
@@ -71,15 +71,15 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// Old: http:\/\/www.xmlns.ch\/XXX.xml.schema.v4 \n
         /// New: https:\/\/www.swissdec.ch\/schema\/sd\/20181030\/XXX \n
         /// </param>
-        public TotallyWorkedType(Elm.ElmVersion version) {
+        public TotallyWorkedType(Elm.Xsd.ElmVersion version) {
             // Any ElmVersion other than V4 or V5 is rejected here, so a strategy is never left
             // null.
             switch (version) {
-                case Elm.ElmVersion.V5: {
+                case Elm.Xsd.ElmVersion.V5: {
                         strategy = new V5();
                         break;
                     }
-                case Elm.ElmVersion.V4: {
+                case Elm.Xsd.ElmVersion.V4: {
                         strategy = new V4();
                         break;
                     }
@@ -173,7 +173,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
         }
 
-        Elm.ElmVersion IEnvelope.Version {
+        Elm.Xsd.ElmVersion IEnvelope.Version {
             get {
                 return ((IEnvelope)(strategy)).Version;
             }
@@ -440,9 +440,9 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// <summary>
             /// Fixed per wrapper class rather than read from the XML namespace.
             /// </summary>
-            Elm.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
 
@@ -515,9 +515,9 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// Fixed per wrapper class. It tells callers this instance still needs Migrate before
             /// its Letter is usable.
             /// </summary>
-            Elm.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
 
@@ -548,12 +548,12 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// <summary>
         /// A static dictionary for all versions of SD based declarations of the TotalHoursAndLessonsOfWorkType element.
         /// </summary>
-        public static readonly System.Collections.Generic.Dictionary<Elm.ElmVersion, System.Func<System.Xml.Linq.XElement, TotalHoursAndLessonsOfWorkType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.ElmVersion, System.Func<System.Xml.Linq.XElement, TotalHoursAndLessonsOfWorkType>>() {
+        public static readonly System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, TotalHoursAndLessonsOfWorkType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, TotalHoursAndLessonsOfWorkType>>() {
                 {
-                    Elm.ElmVersion.V5,
+                    Elm.Xsd.ElmVersion.V5,
                     xe => new TotalHoursAndLessonsOfWorkType((object)(Elm.Xsd.SalaryDeclaration.V5.TotalHoursAndLessonsOfWorkType)xe)},
                 {
-                    Elm.ElmVersion.V4,
+                    Elm.Xsd.ElmVersion.V4,
                     xe => new TotalHoursAndLessonsOfWorkType((object)(Elm.Xsd.SalaryDeclaration.V5.TotalHoursAndLessonsOfWorkType)xe)}};
 
         /// <summary>
@@ -581,13 +581,13 @@ namespace Elm.Xsd.SalaryDeclaration {
         public static explicit operator TotalHoursAndLessonsOfWorkType(System.Xml.Linq.XElement xe) {
             // The Default version alone picks the entry, and both entries parse as a V5 element,
             // so reading always yields V5 data.
-            return CastXElement[Elm.ElmVersions.Default](xe);
+            return CastXElement[Elm.Xsd.ElmVersions.Default](xe);
         }
         
         /// <summary>
         /// Default ctor.
         /// </summary>
-        public TotalHoursAndLessonsOfWorkType(): this(Elm.ElmVersions.Default){
+        public TotalHoursAndLessonsOfWorkType(): this(Elm.Xsd.ElmVersions.Default){
         }
         /// <summary>
         /// Wrapper ctor for the TotalHoursAndLessonsOfWorkType element.
@@ -601,15 +601,15 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// Old: http:\/\/www.xmlns.ch\/XXX.xml.schema.v4 \n
         /// New: https:\/\/www.swissdec.ch\/schema\/sd\/20181030\/XXX \n
         /// </param>
-        public TotalHoursAndLessonsOfWorkType(Elm.ElmVersion version) {
+        public TotalHoursAndLessonsOfWorkType(Elm.Xsd.ElmVersion version) {
             // Any ElmVersion other than V4 or V5 is rejected here, so a strategy is never left
             // null.
             switch (version) {
-                case Elm.ElmVersion.V5: {
+                case Elm.Xsd.ElmVersion.V5: {
                         strategy = new V5();
                         break;
                     }
-                case Elm.ElmVersion.V4: {
+                case Elm.Xsd.ElmVersion.V4: {
                         strategy = new V4();
                         break;
                     }
@@ -688,7 +688,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
         }
 
-        Elm.ElmVersion IEnvelope.Version {
+        Elm.Xsd.ElmVersion IEnvelope.Version {
             get {
                 return ((IEnvelope)(strategy)).Version;
             }
@@ -838,9 +838,9 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
             }
 
-            Elm.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
 
@@ -894,9 +894,9 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
             }
 
-            Elm.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
 

@@ -28,17 +28,17 @@ namespace Elm.Xsd.SalaryDeclaration
             // Plain casts always parse with the default version. Each version has its own entry in
             // CastXElement, and a caller who needs a particular version should look it up there.
             // If the default version has no entry, the dictionary lookup throws.
-            return CastXElement[Elm.ElmVersions.Default](xe);
+            return CastXElement[Elm.Xsd.ElmVersions.Default](xe);
         }
 
         /// <summary>
         /// Maps a version to a parser that wraps an XElement. A version that has no key here fails
         /// the lookup and throws instead of falling back to another version.
         /// </summary>
-        public static readonly Dictionary<Elm.ElmVersion, System.Func<System.Xml.Linq.XElement, SalaryCountersType>> CastXElement = new Dictionary<Elm.ElmVersion, System.Func<System.Xml.Linq.XElement, SalaryCountersType>>
+        public static readonly Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, SalaryCountersType>> CastXElement = new Dictionary<Elm.Xsd.ElmVersion, System.Func<System.Xml.Linq.XElement, SalaryCountersType>>
         {
-            [Elm.ElmVersion.V5] = xe => new SalaryCountersType((Elm.Xsd.SalaryDeclaration.V5.SalaryCountersType)xe),
-            [Elm.ElmVersion.V4] = xe => new SalaryCountersType((Elm.Xsd.SalaryDeclaration.V5.SalaryCountersType)xe),
+            [Elm.Xsd.ElmVersion.V5] = xe => new SalaryCountersType((Elm.Xsd.SalaryDeclaration.V5.SalaryCountersType)xe),
+            [Elm.Xsd.ElmVersion.V4] = xe => new SalaryCountersType((Elm.Xsd.SalaryDeclaration.V5.SalaryCountersType)xe),
         };
         
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -49,16 +49,16 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// A new, empty counters block uses the library-wide default version.
         /// </summary>
-        public SalaryCountersType() : this(Elm.ElmVersions.Default)
+        public SalaryCountersType() : this(Elm.Xsd.ElmVersions.Default)
         {
         }
         
         // ReSharper disable once TooManyDeclarations
-        public SalaryCountersType(Elm.ElmVersion version) : this(
-            version == Elm.ElmVersion.V4
+        public SalaryCountersType(Elm.Xsd.ElmVersion version) : this(
+            version == Elm.Xsd.ElmVersion.V4
             ? (ISalaryCountersType)
             new Elm.Xsd.SalaryDeclaration.SalaryCountersType.V4()
-            : version == Elm.ElmVersion.V5
+            : version == Elm.Xsd.ElmVersion.V5
                 ? (ISalaryCountersType)
                 new Elm.Xsd.SalaryDeclaration.SalaryCountersType.V5()
                 : throw new System.ArgumentException($"Invalid version: {version}."))
@@ -304,7 +304,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
 
             ElmVersion IEnvelope.Version =>
-                Elm.ElmVersion.V5;
+                Elm.Xsd.ElmVersion.V5;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             object IEnvelope.Letter =>
@@ -518,7 +518,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// Always V4, whatever the in-memory counters contain.
             /// </summary>
             ElmVersion IEnvelope.Version =>
-                Elm.ElmVersion.V4;
+                Elm.Xsd.ElmVersion.V4;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             object IEnvelope.Letter =>

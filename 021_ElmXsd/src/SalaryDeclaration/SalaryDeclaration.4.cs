@@ -33,19 +33,19 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// is.
         /// </summary>
         public SummaryPersonsType() : 
-                this(Elm.Xsd.SalaryDeclaration.ElmVersions.Default) {
+                this(Elm.Xsd.ElmVersions.Default) {
         }
         
         /// <summary>
         /// The version fixes the strategy for the wrapper's whole life, since the field is
         /// readonly. Only V4 and V5 are handled; any other enum value throws ArgumentException.
         /// </summary>
-        public SummaryPersonsType(Elm.Xsd.SalaryDeclaration.ElmVersion version) {
+        public SummaryPersonsType(Elm.Xsd.ElmVersion version) {
             ISummaryPersonsType strategyLocal;
-            if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V4)) {
+            if ((version == Elm.Xsd.ElmVersion.V4)) {
                 strategyLocal = new V4();
             }
-            else if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V5)) {
+            else if ((version == Elm.Xsd.ElmVersion.V5)) {
                 strategyLocal = new V5();
             }
             else {
@@ -237,9 +237,9 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -401,9 +401,9 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
             
@@ -449,19 +449,19 @@ namespace Elm.Xsd.SalaryDeclaration {
         }
         
         public SummaryType() : 
-                this(Elm.Xsd.SalaryDeclaration.ElmVersions.Default) {
+                this(Elm.Xsd.ElmVersions.Default) {
         }
         
         /// <summary>
         /// The strategy is fixed for the wrapper's life. Versions other than V4 and V5 throw
         /// ArgumentException.
         /// </summary>
-        public SummaryType(Elm.Xsd.SalaryDeclaration.ElmVersion version) {
+        public SummaryType(Elm.Xsd.ElmVersion version) {
             ISummaryType strategyLocal;
-            if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V4)) {
+            if ((version == Elm.Xsd.ElmVersion.V4)) {
                 strategyLocal = new V4();
             }
-            else if ((version == Elm.Xsd.SalaryDeclaration.ElmVersion.V5)) {
+            else if ((version == Elm.Xsd.ElmVersion.V5)) {
                 strategyLocal = new V5();
             }
             else {
@@ -629,9 +629,9 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -774,9 +774,9 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
             }
             
-            Elm.Xsd.SalaryDeclaration.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
-                    return Elm.Xsd.SalaryDeclaration.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
             

@@ -763,7 +763,7 @@ namespace Elm.Xsd.SalaryDeclaration
       /// The value set here must carry a version-4 address-extension schema object through
       /// IEnvelope. V4 casts it and fails on anything else.
       /// </summary>
-      public virtual Elm.Xsd.SalaryDeclaration.IAddressExtensionType AddressExtended
+      public virtual Elm.Xsd.Common.IAddressExtensionType AddressExtended
       {
          get
          {
@@ -900,14 +900,14 @@ namespace Elm.Xsd.SalaryDeclaration
          {
             this.letter = letter;
          }
-         public virtual Elm.Xsd.SalaryDeclaration.IAddressExtensionType AddressExtended
+         public virtual Elm.Xsd.Common.IAddressExtensionType AddressExtended
          {
             get
             {
                // A new wrapper is built on every read, so two reads never return the same
                // instance, even though both wrap the same schema object. If the element is absent,
                // Create returns null rather than an empty wrapper.
-               return Elm.Xsd.SalaryDeclaration.AddressExtensionType.Create((System.Object)letter.AddressExtended);
+               return Elm.Xsd.Common.AddressExtensionType.Create((System.Object)letter.AddressExtended);
             }
             set
             {

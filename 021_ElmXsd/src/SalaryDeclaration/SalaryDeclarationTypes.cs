@@ -17,19 +17,6 @@ namespace Elm.Xsd.SalaryDeclaration
     }
 
     /// <summary>
-    /// Member names double as the schema codes for position, so spelling and casing must stay as
-    /// they are.
-    /// </summary>
-    public enum PositionType
-    {
-       highestCadre,
-       middleCadre,
-       lowerCadre,
-       lowestCadre,
-       noCadre,
-    }
-
-    /// <summary>
     /// Duplicated in the container namespace, and the two enums are distinct types, so values
     /// crossing between namespaces need an explicit conversion.
     /// </summary>
@@ -110,47 +97,13 @@ namespace Elm.Xsd.SalaryDeclaration
 
 
     /// <summary>
-    /// Non-nullable members such as DateOfBirth, Sex and LanguageCode hold value types, so they
-    /// have no null state to mark them absent.
-    /// </summary>
-    public  interface IParticularsType : IXMetaData, IXTyped, IXmlSerializable
-    {
-        IAddressType Address { get; set; }
-        ICivilStatusAndDateType CivilStatus { get; set; }
-        DateTime DateOfBirth { get; set; }
-        DegreeOfRelationshipType DegreeOfRelationship { get; set; }
-        string EmailAddress { get; set; }
-        string EmployeeNumber { get; set; }
-        string Firstname { get; set; }
-        LanguageCodeType LanguageCode { get; set; }
-        string Lastname { get; set; }
-        int? MunicipalityID { get; set; }
-        string Nationality { get; set; }
-        string PhoneNumber { get; set; }
-        CantonAndEXType ResidenceCanton { get; set; }
-        string ResidenceCategory { get; set; }
-        SexType Sex { get; set; }
-        /// <summary>
-        /// SingleParent is an empty marker element, where its presence or absence carries the
-        /// meaning.
-        /// </summary>
-        IEmptyType SingleParent { get; set; }
-        ISocialInsuranceIdentificationType SocialInsuranceIdentification { get; set; }
-
-        IXTyped Query { get; }
-        XElement Untyped { get; set; }
-        XTypedElement Clone();
-    }
-
-
-    /// <summary>
     /// SVASNumber and the unknown marker are two alternative ways to identify a person's social
     /// insurance.
     /// </summary>
     public  interface ISocialInsuranceIdentificationType : IXMetaData, IXTyped, IXmlSerializable
     {
         string SVASNumber { get; set; }
-        IEmptyType unknown { get; set; }
+        global::Elm.Xsd.Common.IEmptyType unknown { get; set; }
 
         IXTyped Query { get; }
         XElement Untyped { get; set; }
@@ -231,7 +184,7 @@ namespace Elm.Xsd.SalaryDeclaration
     public  interface IWorkType : IXMetaData, IXTyped, IXmlSerializable
     {
         decimal? ActivityRate { get; set; }
-        IEmptyType AgriculturalEmployee { get; set; }
+        global::Elm.Xsd.Common.IEmptyType AgriculturalEmployee { get; set; }
         DateTime EntryDate { get; set; }
         decimal? LeaveEntitlement { get; set; }
         /// <summary>
@@ -258,7 +211,7 @@ namespace Elm.Xsd.SalaryDeclaration
 
     public  interface IWorkplaceType : IXMetaData, IXTyped, IXmlSerializable
     {
-        IAddressExtensionType AddressExtended { get; set; }
+        Common.IAddressExtensionType AddressExtended { get; set; }
         string BURREENumber { get; set; }
         ICompanyWorkingTimeType CompanyWorkingTime { get; set; }
         string InHouseID { get; set; }

@@ -68,11 +68,10 @@ namespace Elm.Xsd.SalaryDeclaration
 	    public StandardRemarkAnnuityType(ElmVersion version)
 		{
 		    IStandardRemarkAnnuityType strategy;
-			// Only Default and V5 are accepted. Any other value, including an explicit V4, raises
-			// ArgumentException.
+			// Only V4 and V5 are accepted. Any other value raises ArgumentException.
 			switch (version)
 			{
-				case ElmVersion.Default:
+				case ElmVersion.V4:
 					strategy = new V4();
 					break;
 				case ElmVersion.V5:

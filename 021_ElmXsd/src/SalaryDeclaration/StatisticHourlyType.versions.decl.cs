@@ -238,12 +238,12 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 // The contract enum is mapped between the shared type and the V5 schema type on
                 // every read. Writes map it back the other way.
-                get => EnumConverter.Cast<SalaryDeclaration.V5.EmploymentHourlyContractType, EmploymentHourlyContractType>.Instance.Convert(letter.Contract);
+                get => Alririo.EnumConverter.Cast<SalaryDeclaration.V5.EmploymentHourlyContractType, EmploymentHourlyContractType>.Instance.Convert(letter.Contract);
                 set
                 {
                     try
                     {
-                        letter.Contract = EnumConverter.Cast<EmploymentHourlyContractType, SalaryDeclaration.V5.EmploymentHourlyContractType>.Instance.Convert(value);
+                        letter.Contract = Alririo.EnumConverter.Cast<EmploymentHourlyContractType, SalaryDeclaration.V5.EmploymentHourlyContractType>.Instance.Convert(value);
                     }
                     catch(Exception e)
                     {

@@ -275,12 +275,12 @@ namespace Elm.Xsd.SalaryDeclaration
             public virtual EmploymentMonthlyContractType Contract
             {
                 // Converted from the V5 schema enum to the shared enum on every read.
-                get => EnumConverter.Cast<SalaryDeclaration.V5.EmploymentMonthlyContractType, EmploymentMonthlyContractType>.Instance.Convert(letter.Contract);
+                get => Alririo.EnumConverter.Cast<SalaryDeclaration.V5.EmploymentMonthlyContractType, EmploymentMonthlyContractType>.Instance.Convert(letter.Contract);
                 set
                 {
                     try
                     {
-                        letter.Contract = EnumConverter.Cast<EmploymentMonthlyContractType, SalaryDeclaration.V5.EmploymentMonthlyContractType>.Instance.Convert(value);
+                        letter.Contract = Alririo.EnumConverter.Cast<EmploymentMonthlyContractType, SalaryDeclaration.V5.EmploymentMonthlyContractType>.Instance.Convert(value);
                     }
                     catch(Exception e)
                     {

@@ -13,15 +13,6 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Xml.Serialization;
     using System.Xml.XPath;
     
-    
-    public interface IStatisticNotification : Xml.Schema.Linq.IXTyped, Xml.Schema.Linq.IXMetaData, System.Xml.Serialization.IXmlSerializable, IEnvelope
-    {
-        Elm.Xsd.Common.NotificationsType Finished { get; set; }
-        Elm.Xsd.Common.NotificationsType Reject { get; set; }
-        Elm.Xsd.Common.NotificationsType Info { get; set; }
-        Xml.Schema.Linq.IXTyped Query { get; }
-    }
-    
     public class StatisticNotification : Xml.Schema.Linq.XTypedElement, IStatisticNotification
     {
         

@@ -13,14 +13,6 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Xml.Serialization;
     using System.Xml.XPath;
     
-    
-    public interface IStatisticPersonsType : Xml.Schema.Linq.IXTyped, Xml.Schema.Linq.IXMetaData, System.Xml.Serialization.IXmlSerializable, IEnvelope
-    {
-        System.Collections.Generic.IEnumerable<StatisticPersonType> Person { get; set; }
-        StatisticNotification Descriptions { get; set; }
-        Xml.Schema.Linq.IXTyped Query { get; }
-    }
-    
     public class StatisticPersonsType : Xml.Schema.Linq.XTypedElement, IStatisticPersonsType
     {
         

@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.SalaryDeclaration
 {
 	using Alririo.Extensions;

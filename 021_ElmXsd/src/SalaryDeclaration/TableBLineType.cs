@@ -8,7 +8,6 @@ using System.Linq;
 using Xml.Schema.Linq;
 using Alririo;
 
-using Elm.Xsd.Util;
 namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
@@ -429,20 +428,20 @@ namespace Elm.Xsd.SalaryDeclaration
 
 			// from meta
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+			Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			XName IXMetaData.SchemaName => letter.SchemaName;
+			XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	        SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+	        SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	        ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+	        ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			object IEnvelope.Letter => letter;
 			/// <summary>
 			/// Reported as a constant, independent of the letter's content.
 			/// </summary>
 			ElmVersion IEnvelope.Version => ElmVersion.V5;
-            ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+            ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 			/// <summary>
 			/// V5 is the newest version handled here, so migrating only rewraps this strategy in a
 			/// new facade. The facade and this instance share the same letter element, and no data

@@ -9,8 +9,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Xml.Schema.Linq.RuntimeTypeInit;
 
 
 namespace Elm.Xsd.SalaryDeclaration
@@ -445,7 +443,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 // Converts the V5 schema enum to the version-independent enum. The getter has no
                 // try block, so a failed conversion here reaches the caller, unlike in the setter.
-                get => letter.WorkplaceAtVestingDate.Convert<SalaryDeclaration.V5.Location2Type, Location2Type>();
+                get => EnumConverter.Cast<SalaryDeclaration.V5.Location2Type, Location2Type>.Instance.Convert(letter.WorkplaceAtVestingDate);
                 set
                 {
                     try
@@ -453,7 +451,7 @@ namespace Elm.Xsd.SalaryDeclaration
                         // Converts the value to the V5 schema enum before assigning it. A
                         // conversion failure lands in the same catch as a schema rejection and is
                         // only traced.
-                        letter.WorkplaceAtVestingDate = value.Convert<Location2Type, SalaryDeclaration.V5.Location2Type>();
+                        letter.WorkplaceAtVestingDate = (global::Elm.Xsd.SalaryDeclaration.V5.Location2Type)EnumConverter.Cast<Location2Type, SalaryDeclaration.V5.Location2Type>.Instance.Convert(value);
                     }
                     catch (Exception ex)
                     {
@@ -464,13 +462,13 @@ namespace Elm.Xsd.SalaryDeclaration
             public override System.String ToString() => letter.ToString();
             public override XTypedElement Clone() => letter.Clone();
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName IXMetaData.SchemaName => letter.SchemaName;
+            XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+            SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+            ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => letter;
             /// <summary>
@@ -478,7 +476,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// type.
             /// </summary>
             ElmVersion IEnvelope.Version => ElmVersion.V5;
-            ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+            ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
             /// <summary>
             /// V5 is the newest strategy here, so migrating just re-wraps this instance. The result
             /// shares the same element, and nothing is copied or converted.

@@ -12,7 +12,6 @@ namespace Elm.Xsd.SalaryDeclaration
     using Alririo.Diagnostics;
     using Alririo.Json;
     using Xml.Schema.Linq;
-    using LinqToXsdTypeManager = Xml.Schema.Linq.LinqToXsdTypeManager;
     #endregion Usings
 
     /// <summary>

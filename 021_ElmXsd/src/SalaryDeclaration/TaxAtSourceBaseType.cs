@@ -1,5 +1,4 @@
 using System.Xml.Linq;
-using static Xml.Schema.Linq.CodeGen.XTypedServices;
 
 // begin namespace SalaryDeclaration
 namespace Elm.Xsd.SalaryDeclaration
@@ -9,9 +8,7 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Xml.Serialization;
     using Elm.Xsd;
     using Elm.Xsd.Common;
-    using Swissdec.Xsd;
     using Alririo;
-    using Alririo.Xsd;
     using Xml.Schema.Linq;
 
     #region Class: TaxAtSourceBaseType

@@ -27,22 +27,22 @@ namespace Elm.Xsd.SalaryDeclaration {
         }
         
         /// <summary>
-        /// Uses whatever version Elm.ElmVersions.Default names, so the storage schema of a new
+        /// Uses whatever version Elm.Xsd.ElmVersions.Default names, so the storage schema of a new
         /// record follows that setting.
         /// </summary>
         public TaxAtSourceCorrectionOldType() :
-                this(Elm.ElmVersions.Default) {
+                this(Elm.Xsd.ElmVersions.Default) {
         }
         
         /// <summary>
         /// Only V4 and V5 are supported; any other version throws ArgumentException. The strategy
         /// is chosen once and never replaced.
         /// </summary>
-        public TaxAtSourceCorrectionOldType(Elm.ElmVersion version) {
+        public TaxAtSourceCorrectionOldType(Elm.Xsd.ElmVersion version) {
             strategy = 
                 version switch {
-                    Elm.ElmVersion.V4 => new V4(),
-                    Elm.ElmVersion.V5 => new V5(),
+                    Elm.Xsd.ElmVersion.V4 => new V4(),
+                    Elm.Xsd.ElmVersion.V5 => new V5(),
                     _ => throw new System.ArgumentException($"Invalid version: {version}."),
                 };
         }
@@ -182,7 +182,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
         }
         
-        Elm.ElmVersion IEnvelope.Version {
+        Elm.Xsd.ElmVersion IEnvelope.Version {
             get {
                 return ((IEnvelope)(strategy)).Version;
             }
@@ -249,7 +249,7 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// replaces its element with the one from value.
         /// </summary>
         internal TaxAtSourceCorrectionOldType(Elm.Xsd.SalaryDeclaration.TaxAtSourceBaseType value) :
-                this(Elm.ElmVersions.GetVersion(value)) {
+                this(Elm.Xsd.ElmVersions.GetVersion(value)) {
             this.Untyped = value.Untyped;
         }
         
@@ -322,7 +322,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                         // Null clears the field. Anything else must be an envelope whose Letter is
                         // the V4 category type. A wrapper around another version fails the cast,
                         // and that failure is swallowed by the catch below.
-                        letter.TaxAtSourceCategory = ((Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceCategoryType)(((object)(value) == null) ? null : ((Elm.Xsd.SalaryDeclaration.IEnvelope)(value)).Letter));
+                        letter.TaxAtSourceCategory = ((Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceCategoryType)(((object)(value) == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (System.Exception exception) {
                         Alririo.Diagnostics.TraceMT.WriteLine(Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(exception));
@@ -338,7 +338,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                     try {
                         // Same rule as TaxAtSourceCategory: only a V4 letter is accepted, and a
                         // cast failure is traced rather than thrown.
-                        letter.DeclarationCategory = ((Elm.Xsd.SalaryDeclaration.V4.DeclarationCategoryType)(((object)(value) == null) ? null : ((Elm.Xsd.SalaryDeclaration.IEnvelope)(value)).Letter));
+                        letter.DeclarationCategory = ((Elm.Xsd.SalaryDeclaration.V4.DeclarationCategoryType)(((object)(value) == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (System.Exception exception) {
                         Alririo.Diagnostics.TraceMT.WriteLine(Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(exception));
@@ -472,7 +472,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclaration.IEnvelope.Letter {
+            object Elm.Xsd.IEnvelope.Letter {
                 get {
                     return letter;
                 }
@@ -509,9 +509,9 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// <summary>
             /// Fixed to V4 because this strategy always holds a V4 letter.
             /// </summary>
-            Elm.ElmVersion Elm.Xsd.SalaryDeclaration.IEnvelope.Version {
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
-                    return Elm.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
             
@@ -523,7 +523,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// Returns a new wrapper around this same V4 strategy. The data stays in the V4 letter,
             /// and Version still reports V4 afterwards.
             /// </summary>
-            Elm.Xsd.SalaryDeclaration.IEnvelope Elm.Xsd.SalaryDeclaration.IEnvelope.Migrate() {
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() {
                 return ((TaxAtSourceCorrectionOldType)(this));
             }
             

@@ -2,10 +2,6 @@ using Alririo;
 using Elm.Xsd;
 using System;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Xml.Schema.Linq.Extensions;
-using Xml.Schema.Linq.RuntimeTypeInformation;
-using Xml.Schema.Linq.Validation;
 namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>

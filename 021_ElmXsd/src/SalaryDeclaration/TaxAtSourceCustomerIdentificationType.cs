@@ -14,10 +14,6 @@ using Xml.Schema.Linq;
 
 namespace Elm.Xsd.SalaryDeclaration
 {
-    public interface ITaxAtSourceCustomerIdentificationType : ITaxAtSourceCustomerIdentificationBaseType, IEnvelope
-    {
-        string institutionID { get; set; }
-    }
     
     /// <summary>
     /// Version-neutral view of a tax-at-source customer identification record. Every member
@@ -194,11 +190,11 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             public override CantonAddressType CantonID
             {
-                get { return EnumConverter.Cast<Common.V5.CantonAddressType, CantonAddressType>.Instance.Convert(letter.CantonID); }
+                get { return Alririo.EnumConverter.Cast<Common.V5.CantonAddressType, CantonAddressType>.Instance.Convert(letter.CantonID); }
                 // Every setter in the V4 and V5 wrappers catches all exceptions and only traces
                 // them. A rejected value never reaches the caller as an error, and the field keeps
                 // its previous content.
-                set { try { letter.CantonID = EnumConverter.Cast<CantonAddressType, Common.V5.CantonAddressType>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
+                set { try { letter.CantonID = Alririo.EnumConverter.Cast<CantonAddressType, Common.V5.CantonAddressType>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
             }
             public override string CustomerIdentity
             {
@@ -249,22 +245,22 @@ namespace Elm.Xsd.SalaryDeclaration
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
             {
-                get { return letter.LocalElementsDictionary; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             XName IXMetaData.SchemaName
             {
-                get { return letter.SchemaName; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
             {
-                get { return letter.TypeOrigin; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             ILinqToXsdTypeManager IXMetaData.TypeManager
             {
-                get { return letter.TypeManager; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter
@@ -281,7 +277,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             ContentModelEntity IXMetaData.GetContentModel()
             {
-                return letter.GetContentModel();
+                return ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
             }
             IEnvelope IEnvelope.Migrate()
             {
@@ -311,8 +307,8 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             public override CantonAddressType CantonID
             {
-                get { return EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.CantonAddressType, CantonAddressType>.Instance.Convert(letter.CantonID); }
-                set { try { letter.CantonID = EnumConverter.Cast<CantonAddressType, Elm.Xsd.SalaryDeclaration.V4.CantonAddressType>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
+                get { return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.CantonAddressType, CantonAddressType>.Instance.Convert(letter.CantonID); }
+                set { try { letter.CantonID = Alririo.EnumConverter.Cast<CantonAddressType, Elm.Xsd.SalaryDeclaration.V4.CantonAddressType>.Instance.Convert(value); } catch (Exception ex) { TraceMT.WriteLine(ex.FormatMessageTree()); } }
             }
             public override string CustomerIdentity
             {
@@ -357,22 +353,22 @@ namespace Elm.Xsd.SalaryDeclaration
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
             {
-                get { return letter.LocalElementsDictionary; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             XName IXMetaData.SchemaName
             {
-                get { return letter.SchemaName; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
             {
-                get { return letter.TypeOrigin; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             ILinqToXsdTypeManager IXMetaData.TypeManager
             {
-                get { return letter.TypeManager; }
+                get { return ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager; }
             }
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter
@@ -388,7 +384,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             ContentModelEntity IXMetaData.GetContentModel()
             {
-                return letter.GetContentModel();
+                return ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
             }
             IEnvelope IEnvelope.Migrate()
             {

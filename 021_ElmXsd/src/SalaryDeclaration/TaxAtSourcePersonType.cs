@@ -159,7 +159,7 @@ namespace Elm.Xsd.SalaryDeclaration
 			 /// not told. The wrapped value must carry a V5 letter, or the cast fails and nothing
 			 /// is set.
 			 /// </summary>
-			 public virtual Common.SocialInsuranceIdentificationType SocialInsuranceIdentification { get => Common.SocialInsuranceIdentificationType.Create(letter.SocialInsuranceIdentification); set { try { letter.SocialInsuranceIdentification = (Common.V5.SocialInsuranceIdentificationType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.SocialInsuranceIdentificationType SocialInsuranceIdentification { get => Common.SocialInsuranceIdentificationType.Create(letter.SocialInsuranceIdentification); set { try { letter.SocialInsuranceIdentification = (Common.V5.SocialInsuranceIdentificationType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual string EmployeeNumber { get => letter.EmployeeNumber; set { try { letter.EmployeeNumber = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual string Lastname { get => letter.Lastname; set { try { letter.Lastname = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual string Firstname { get => letter.Firstname; set { try { letter.Firstname = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
@@ -169,12 +169,12 @@ namespace Elm.Xsd.SalaryDeclaration
 			 /// Maps the enum between the V5 schema type and the common type in both directions, so
 			 /// a null value stays null.
 			 /// </summary>
-			 public virtual Common.SexType? Sex { get => Alririo.EnumConverter.Cast<Common.V5.SexType, Common.SexType>.Instance.Convert(letter.Sex); set { try { letter.Sex = Alririo.EnumConverter.Cast<Common.SexType, Common.V5.SexType>.Instance.Convert(value); } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.SexType? Sex { get => Alririo.EnumConverter.Cast<Common.V5.SexType, Common.SexType>.Instance.Convert(letter.Sex); set { try { letter.Sex = (global::Elm.Xsd.Common.V5.SexType)Alririo.EnumConverter.Cast<Common.SexType, Common.V5.SexType>.Instance.Convert(value); } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual DateTime? DateOfBirth { get => letter.DateOfBirth; set { try { letter.DateOfBirth = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual Common.CivilStatusAndDateType CivilStatus { get => Common.CivilStatusAndDateType.Create(letter.CivilStatus); set { try { letter.CivilStatus = (Common.V5.CivilStatusAndDateType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual TaxAtSourceSalariesConsumerType TaxAtSourceSalaries { get => TaxAtSourceSalariesConsumerType.Create(letter.TaxAtSourceSalaries); set { try { letter.TaxAtSourceSalaries = (SalDec5.TaxAtSourceSalariesConsumerType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual Common.NotificationsType Warning { get => Common.NotificationsType.Create(letter.Warning); set { try { letter.Warning = (Common.V5.NotificationsType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual Common.NotificationsType Info { get => Common.NotificationsType.Create(letter.Info); set { try { letter.Info = (Common.V5.NotificationsType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.CivilStatusAndDateType CivilStatus { get => Common.CivilStatusAndDateType.Create(letter.CivilStatus); set { try { letter.CivilStatus = (Common.V5.CivilStatusAndDateType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual TaxAtSourceSalariesConsumerType TaxAtSourceSalaries { get => TaxAtSourceSalariesConsumerType.Create(letter.TaxAtSourceSalaries); set { try { letter.TaxAtSourceSalaries = (SalDec5.TaxAtSourceSalariesConsumerType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.NotificationsType Warning { get => Common.NotificationsType.Create(letter.Warning); set { try { letter.Warning = (Common.V5.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.NotificationsType Info { get => Common.NotificationsType.Create(letter.Info); set { try { letter.Info = (Common.V5.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 
 			public override string ToString() => letter.ToString();
 
@@ -240,7 +240,7 @@ namespace Elm.Xsd.SalaryDeclaration
 			 /// Casts to V4 types. A common value built from V5 data cannot be cast here, so it is
 			 /// only traced.
 			 /// </summary>
-			 public virtual Common.SocialInsuranceIdentificationType SocialInsuranceIdentification { get => Common.SocialInsuranceIdentificationType.Create(letter.SocialInsuranceIdentification); set { try { letter.SocialInsuranceIdentification = (SalDec4.SocialInsuranceIdentificationType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.SocialInsuranceIdentificationType SocialInsuranceIdentification { get => Common.SocialInsuranceIdentificationType.Create(letter.SocialInsuranceIdentification); set { try { letter.SocialInsuranceIdentification = (SalDec4.SocialInsuranceIdentificationType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual string EmployeeNumber { get => letter.EmployeeNumber; set { try { letter.EmployeeNumber = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual string Lastname { get => letter.Lastname; set { try { letter.Lastname = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual string Firstname { get => letter.Firstname; set { try { letter.Firstname = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
@@ -250,12 +250,12 @@ namespace Elm.Xsd.SalaryDeclaration
 			 /// The V4 enum is converted through the common SexType. This lets Migrate copy Sex
 			 /// across versions without knowing either schema enum.
 			 /// </summary>
-			 public virtual Common.SexType? Sex { get => Alririo.EnumConverter.Cast<SalDec4.SexType, Common.SexType>.Instance.Convert(letter.Sex); set { try { letter.Sex = Alririo.EnumConverter.Cast<Common.SexType, SalDec4.SexType>.Instance.Convert(value); } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.SexType? Sex { get => Alririo.EnumConverter.Cast<SalDec4.SexType, Common.SexType>.Instance.Convert(letter.Sex); set { try { letter.Sex = (global::Elm.Xsd.SalaryDeclaration.V4.SexType)Alririo.EnumConverter.Cast<Common.SexType, SalDec4.SexType>.Instance.Convert(value); } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 			 public virtual DateTime? DateOfBirth { get => letter.DateOfBirth; set { try { letter.DateOfBirth = value; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual Common.CivilStatusAndDateType CivilStatus { get => Common.CivilStatusAndDateType.Create(letter.CivilStatus); set { try { letter.CivilStatus = (SalDec4.CivilStatusAndDateType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual TaxAtSourceSalariesConsumerType TaxAtSourceSalaries { get => TaxAtSourceSalariesConsumerType.Create(letter.TaxAtSourceSalaries); set { try { letter.TaxAtSourceSalaries = (SalDec4.TaxAtSourceSalariesConsumerType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual Common.NotificationsType Warning { get => Common.NotificationsType.Create(letter.Warning); set { try { letter.Warning = (SalDec4.NotificationsType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
-			 public virtual Common.NotificationsType Info { get => Common.NotificationsType.Create(letter.Info); set { try { letter.Info = (SalDec4.NotificationsType)value?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.CivilStatusAndDateType CivilStatus { get => Common.CivilStatusAndDateType.Create(letter.CivilStatus); set { try { letter.CivilStatus = (SalDec4.CivilStatusAndDateType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual TaxAtSourceSalariesConsumerType TaxAtSourceSalaries { get => TaxAtSourceSalariesConsumerType.Create(letter.TaxAtSourceSalaries); set { try { letter.TaxAtSourceSalaries = (SalDec4.TaxAtSourceSalariesConsumerType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.NotificationsType Warning { get => Common.NotificationsType.Create(letter.Warning); set { try { letter.Warning = (SalDec4.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
+			 public virtual Common.NotificationsType Info { get => Common.NotificationsType.Create(letter.Info); set { try { letter.Info = (SalDec4.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception ex) { Alririo.Diagnostics.TraceMT.WriteLine(ex.FormatMessageTree()); } } }
 
 
 			public override string ToString() => letter.ToString();

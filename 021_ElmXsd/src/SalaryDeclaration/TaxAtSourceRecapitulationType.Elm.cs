@@ -4,7 +4,6 @@ using System.Xml.Linq;
 using System.Collections.Generic;
 using Alririo;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace Elm.Xsd.SalaryDeclaration {
 	public class TaxAtSourceRecapitulationType : XTypedElement, ITaxAtSourceRecapitulationType

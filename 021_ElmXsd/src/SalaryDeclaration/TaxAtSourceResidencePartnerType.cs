@@ -10,24 +10,6 @@ using Alririo.Collections;
 using System.Diagnostics;
 namespace Elm.Xsd.SalaryDeclaration
 {
-	public interface ITaxAtSourceResidencePartnerType : IEnvelope
-	{
-		System.Nullable<Elm.Xsd.Common.CantonAddressType> CantonCH
-		{
-			get;
-			set;
-		}
-		string AbroadCountry
-		{
-			get;
-			set;
-		}
-
-		Xml.Schema.Linq.IXTyped Query
-		{
-			get;
-		}
-	}
 
 	public class TaxAtSourceResidencePartnerType : Xml.Schema.Linq.XTypedElement, Elm.Xsd.SalaryDeclaration.ITaxAtSourceResidencePartnerType
 	{
@@ -266,7 +248,7 @@ namespace Elm.Xsd.SalaryDeclaration
 					// value.
 					try
 					{
-						letter.CantonCH = Alririo.IEnumConverterExtensions.Convert<Elm.Xsd.Common.CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>(Alririo.EnumConverter.Cast<Elm.Xsd.Common.CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>.Instance, value);
+						letter.CantonCH = (global::Elm.Xsd.Common.V5.CantonAddressType)Alririo.IEnumConverterExtensions.Convert<Elm.Xsd.Common.CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>(Alririo.EnumConverter.Cast<Elm.Xsd.Common.CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>.Instance, value);
 					}
 					catch (Exception value2)
 					{

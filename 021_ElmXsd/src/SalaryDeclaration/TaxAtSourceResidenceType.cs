@@ -160,14 +160,14 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 // Maps the version-specific canton enum onto the shared enum, so callers see one
                 // canton type across versions.
-                get => EnumConverter.Cast<Common.V5.CantonAddressType, Common.CantonAddressType>.Instance.Convert<Common.V5.CantonAddressType, Common.CantonAddressType>(letter.CantonCH);
+                get => Alririo.EnumConverter.Cast<Common.V5.CantonAddressType, Common.CantonAddressType>.Instance.Convert<Common.V5.CantonAddressType, Common.CantonAddressType>(letter.CantonCH);
                 set
                 {
                     // Setter failures are traced and not rethrown. The previous value stays, and
                     // the caller is not told. The other setters follow the same rule.
                     try
                     {
-                        letter.CantonCH = EnumConverter.Cast<Common.CantonAddressType, Common.V5.CantonAddressType>.Instance.Convert<Common.CantonAddressType, Common.V5.CantonAddressType>(value);
+                        letter.CantonCH = (global::Elm.Xsd.Common.V5.CantonAddressType)Alririo.EnumConverter.Cast<Common.CantonAddressType, Common.V5.CantonAddressType>.Instance.Convert<Common.CantonAddressType, Common.V5.CantonAddressType>(value);
                     }
                     catch (Exception _ex)
                     {
@@ -277,12 +277,12 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 // The canton enum for this version sits in the SalaryDeclaration.V4 namespace, not
                 // in Common. Both directions convert through the shared enum.
-                get => EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.CantonAddressType, Common.CantonAddressType>.Instance.Convert<Elm.Xsd.SalaryDeclaration.V4.CantonAddressType, Common.CantonAddressType>(letter.CantonCH);
+                get => Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclaration.V4.CantonAddressType, Common.CantonAddressType>.Instance.Convert<Elm.Xsd.SalaryDeclaration.V4.CantonAddressType, Common.CantonAddressType>(letter.CantonCH);
                 set
                 {
                     try
                     {
-                        letter.CantonCH = EnumConverter.Cast<Common.CantonAddressType, Elm.Xsd.SalaryDeclaration.V4.CantonAddressType>.Instance.Convert<Common.CantonAddressType, Elm.Xsd.SalaryDeclaration.V4.CantonAddressType>(value);
+                        letter.CantonCH = (global::Elm.Xsd.SalaryDeclaration.V4.CantonAddressType)Alririo.EnumConverter.Cast<Common.CantonAddressType, Elm.Xsd.SalaryDeclaration.V4.CantonAddressType>.Instance.Convert<Common.CantonAddressType, Elm.Xsd.SalaryDeclaration.V4.CantonAddressType>(value);
                     }
                     catch (Exception _ex)
                     {

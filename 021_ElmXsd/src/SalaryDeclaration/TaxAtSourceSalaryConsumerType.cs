@@ -1,3 +1,4 @@
+using static Alririo.EnumConverter;
 using System;
 using System.IO;
 using System.Text;
@@ -9,11 +10,9 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using Alririo.EnumConverter;
 using Alririo.Diagnostics;
 using IO = System.IO.Path;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.RuntimeHelpers;
 using Alririo;
 using LetterV5 = Elm.Xsd.SalaryDeclaration.V5;
 using LetterV4 = Elm.Xsd.SalaryDeclaration.V4;

@@ -11,15 +11,10 @@ using Alririo;
 using Alririo.Diagnostics;
 using Alririo.Xml.Linq;
 
-using Elm.Schema.Persistence;
-using Elm.Xsd.SalaryCertificate;
 using Elm.Xsd.Common;
-using Elm.Xsd.InsuredPerson;
 using Elm.Xsd.SalaryDeclaration;
-using Elm.Xsd.Contribution;
 
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 #endregion
 

@@ -9,7 +9,6 @@ using System.Xml.XPath;
 using System.CodeDom.Compiler;
 using Alririo;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace Elm.Xsd.SalaryDeclaration
 {

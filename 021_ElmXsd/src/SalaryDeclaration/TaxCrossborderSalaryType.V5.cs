@@ -163,10 +163,10 @@ namespace Elm.Xsd.SalaryDeclaration {
 				// The canton enum is converted in both directions between the common type and the
 				// V5 type. The getter is not guarded, so a failed conversion there throws, while a
 				// failing setter only traces.
-				get => EnumConverter.Cast<Elm.Xsd.Common.V5.CantonAddressType, CantonAddressType>.Instance.Convert(letter.TaxAtSourceCanton);
+				get => Alririo.EnumConverter.Cast<Elm.Xsd.Common.V5.CantonAddressType, CantonAddressType>.Instance.Convert(letter.TaxAtSourceCanton);
 				set {
 					try {
-						letter.TaxAtSourceCanton = EnumConverter.Cast<CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>.Instance.Convert(value);
+						letter.TaxAtSourceCanton = Alririo.EnumConverter.Cast<CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>.Instance.Convert(value);
 					} catch (Exception triggeredBy) {
 						TraceMT.WriteLine(triggeredBy.FormatMessageTree());
 					}

@@ -11,8 +11,6 @@ using Alririo.Reflection;
 using Alririo.Xml;
 using Alririo.Xml.Security;
 using Elm.Xsd.Common.V5;
-using Swissdec.Base.Extensions;
-using Swissdec.Base.Extensions.Number;
 using Xml.Schema.Linq;
 
 namespace Elm.Xsd.SalaryDeclaration

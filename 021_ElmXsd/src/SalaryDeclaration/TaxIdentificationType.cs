@@ -288,7 +288,7 @@ namespace Elm.Xsd.SalaryDeclaration
             // the version-neutral type back.
             return strategy.Clone();
         }
-        #region Interface Elm.Xsd.SalaryDeclaration.IEnvelope
+        #region Interface Elm.Xsd.IEnvelope
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         object IEnvelope.Letter
         {
@@ -341,7 +341,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
         }
         #endregion
-        #region Interface Elm.Xsd.SalaryDeclaration.IEnvelope
+        #region Interface Elm.Xsd.IEnvelope
         /// <summary>
         /// Delegates to the strategy. From V4 this yields a new V5-based object; from V5 it returns
         /// the same data again.

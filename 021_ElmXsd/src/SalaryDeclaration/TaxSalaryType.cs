@@ -158,7 +158,6 @@ namespace Elm.Xsd.SalaryDeclaration
         
         // - V5 -------------------------------------------------------
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public class V5 : XTypedElement, ITaxSalaryType, IXMetaData, System.Xml.Serialization.IXmlSerializable, IEnvelope
         {
             /// <summary>
@@ -400,7 +399,6 @@ namespace Elm.Xsd.SalaryDeclaration
 
         // - V4 -------------------------------------------------------
 
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public class V4 : XTypedElement, ITaxSalaryType, IXMetaData, System.Xml.Serialization.IXmlSerializable, IEnvelope
         {
             public static explicit operator V4(XElement xe) =>

@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
@@ -118,7 +119,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.LocalElementsDictionary;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -126,7 +127,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.SchemaName;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -134,7 +135,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.TypeOrigin;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -142,7 +143,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.TypeManager;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -160,7 +161,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     return ElmVersion.V5;
                 }
             }
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => this.letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
             /// <summary>
             /// Already the current generation, so migration just rewraps this same instance and
             /// does not copy.
@@ -275,7 +276,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.LocalElementsDictionary;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -283,7 +284,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.SchemaName;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -291,7 +292,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.TypeOrigin;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -299,7 +300,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.TypeManager;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -317,7 +318,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     return ElmVersion.V4;
                 }
             }
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => this.letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
             /// <summary>
             /// Moving to V5 copies only the three known values; an absent V4 family income
             /// supplement is written into V5 as 0, and anything else in the V4 element is not

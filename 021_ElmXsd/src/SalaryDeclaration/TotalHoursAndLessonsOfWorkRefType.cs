@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.SalaryDeclaration
 {
     /// <summary>
@@ -114,7 +115,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.LocalElementsDictionary;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -122,7 +123,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.SchemaName;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -130,7 +131,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.TypeOrigin;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -138,7 +139,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 get
                 {
-                    return this.letter.TypeManager;
+                    return ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -156,7 +157,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     return ElmVersion.V5;
                 }
             }
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => this.letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
             /// <summary>
             /// V5 is current, so migration returns a wrapper around this same instance, with no
             /// copy.

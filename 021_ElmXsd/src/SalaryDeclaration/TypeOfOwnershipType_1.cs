@@ -279,14 +279,14 @@ namespace Elm.Xsd.SalaryDeclaration {
                 get {
                     // Maps the V4 enum onto the shared TypeOfOwnershipType enum, so the shared
                     // enum must hold a member for each V4 value read.
-                    return EnumConverter.Cast<global::Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedTaxType, global::Elm.Xsd.SalaryDeclaration.TypeOfOwnershipType>.Instance.Convert(this.letter.CategoryPredefined);
+                    return Alririo.EnumConverter.Cast<global::Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedTaxType, global::Elm.Xsd.SalaryDeclaration.TypeOfOwnershipType>.Instance.Convert(this.letter.CategoryPredefined);
                     
                 } 
                 set {
                     try {
                     	// Converts back to the V4 enum; a value with no V4 counterpart fails
                     	// inside the try, is traced, and leaves the stored category unchanged.
-                    	this.letter.CategoryPredefined = EnumConverter.Cast<global::Elm.Xsd.SalaryDeclaration.TypeOfOwnershipType, global::Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedTaxType>.Instance.Convert(value);
+                    	this.letter.CategoryPredefined = (global::Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedTaxType)Alririo.EnumConverter.Cast<global::Elm.Xsd.SalaryDeclaration.TypeOfOwnershipType, global::Elm.Xsd.SalaryDeclaration.V4.CategoryPredefinedTaxType>.Instance.Convert(value);
                     } catch (Exception ex) {
                         TraceMT.WriteLine(ex.FormatMessageTree());
                     }

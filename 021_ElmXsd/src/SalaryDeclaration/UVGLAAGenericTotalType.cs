@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace Elm.Xsd.SalaryDeclaration
 {

@@ -9,11 +9,6 @@ namespace Elm.Xsd.SalaryDeclaration
 {
 	#region Interfaces
 
-	public partial interface IUVGLAAIdentificationType: IRequestIdentificationBaseType
-	{
-		BaseCustomerIdentificationMultiConsumerType Institution { get; set; }
-	}
-
 	#endregion Interfaces
 
 	#region Classes

@@ -10,7 +10,6 @@ namespace Elm.Xsd.SalaryDeclaration
 
     using Xml.Schema.Linq;
 
-    using Xml.Schema.Linq.Extensions;
 
     using Alririo;
 

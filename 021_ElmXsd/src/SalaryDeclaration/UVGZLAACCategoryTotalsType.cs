@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.SalaryDeclaration
 {
     using System;
@@ -9,7 +10,6 @@ namespace Elm.Xsd.SalaryDeclaration
     using System.Xml.Schema;
     using System.Xml.Linq;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
 
 
     /// <summary>

@@ -10,9 +10,6 @@ using Letters = Elm.Xsd.SalaryDeclaration;
 
 namespace Elm.Xsd.SalaryDeclaration
 {
-    public partial interface IUVGZLAACIdentificationType: IRequestIdentificationBaseType
-    {
-    }
 
     /// <summary>
     /// Forwards every member to a V4 or V5 strategy, so callers work against one type whatever
@@ -246,16 +243,16 @@ namespace Elm.Xsd.SalaryDeclaration
             #region IXMetaData Members
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName     IXMetaData.SchemaName => letter.SchemaName;
+            XName     IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+            SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+            ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             #endregion
 
@@ -266,7 +263,7 @@ namespace Elm.Xsd.SalaryDeclaration
 
             ElmVersion IEnvelope.Version => ElmVersion.V5;
 
-            ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+            ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// V5 is the newest version, so migration only rewraps this instance, and no data is
@@ -379,16 +376,16 @@ namespace Elm.Xsd.SalaryDeclaration
             #region IXMetaData Members
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            Dictionary<XName, Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName     IXMetaData.SchemaName => letter.SchemaName;
+            XName     IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+            SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+            ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             #endregion
 
@@ -399,7 +396,7 @@ namespace Elm.Xsd.SalaryDeclaration
 
             ElmVersion IEnvelope.Version => ElmVersion.V4;
 
-            ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+            ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// Builds a new V5 wrapper from this V4's Key, Password and Institution, and its own

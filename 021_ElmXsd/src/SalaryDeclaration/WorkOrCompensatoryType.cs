@@ -534,7 +534,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 }
                 set {
                     try {
-                        this.letter.Employment = Alririo.EnumConverter.Cast<EmploymentType, Elm.Xsd.SalaryDeclaration.V4.EmploymentType>.Instance.Convert(value);
+                        this.letter.Employment = (global::Elm.Xsd.SalaryDeclaration.V4.EmploymentType)Alririo.EnumConverter.Cast<EmploymentType, Elm.Xsd.SalaryDeclaration.V4.EmploymentType>.Instance.Convert(value);
                     }
                     catch (System.Exception e) {
                         TraceMT.WriteLine(e.FormatMessageTree());

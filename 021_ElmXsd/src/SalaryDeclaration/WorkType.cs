@@ -2,7 +2,7 @@ namespace Elm.Xsd.SalaryDeclaration
 {
     using System.Linq;
     using global::System;
-    using global::System.Xml.Schema.Linq;
+    using global::Xml.Schema.Linq;
     using global::System.Collections.Generic;
     using global::System.Collections.Specialized;
     using global::System.Collections;
@@ -53,7 +53,7 @@ namespace Elm.Xsd.SalaryDeclaration
             set{ this.strategy.ActivityRate = value; }
         }
         
-        public virtual IEmptyType AgriculturalEmployee
+        public virtual global::Elm.Xsd.Common.IEmptyType AgriculturalEmployee
         {
             get{ return this.strategy.AgriculturalEmployee; }
             set{ this.strategy.AgriculturalEmployee = value; }
@@ -213,11 +213,11 @@ namespace Elm.Xsd.SalaryDeclaration
                 set{ this.letter.ActivityRate = value; }
             }
             
-            public virtual IEmptyType AgriculturalEmployee
+            public virtual global::Elm.Xsd.Common.IEmptyType AgriculturalEmployee
             {
                 // The getter wraps the child on every read, so two reads return different wrapper
                 // instances over the same element. An absent child reads as null.
-                get{ return EmptyType.Create((object)this.letter.AgriculturalEmployee); }
+                get{ return Common.EmptyType.Create((object)this.letter.AgriculturalEmployee); }
                 // The value must implement IEnvelope and carry a version 4 EmptyType. Assigning
                 // null throws NullReferenceException, so a child cannot be cleared through this
                 // setter.

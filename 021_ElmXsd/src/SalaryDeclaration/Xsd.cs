@@ -39,41 +39,41 @@ namespace Elm.Xsd.SalaryDeclaration
         {
             // This always uses the converter registered for ElmVersions.Default. If that version
             // has no entry in CastXElement, the dictionary lookup throws KeyNotFoundException.
-            return FormularAType.CastXElement[global::Swissdec.ElmVersions.Default](xe);
+            return FormularAType.CastXElement[global::Elm.Xsd.ElmVersions.Default](xe);
         }
         
         /// <summary>
         /// This maps each schema version to a converter from a raw XElement. Both entries parse the
         /// element as the generated V5 type, so the result always has a V5 strategy.
         /// </summary>
-        public static readonly global::System.Collections.Generic.Dictionary<global::Swissdec.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularAType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Swissdec.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularAType>>()
+        public static readonly global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularAType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularAType>>()
         {
             {
-                global::Swissdec.ElmVersion.V5,
+                global::Elm.Xsd.ElmVersion.V5,
                 (global::System.Xml.Linq.XElement xe) => new FormularAType((object)(global::Elm.Xsd.SalaryDeclaration.V5.FormularAType)xe)},
             {
-                global::Swissdec.ElmVersion.V4,
+                global::Elm.Xsd.ElmVersion.V4,
                 (global::System.Xml.Linq.XElement xe) => new FormularAType((object)(global::Elm.Xsd.SalaryDeclaration.V5.FormularAType)xe)},
         };
         
         /// <summary>Instantiate the appropriate class for the default ElmVersion.</summary>
         public FormularAType() : 
-                this(global::Swissdec.ElmVersions.Default)
+                this(global::Elm.Xsd.ElmVersions.Default)
         {
         }
         
         /// <summary>Instantiate the appropriate class for the given ElmVersion.</summary>
         /// <param name="version">The desired version.</param>
-        public FormularAType(global::Swissdec.ElmVersion version)
+        public FormularAType(global::Elm.Xsd.ElmVersion version)
         {
             // Only V5 and V4 are accepted. Any other ElmVersion value throws ArgumentException,
             // and no strategy is left unset.
             switch (version)
             {
-                case global::Swissdec.ElmVersion.V5:
+                case global::Elm.Xsd.ElmVersion.V5:
                     this.strategy = new V5();
                     break;
-                case global::Swissdec.ElmVersion.V4:
+                case global::Elm.Xsd.ElmVersion.V4:
                     this.strategy = new V4();
                     break;
                 default:
@@ -188,19 +188,19 @@ namespace Elm.Xsd.SalaryDeclaration
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        object global::Swissdec.IEnvelope.Letter
+        object global::Elm.Xsd.IEnvelope.Letter
         {
             get
             {
-                return ((global::Swissdec.IEnvelope)(this.strategy)).Letter;
+                return ((global::Elm.Xsd.IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        global::Swissdec.ElmVersion global::Swissdec.IEnvelope.Version
+        global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version
         {
             get
             {
-                return ((global::Swissdec.IEnvelope)(this.strategy)).Version;
+                return ((global::Elm.Xsd.IEnvelope)(this.strategy)).Version;
             }
         }
         
@@ -213,9 +213,9 @@ namespace Elm.Xsd.SalaryDeclaration
         /// Migration goes through the strategy. A V5 strategy returns an equivalent wrapper, and a
         /// V4 strategy builds a new V5-backed wrapper from its properties.
         /// </summary>
-        global::Swissdec.IEnvelope global::Swissdec.IEnvelope.Migrate()
+        global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
         {
-            return ((global::Swissdec.IEnvelope)(this.strategy)).Migrate();
+            return ((global::Elm.Xsd.IEnvelope)(this.strategy)).Migrate();
         }
 
         /// <summary>Copy constructor that wraps the given instance.</summary>
@@ -305,7 +305,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     // previous value stays in place and the caller gets no exception.
                     try
                     {
-                        this.letter.Header = (global::Elm.Xsd.SalaryDeclaration.V5.HeaderCommonType)(((global::Swissdec.IEnvelope)value)?.Letter);
+                        this.letter.Header = (global::Elm.Xsd.SalaryDeclaration.V5.HeaderCommonType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
                     }
                     catch (System.Exception e)
                     {
@@ -328,7 +328,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     {
                         // Same unwrap rule as Header: a null value or a Letter-less wrapper stores
                         // null, and errors are only traced.
-                        this.letter.TableAIncome = (global::Elm.Xsd.SalaryDeclaration.V5.TableAIncomeType)(((global::Swissdec.IEnvelope)value)?.Letter);
+                        this.letter.TableAIncome = (global::Elm.Xsd.SalaryDeclaration.V5.TableAIncomeType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
                     }
                     catch (System.Exception e)
                     {
@@ -349,7 +349,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     {
                         // Same unwrap rule as Header: a null value or a Letter-less wrapper stores
                         // null, and errors are only traced.
-                        this.letter.TableAWealth = (global::Elm.Xsd.SalaryDeclaration.V5.TableAWealthType)(((global::Swissdec.IEnvelope)value)?.Letter);
+                        this.letter.TableAWealth = (global::Elm.Xsd.SalaryDeclaration.V5.TableAWealthType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
                     }
                     catch (System.Exception e)
                     {
@@ -428,7 +428,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            object global::Swissdec.IEnvelope.Letter
+            object global::Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -438,11 +438,11 @@ namespace Elm.Xsd.SalaryDeclaration
                 }
             }
             
-            global::Swissdec.ElmVersion global::Swissdec.IEnvelope.Version
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
-                    return global::Swissdec.ElmVersion.V5;
+                    return global::Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -455,7 +455,7 @@ namespace Elm.Xsd.SalaryDeclaration
             /// V5 is the current version, so migration only wraps this instance again. Calling
             /// Migrate repeatedly is therefore harmless.
             /// </summary>
-            global::Swissdec.IEnvelope global::Swissdec.IEnvelope.Migrate()
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
             {
                 return (FormularAType)this;
             }
@@ -508,7 +508,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            object global::Swissdec.IEnvelope.Letter
+            object global::Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -518,15 +518,15 @@ namespace Elm.Xsd.SalaryDeclaration
                 }
             }
             
-            global::Swissdec.ElmVersion global::Swissdec.IEnvelope.Version
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
-                    return global::Swissdec.ElmVersion.V4;
+                    return global::Elm.Xsd.ElmVersion.V4;
                 }
             }
 
-            global::Swissdec.IEnvelope global::Swissdec.IEnvelope.Migrate()
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
             {
                 // The order inside this method matters. Each child is migrated first, then its
                 // Letter is taken and wrapped with Create. The V5 setters then unwrap it again. A
@@ -534,9 +534,9 @@ namespace Elm.Xsd.SalaryDeclaration
                 // returns null.
                 return (FormularAType)new global::Elm.Xsd.SalaryDeclaration.FormularAType.V5
                 {
-                    Header = HeaderCommonType.Create(((global::Swissdec.IEnvelope)this.Header)?.Migrate()?.Letter),
-                    TableAIncome = TableAIncomeType.Create(((global::Swissdec.IEnvelope)this.TableAIncome)?.Migrate()?.Letter),
-                    TableAWealth = TableAWealthType.Create(((global::Swissdec.IEnvelope)this.TableAWealth)?.Migrate()?.Letter),
+                    Header = HeaderCommonType.Create(((global::Elm.Xsd.IEnvelope)this.Header)?.Migrate()?.Letter),
+                    TableAIncome = TableAIncomeType.Create(((global::Elm.Xsd.IEnvelope)this.TableAIncome)?.Migrate()?.Letter),
+                    TableAWealth = TableAWealthType.Create(((global::Elm.Xsd.IEnvelope)this.TableAWealth)?.Migrate()?.Letter),
                 };
             }
             
@@ -589,40 +589,40 @@ namespace Elm.Xsd.SalaryDeclaration
         {
             // This always uses the converter registered for ElmVersions.Default. If that version
             // has no entry, the lookup throws KeyNotFoundException.
-            return FormularBType.CastXElement[global::Swissdec.ElmVersions.Default](xe);
+            return FormularBType.CastXElement[global::Elm.Xsd.ElmVersions.Default](xe);
         }
         
         /// <summary>
         /// This maps each schema version to a converter from a raw XElement. Both entries parse the
         /// element as the generated V5 type.
         /// </summary>
-        public static readonly global::System.Collections.Generic.Dictionary<global::Swissdec.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularBType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Swissdec.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularBType>>()
+        public static readonly global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularBType>> CastXElement = new global::System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, FormularBType>>()
         {
             {
-                global::Swissdec.ElmVersion.V5,
+                global::Elm.Xsd.ElmVersion.V5,
                 (global::System.Xml.Linq.XElement xe) => new FormularBType((object)(global::Elm.Xsd.SalaryDeclaration.V5.FormularBType)xe)},
             {
-                global::Swissdec.ElmVersion.V4,
+                global::Elm.Xsd.ElmVersion.V4,
                 (global::System.Xml.Linq.XElement xe) => new FormularBType((object)(global::Elm.Xsd.SalaryDeclaration.V5.FormularBType)xe)},
         };
         
         /// <summary>Instantiate the appropriate class for the default ElmVersion.</summary>
         public FormularBType() : 
-                this(global::Swissdec.ElmVersions.Default)
+                this(global::Elm.Xsd.ElmVersions.Default)
         {
         }
         
         /// <summary>Instantiate the appropriate class for the given ElmVersion.</summary>
         /// <param name="version">The desired version.</param>
-        public FormularBType(global::Swissdec.ElmVersion version)
+        public FormularBType(global::Elm.Xsd.ElmVersion version)
         {
             // Only V5 and V4 are accepted. Any other ElmVersion value throws ArgumentException.
             switch (version)
             {
-                case global::Swissdec.ElmVersion.V5:
+                case global::Elm.Xsd.ElmVersion.V5:
                     this.strategy = new V5();
                     break;
-                case global::Swissdec.ElmVersion.V4:
+                case global::Elm.Xsd.ElmVersion.V4:
                     this.strategy = new V4();
                     break;
                 default:
@@ -749,19 +749,19 @@ namespace Elm.Xsd.SalaryDeclaration
         }
         
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-        object global::Swissdec.IEnvelope.Letter
+        object global::Elm.Xsd.IEnvelope.Letter
         {
             get
             {
-                return ((global::Swissdec.IEnvelope)(this.strategy)).Letter;
+                return ((global::Elm.Xsd.IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        global::Swissdec.ElmVersion global::Swissdec.IEnvelope.Version
+        global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version
         {
             get
             {
-                return ((global::Swissdec.IEnvelope)(this.strategy)).Version;
+                return ((global::Elm.Xsd.IEnvelope)(this.strategy)).Version;
             }
         }
         
@@ -774,9 +774,9 @@ namespace Elm.Xsd.SalaryDeclaration
         /// Migration goes through the strategy. A V4 strategy builds a new V5-backed wrapper, and a
         /// V5 strategy returns an equivalent one.
         /// </summary>
-        global::Swissdec.IEnvelope global::Swissdec.IEnvelope.Migrate()
+        global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
         {
-            return ((global::Swissdec.IEnvelope)(this.strategy)).Migrate();
+            return ((global::Elm.Xsd.IEnvelope)(this.strategy)).Migrate();
         }
 
         /// <summary>Copy constructor that wraps the given instance.</summary>
@@ -855,7 +855,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     {
                         // A null value, or a wrapper whose Letter is null, clears the header. A
                         // cast failure is only traced, so the previous value stays.
-                        this.letter.Header = (global::Elm.Xsd.SalaryDeclaration.V5.HeaderCommonType)(((global::Swissdec.IEnvelope)value)?.Letter);
+                        this.letter.Header = (global::Elm.Xsd.SalaryDeclaration.V5.HeaderCommonType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
                     }
                     catch (System.Exception e)
                     {
@@ -890,7 +890,7 @@ namespace Elm.Xsd.SalaryDeclaration
                         // not later. Each item is unwrapped through Letter, so a null item or a
                         // Letter-less item becomes a null entry. A null value clears the list. Any
                         // failure is traced and swallowed, and the old lines remain.
-                        this.letter.Line = ((global::System.Collections.Generic.IList<global::Elm.Xsd.SalaryDeclaration.V5.TableBLineType>)((value != null) ? System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(value, ((System.Func<TableBLineType, global::Elm.Xsd.SalaryDeclaration.V5.TableBLineType>)((item) => ((global::Elm.Xsd.SalaryDeclaration.V5.TableBLineType)(((global::Swissdec.IEnvelope)item)?.Letter)))))) : null));
+                        this.letter.Line = ((global::System.Collections.Generic.IList<global::Elm.Xsd.SalaryDeclaration.V5.TableBLineType>)((value != null) ? System.Linq.Enumerable.ToList(System.Linq.Enumerable.Select(value, ((System.Func<TableBLineType, global::Elm.Xsd.SalaryDeclaration.V5.TableBLineType>)((item) => ((global::Elm.Xsd.SalaryDeclaration.V5.TableBLineType)(((global::Elm.Xsd.IEnvelope)item)?.Letter)))))) : null));
                     }
                     catch (System.Exception e)
                     {
@@ -1012,7 +1012,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            object global::Swissdec.IEnvelope.Letter
+            object global::Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -1021,11 +1021,11 @@ namespace Elm.Xsd.SalaryDeclaration
                 }
             }
             
-            global::Swissdec.ElmVersion global::Swissdec.IEnvelope.Version
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
-                    return global::Swissdec.ElmVersion.V5;
+                    return global::Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -1034,7 +1034,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 return ((global::Xml.Schema.Linq.IXMetaData)(this.letter)).GetContentModel();
             }
 
-            global::Swissdec.IEnvelope global::Swissdec.IEnvelope.Migrate()
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
             {
                 // V5 is the current version, so migration only wraps this instance again.
                 return (FormularBType)this;
@@ -1097,7 +1097,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
             
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            object global::Swissdec.IEnvelope.Letter
+            object global::Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -1107,15 +1107,15 @@ namespace Elm.Xsd.SalaryDeclaration
                 }
             }
             
-            global::Swissdec.ElmVersion global::Swissdec.IEnvelope.Version
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
-                    return global::Swissdec.ElmVersion.V4;
+                    return global::Elm.Xsd.ElmVersion.V4;
                 }
             }
 
-            global::Swissdec.IEnvelope global::Swissdec.IEnvelope.Migrate()
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate()
             {
                 // The amounts on the right-hand side are this V4 instance's properties, copied
                 // unchanged. Each line is migrated and then wrapped again, and null lines stay
@@ -1123,8 +1123,8 @@ namespace Elm.Xsd.SalaryDeclaration
                 // this initializer, so the V4 lines are read only once, at migration time.
                 return (FormularBType)new global::Elm.Xsd.SalaryDeclaration.FormularBType.V5
                 {
-                    Header = HeaderCommonType.Create(((global::Swissdec.IEnvelope)this.Header)?.Migrate()?.Letter),
-                    Line = (this.Line != null) ? System.Linq.Enumerable.Select(this.Line, (item) => TableBLineType.Create(((global::Swissdec.IEnvelope)item)?.Migrate()?.Letter)) : null,
+                    Header = HeaderCommonType.Create(((global::Elm.Xsd.IEnvelope)this.Header)?.Migrate()?.Letter),
+                    Line = (this.Line != null) ? System.Linq.Enumerable.Select(this.Line, (item) => TableBLineType.Create(((global::Elm.Xsd.IEnvelope)item)?.Migrate()?.Letter)) : null,
                     TotalFiscaleDeduction = TotalFiscaleDeduction,
                     TotalTaxableIncome = TotalTaxableIncome,
                 };

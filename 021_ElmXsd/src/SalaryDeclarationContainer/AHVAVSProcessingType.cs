@@ -8,7 +8,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
     using System.Xml.Schema;
     using System.Runtime.InteropServices;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using Alririo;
     using static Alririo.Diagnostics.TraceMT;
     

@@ -8,8 +8,6 @@ using System.Xml.Serialization;
 using System.Xml.XPath;
 using Alririo;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Xml.Schema.Linq.Extensions;
 
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
@@ -33,7 +31,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public static AHVAVSReducedDialogType Create(object value) => value != null ? new AHVAVSReducedDialogType(value) : null;
 
         /// <summary>Initializes a new and empty instance of the <see cref="AHVAVSReducedDialogType"/> class.</summary>
-        public AHVAVSReducedDialogType() : this(Elm.ElmVersions.Default) { }
+        public AHVAVSReducedDialogType() : this(Elm.Xsd.ElmVersions.Default) { }
 
         /// <summary>Initializes a new and empty instance of the <see cref="AHVAVSReducedDialogType"/> class for the specified versioning specification.</summary>
         /// <param name="version">The versioning specification to use to initialize the class.</param>
@@ -200,7 +198,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                         // A value whose Letter is not a version-5 NotificationsType makes the cast
                         // throw. The catch traces the error and leaves the old Warning in place,
                         // so a failed set is silent to the caller.
-                        letter.Warning = (Elm.Xsd.Common.V5.NotificationsType)value?.Letter;
+                        letter.Warning = (Elm.Xsd.Common.V5.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception e)
                     {
@@ -223,7 +221,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                     {
                         // The same rule holds as for Warning: a value that is not version-5
                         // underneath is dropped after tracing, and null clears the element.
-                        letter.Info = (Elm.Xsd.Common.V5.NotificationsType)value?.Letter;
+                        letter.Info = (Elm.Xsd.Common.V5.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception e)
                     {
@@ -245,7 +243,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                         // Null clears NotSupported through the null-conditional. Any Letter that
                         // is not the version-5 minimal result state type is rejected by the cast
                         // and only traced.
-                        letter.NotSupported = (Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSMinimalResultStateType)value?.Letter;
+                        letter.NotSupported = (Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSMinimalResultStateType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception e)
                     {
@@ -267,7 +265,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                         // Null clears Processing. A Processing value built for another schema
                         // version fails the cast, is traced, and leaves the current value in
                         // place.
-                        letter.Processing = (Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSProcessingType)value?.Letter;
+                        letter.Processing = (Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSProcessingType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception e)
                     {
@@ -288,7 +286,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                     {
                         // Null clears Error. Any other version's error response fails the cast
                         // here and is only traced.
-                        letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)value?.Letter;
+                        letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception e)
                     {
@@ -309,7 +307,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                     {
                         // Null clears Success. A success dialog whose Letter is not version 5
                         // fails the cast and is only traced.
-                        letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSSuccessDialogType)value?.Letter;
+                        letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSSuccessDialogType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception e)
                     {

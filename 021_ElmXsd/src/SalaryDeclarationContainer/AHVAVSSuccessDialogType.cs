@@ -7,13 +7,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Alririo;
 using Alririo.Diagnostics;
-using Swissdec.Validation;
-using Swissdec.Signing;
-using Swissdec;
-using Swissdec.Design;
-using Swissdec.Extensions;
-using Elm.Design;
-using Elm.Interface;
 using Elm.Xsd;
 
 namespace Elm.Xsd.SalaryDeclarationContainer

@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
 	#pragma warning disable 1591

@@ -8,7 +8,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 	using Alririo.Diagnostics;
 	using Alririo.Xml;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.CodeGen;
 
 	/// <summary>
 	/// This class provides the common interface for all versions of the corresponding schema type.  

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Xml.Linq;
 using Alririo;
 using Alririo.Diagnostics;
-using Swissdec;
 using Elm.Xsd.Common;
 using Xml.Schema.Linq;
 using System.Xml.Serialization;

@@ -2,17 +2,11 @@ using System;
 using Alririo.Diagnostics;
 using Alririo;
 using Alririo.Collections;
-using Alririo.Validation;
 using System.Collections.Generic;
 using System.Diagnostics;
-using Elm.Common;
-using Elm.Common.Xml;
-using Elm.Common.Xml.Schema;
 using Common = Elm.Xsd.Common;
 using SalaryDeclaration = Elm.Xsd.SalaryDeclaration;
 using SalaryDeclarationContainer = Elm.Xsd.SalaryDeclarationContainer;
-using SalaryDeclarationOrchestration = Elm.Xsd.SalaryDeclarationOrchestration;
-using Swissdec = Swissdec;
 
 
 namespace Elm.Xsd.SalaryDeclarationContainer 
@@ -122,7 +116,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             }
         }
         
-        ElmVersion global::Elm.Common.Xml.Schema.IEnvelope.Version {
+        ElmVersion global::Elm.Xsd.IEnvelope.Version {
             get {
                 return ((IEnvelope)(this.strategy)).Version;
             }
@@ -156,7 +150,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             }
         }
         
-        IEnvelope global::Elm.Common.Xml.Schema.IEnvelope.Migrate() {
+        IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
             return ((IEnvelope)(this.strategy)).Migrate();
         }
         
@@ -336,7 +330,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 }
             }
             
-            ElmVersion global::Elm.Common.Xml.Schema.IEnvelope.Version {
+            ElmVersion global::Elm.Xsd.IEnvelope.Version {
                 get {
                     // This is fixed for this strategy and does not depend on the letter's content.
                     return ElmVersion.V5;
@@ -352,7 +346,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// rewraps this same strategy through the implicit operator, and the result shares its
             /// letter.
             /// </summary>
-            IEnvelope global::Elm.Common.Xml.Schema.IEnvelope.Migrate() {
+            IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
                 return ((BVGLPPSuccessDialogType)(this));
             }
             

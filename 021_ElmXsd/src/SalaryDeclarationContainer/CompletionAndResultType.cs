@@ -12,8 +12,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 	using Alririo;
 	using Alririo.Diagnostics;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.CodeGen;
-	using SchemaExtensions = Xml.Schema.Linq.Extensions;
 	
 	
 	/// <summary>
@@ -288,7 +286,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 					// another version makes the cast fail, and the exception is only traced, so
 					// the old value stays in place and the caller is not told. A null value clears
 					// the element.
-					try { this.letter.Credentials = (Elm.Xsd.Common.V5.CredentialsType)value?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
+					try { this.letter.Credentials = (Elm.Xsd.Common.V5.CredentialsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
 				}
 			}
 			
@@ -303,7 +301,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				{
 					// Same rule as Credentials. A completion from another version is traced and
 					// not assigned, and null clears it.
-					try { this.letter.Completion = (Elm.Xsd.Common.V5.AccessInformationType)value?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
+					try { this.letter.Completion = (Elm.Xsd.Common.V5.AccessInformationType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
 				}
 			}
 			
@@ -456,7 +454,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 					// SalaryDeclarationContainer.V4 namespace rather than Common.V5. A wrapper
 					// built on any other letter type fails the cast, which is traced and leaves
 					// the value unchanged.
-					try { this.letter.Credentials = (Elm.Xsd.SalaryDeclarationContainer.V4.CredentialsType)value?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
+					try { this.letter.Credentials = (Elm.Xsd.SalaryDeclarationContainer.V4.CredentialsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
 				}
 			}
 			
@@ -472,7 +470,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 					// Same rule as Credentials. The letter must be the
 					// SalaryDeclarationContainer.V4 access information type, otherwise the failure
 					// is traced and the value is ignored.
-					try { this.letter.Completion = (Elm.Xsd.SalaryDeclarationContainer.V4.AccessInformationType)value?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
+					try { this.letter.Completion = (Elm.Xsd.SalaryDeclarationContainer.V4.AccessInformationType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch(Exception __x) { TraceMT.WriteLine(__x.FormatMessageTree()); }
 				}
 			}
 			

@@ -11,7 +11,6 @@ using Alririo.Reflection;
 using Alririo.Xml.Linq;
 using Elm.Xsd;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CustomAccessors;
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
 	/// <summary>

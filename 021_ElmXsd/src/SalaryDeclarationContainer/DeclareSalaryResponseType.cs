@@ -8,7 +8,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     using System.Collections.Generic;
     using Alririo;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
     
     
     /// <summary>

@@ -138,7 +138,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             }
         }
         
-        Elm.ElmVersion Elm.Xsd.IEnvelope.Version {
+        Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
             get {
                 return ((Elm.Xsd.IEnvelope)(this.strategy)).Version;
             }
@@ -407,9 +407,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                 }
             }
             
-            Elm.ElmVersion Elm.Xsd.IEnvelope.Version {
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
-                    return Elm.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -589,9 +589,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                 }
             }
             
-            Elm.ElmVersion Elm.Xsd.IEnvelope.Version {
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version {
                 get {
-                    return Elm.ElmVersion.V4;
+                    return Elm.Xsd.ElmVersion.V4;
                 }
             }
             

@@ -77,37 +77,37 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             public virtual Common.NotificationsType Warning
             {
                 get => Common.NotificationsType.Create(letter.Warning);
-                set { try { letter.Warning = (Common.V5.NotificationsType) value?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
+                set { try { letter.Warning = (Common.V5.NotificationsType) ((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
             }
 
             public virtual Common.NotificationsType Info
             {
                 get => Common.NotificationsType.Create(letter.Info);
-                set { try { letter.Info = (Common.V5.NotificationsType) value?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
+                set { try { letter.Info = (Common.V5.NotificationsType) ((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
             }
 
             public virtual FAKCAFMinimalResultStateType NotSupported
             {
                 get => FAKCAFMinimalResultStateType.Create(letter.NotSupported);
-                set { try { letter.NotSupported = (SalaryDeclarationContainer.V5.FAKCAFMinimalResultStateType) value?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
+                set { try { letter.NotSupported = (SalaryDeclarationContainer.V5.FAKCAFMinimalResultStateType) ((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
             }
 
             public virtual FAKCAFProcessingType Processing
             {
                 get => FAKCAFProcessingType.Create(letter.Processing);
-                set { try { letter.Processing = (SalaryDeclarationContainer.V5.FAKCAFProcessingType) value?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
+                set { try { letter.Processing = (SalaryDeclarationContainer.V5.FAKCAFProcessingType) ((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
             }
 
             public virtual ErrorResponseType Error
             {
                 get => ErrorResponseType.Create(letter.Error);
-                set { try { letter.Error = (SalaryDeclarationContainer.V5.ErrorResponseType) value?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
+                set { try { letter.Error = (SalaryDeclarationContainer.V5.ErrorResponseType) ((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
             }
 
             public virtual FAKCAFSuccessDialogType Success
             {
                 get => FAKCAFSuccessDialogType.Create(letter.Success);
-                set { try { letter.Success = (SalaryDeclarationContainer.V5.FAKCAFSuccessDialogType) value?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
+                set { try { letter.Success = (SalaryDeclarationContainer.V5.FAKCAFSuccessDialogType) ((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree()); } }
             }
 
             #region IXmlSerializable Members

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
@@ -36,14 +36,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         { }
 
         /// <summary>
-        /// Only V4_0 and V5 have strategies. Any other version value throws, so a new schema
+        /// Only V4 and V5 have strategies. Any other version value throws, so a new schema
         /// version needs its own case here.
         /// </summary>
         public FAKCAFReducedDialogType(ElmVersion version)
         {
             switch (version)
             {
-                case ElmVersion.V4_0:
+                case ElmVersion.V4:
                     strategy = new V4();
                     break;
                 case ElmVersion.V5:

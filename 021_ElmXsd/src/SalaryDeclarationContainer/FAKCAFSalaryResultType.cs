@@ -207,7 +207,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// Reports the version of the form held, which changes only when a new instance is produced
         /// by Migrate.
         /// </summary>
-        Elm.ElmVersion IEnvelope.Version {
+        Elm.Xsd.ElmVersion IEnvelope.Version {
             get {
                 return ((IEnvelope)strategy).Version;
             }
@@ -415,7 +415,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             /// <summary>
             /// Fixed per form. The outer type forwards here to report the schema version.
             /// </summary>
-            Elm.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
                     return ElmVersion.V5;
                 }
@@ -613,7 +613,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             /// <summary>
             /// Fixed per form. The outer type forwards here to report the schema version.
             /// </summary>
-            Elm.ElmVersion IEnvelope.Version {
+            Elm.Xsd.ElmVersion IEnvelope.Version {
                 get {
                     return ElmVersion.V4;
                 }

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Alririo;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
 	/// <summary>

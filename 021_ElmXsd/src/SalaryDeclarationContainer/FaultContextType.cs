@@ -1,3 +1,4 @@
+using Alririo;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -5,7 +6,6 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
 
-using Alririo.AlririoCore_ExceptionExtensions;
 using Alririo.Diagnostics;
 
 namespace Elm.Xsd.SalaryDeclarationContainer

@@ -4,7 +4,6 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Alririo.Xml;
-using Alririo.Xml.Schema.LinqToXsd;
 using Xml.Schema.Linq;
 using Alririo;
 using System.IO;

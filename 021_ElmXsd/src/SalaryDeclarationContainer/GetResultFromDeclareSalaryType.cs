@@ -87,11 +87,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 		global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)strategy).TypeManager;
 
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		object global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter =>
-			((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)strategy).Letter;
+		object global::Elm.Xsd.IEnvelope.Letter =>
+			((global::Elm.Xsd.IEnvelope)strategy).Letter;
 
-		global::Elm.Xsd.SalaryDeclarationContainer.ElmVersion global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Version =>
-			((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)strategy).Version;
+		global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version =>
+			((global::Elm.Xsd.IEnvelope)strategy).Version;
 
 		/// <summary>
 		/// This resolves to the base class Query member, not to the strategy, so it reflects this
@@ -102,8 +102,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 		global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() =>
 			((global::Xml.Schema.Linq.IXMetaData)strategy).GetContentModel();
 
-		global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Migrate() =>
-			((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)strategy).Migrate();
+		global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() =>
+			((global::Elm.Xsd.IEnvelope)strategy).Migrate();
 
 		/// <summary>
 		///   This constructor is for the internal use.</summary>
@@ -186,7 +186,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 				// casts it to the V5 schema type. Assigning null clears the child. A value backed
 				// by a V4 letter fails the cast, and the exception is written to the trace rather
 				// than thrown, so the old child silently remains.
-				set { try { letter.RequestContext = (global::Elm.Xsd.SalaryDeclarationContainer.V5.RequestContextType)((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
+				set { try { letter.RequestContext = (global::Elm.Xsd.SalaryDeclarationContainer.V5.RequestContextType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
 			}
 
 			/// <summary>
@@ -194,7 +194,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			public virtual global::Elm.Xsd.SalaryDeclarationContainer.DomainIdentificationType Domain {
 				// Create returns null when the letter has no Domain element.
 				get => (global::Elm.Xsd.SalaryDeclarationContainer.DomainIdentificationType.Create(letter.Domain));
-				set { try { letter.Domain = (global::Elm.Xsd.SalaryDeclarationContainer.V5.DomainIdentificationType)((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
+				set { try { letter.Domain = (global::Elm.Xsd.SalaryDeclarationContainer.V5.DomainIdentificationType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -227,13 +227,13 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			object global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter => letter;
+			object global::Elm.Xsd.IEnvelope.Letter => letter;
 
 			/// <summary>
 			/// The version is fixed by the nested class and does not depend on the letter's
 			/// content.
 			/// </summary>
-			global::Elm.Xsd.SalaryDeclarationContainer.ElmVersion global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Version => global::Elm.Xsd.SalaryDeclarationContainer.ElmVersion.V5;
+			global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version => global::Elm.Xsd.ElmVersion.V5;
 
 			global::Xml.Schema.Linq.IXTyped global::Elm.Xsd.SalaryDeclarationContainer.IGetResultFromDeclareSalaryType.Query => Query;
 
@@ -243,7 +243,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			/// A V5 answer is already the newest version, so migrating only rewraps this same
 			/// instance without copying the underlying letter.
 			/// </summary>
-			global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.GetResultFromDeclareSalaryType)this;
+			global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.GetResultFromDeclareSalaryType)this;
 
 		} // V5
 
@@ -297,14 +297,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 				get => (global::Elm.Xsd.SalaryDeclarationContainer.RequestContextType.Create(letter.RequestContext));
 				// This mirrors the V5 setter but casts to the V4 schema type. A value backed by a
 				// V5 letter is traced and ignored instead of being assigned.
-				set { try { letter.RequestContext = (global::Elm.Xsd.SalaryDeclarationContainer.V4.RequestContextType)((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
+				set { try { letter.RequestContext = (global::Elm.Xsd.SalaryDeclarationContainer.V4.RequestContextType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
 			}
 
 			/// <summary>
 			///   Gets or sets domain identification.</summary>
 			public virtual global::Elm.Xsd.SalaryDeclarationContainer.DomainIdentificationType Domain {
 				get => (global::Elm.Xsd.SalaryDeclarationContainer.DomainIdentificationType.Create(letter.Domain));
-				set { try { letter.Domain = (global::Elm.Xsd.SalaryDeclarationContainer.V4.DomainIdentificationType)((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
+				set { try { letter.Domain = (global::Elm.Xsd.SalaryDeclarationContainer.V4.DomainIdentificationType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (System.Exception w) { global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(w, null)); } }
 			}
 
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -335,9 +335,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
 			[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-			object global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter => letter;
+			object global::Elm.Xsd.IEnvelope.Letter => letter;
 
-			global::Elm.Xsd.SalaryDeclarationContainer.ElmVersion global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Version => global::Elm.Xsd.SalaryDeclarationContainer.ElmVersion.V4;
+			global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version => global::Elm.Xsd.ElmVersion.V4;
 
 			global::Xml.Schema.Linq.IXTyped global::Elm.Xsd.SalaryDeclarationContainer.IGetResultFromDeclareSalaryType.Query => Query;
 
@@ -351,9 +351,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			/// then cast the migrated letter to the V5 child type, so a child whose Migrate does
 			/// not yield a V5 letter is only traced and left unset.
 			/// </summary>
-			global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.GetResultFromDeclareSalaryType)new Elm.Xsd.SalaryDeclarationContainer.GetResultFromDeclareSalaryType.V5 {
-				RequestContext = RequestContextType.Create(((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)RequestContext)?.Migrate()?.Letter),
-				Domain = DomainIdentificationType.Create(((global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope)Domain)?.Migrate()?.Letter),
+			global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.GetResultFromDeclareSalaryType)new Elm.Xsd.SalaryDeclarationContainer.GetResultFromDeclareSalaryType.V5 {
+				RequestContext = RequestContextType.Create(((global::Elm.Xsd.IEnvelope)RequestContext)?.Migrate()?.Letter),
+				Domain = DomainIdentificationType.Create(((global::Elm.Xsd.IEnvelope)Domain)?.Migrate()?.Letter),
 			}; //> wrap
 
 		} // V4

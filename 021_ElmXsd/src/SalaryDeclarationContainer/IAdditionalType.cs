@@ -6,12 +6,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using Elm.Xsd.Common;
-    using Info = Swissdec.Info;
-    using Error = Swissdec.Error;
-    using Validation = Swissdec.Validation;
-    using Location = Elm.Xsd.Common.Location;
     /// <summary>
     /// Base control block; the multi variant adds an institution reference so several entries per
     /// domain can be told apart.

@@ -5,7 +5,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 	using System.Diagnostics;
 	using System.Collections.Generic;
 	using System.Xml.Linq;
-	using System.Xml.Schema.Linq;
+	using Xml.Schema.Linq;
 	using System;
 	using System.Xml.Serialization;
 	using Alririo;

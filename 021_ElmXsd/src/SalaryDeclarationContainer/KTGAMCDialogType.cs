@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Xml.Serialization;
 using ContainerV5 = Elm.Xsd.SalaryDeclarationContainer.V5;
 using CommonV5 = Elm.Xsd.Common.V5;

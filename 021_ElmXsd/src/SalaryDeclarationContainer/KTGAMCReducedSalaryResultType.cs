@@ -3,8 +3,6 @@ using System.Diagnostics;
 using System.Xml.Linq;
 using System.Collections.Generic;
 using Alririo;
-using Ech.Xml;
-using Swissdec.Helpers;
 using Elm.Xsd.Common;
 using System.Xml;
 using Xml.Schema.Linq;

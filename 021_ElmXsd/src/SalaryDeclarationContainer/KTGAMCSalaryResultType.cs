@@ -10,7 +10,6 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Xml.Linq;
 using System.Xml.Schema;
-using Xml.Schema.Linq.Serialization;
 using Xml.Schema.Linq;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;

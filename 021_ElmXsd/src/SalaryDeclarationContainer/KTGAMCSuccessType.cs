@@ -7,7 +7,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
     using System.Xml.Schema;
     using System;
     using Alririo;
-    using Xml.Schema.Linq.CodeGen;
     using Xml.Schema.Linq;
 
     /// <summary>

@@ -8,8 +8,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 	using System.Linq.Expressions;
 	using Alririo;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.Extensions;
-	using Xml.Schema.Linq.CodeGen;
 	/// <summary>
 	/// Version-neutral facade that forwards every member to a version-specific strategy, chosen
 	/// once at construction and never replaced.

@@ -128,14 +128,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             global::Xml.Schema.Linq.ILinqToXsdTypeManager global::Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
 
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            object global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter => letter;
+            object global::Elm.Xsd.IEnvelope.Letter => letter;
 
             #region IEnvelope
             /// <summary>
             /// The version is fixed by the class, so a V4 wrapper always reports V4, even when its
             /// content would also be valid as V5.
             /// </summary>
-            ElmVersion global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Version { get => ElmVersion.V4; }
+            ElmVersion global::Elm.Xsd.IEnvelope.Version { get => ElmVersion.V4; }
             global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
 
             /// <summary>
@@ -144,7 +144,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// through as null. Tax and TaxCrossborder are read through the base properties that
             /// are not overridden here. The result is rewrapped in the neutral type.
             /// </summary>
-            global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.ReducedSalaryResultType)new Elm.Xsd.SalaryDeclarationContainer.ReducedSalaryResultType.V5 { AHVAVS = Elm.Xsd.SalaryDeclarationContainer.AHVAVSSalaryResultType.Create(((IEnvelope)this.AHVAVS)?.Migrate()?.Letter), FAKCAF = Elm.Xsd.SalaryDeclarationContainer.FAKCAFSalaryResultType.Create(((IEnvelope)this.FAKCAF)?.Migrate()?.Letter), UVGLAA = Elm.Xsd.SalaryDeclarationContainer.UVGLAASalaryResultType.Create(((IEnvelope)this.UVGLAA)?.Migrate()?.Letter), UVGZLAAC = Elm.Xsd.SalaryDeclarationContainer.UVGZLAACSalaryResultType.Create(((IEnvelope)this.UVGZLAAC)?.Migrate()?.Letter), KTGAMC = Elm.Xsd.SalaryDeclarationContainer.KTGAMCSalaryResultType.Create(((IEnvelope)this.KTGAMC)?.Migrate()?.Letter), BVGLPP = Elm.Xsd.SalaryDeclarationContainer.BVGLPPSalaryResultType.Create(((IEnvelope)this.BVGLPP)?.Migrate()?.Letter), Tax = Elm.Xsd.SalaryDeclarationContainer.TaxSalaryResultType.Create(((IEnvelope)this.Tax)?.Migrate()?.Letter), TaxAtSource = Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceSalaryResultType.Create(((IEnvelope)this.TaxAtSource)?.Migrate()?.Letter), TaxCrossborder = Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType.Create(((IEnvelope)this.TaxCrossborder)?.Migrate()?.Letter), Statistic = Elm.Xsd.SalaryDeclarationContainer.StatisticSalaryResultType.Create(((IEnvelope)this.Statistic)?.Migrate()?.Letter) };
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.ReducedSalaryResultType)new Elm.Xsd.SalaryDeclarationContainer.ReducedSalaryResultType.V5 { AHVAVS = Elm.Xsd.SalaryDeclarationContainer.AHVAVSSalaryResultType.Create(((IEnvelope)this.AHVAVS)?.Migrate()?.Letter), FAKCAF = Elm.Xsd.SalaryDeclarationContainer.FAKCAFSalaryResultType.Create(((IEnvelope)this.FAKCAF)?.Migrate()?.Letter), UVGLAA = Elm.Xsd.SalaryDeclarationContainer.UVGLAASalaryResultType.Create(((IEnvelope)this.UVGLAA)?.Migrate()?.Letter), UVGZLAAC = Elm.Xsd.SalaryDeclarationContainer.UVGZLAACSalaryResultType.Create(((IEnvelope)this.UVGZLAAC)?.Migrate()?.Letter), KTGAMC = Elm.Xsd.SalaryDeclarationContainer.KTGAMCSalaryResultType.Create(((IEnvelope)this.KTGAMC)?.Migrate()?.Letter), BVGLPP = Elm.Xsd.SalaryDeclarationContainer.BVGLPPSalaryResultType.Create(((IEnvelope)this.BVGLPP)?.Migrate()?.Letter), Tax = Elm.Xsd.SalaryDeclarationContainer.TaxSalaryResultType.Create(((IEnvelope)this.Tax)?.Migrate()?.Letter), TaxAtSource = Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceSalaryResultType.Create(((IEnvelope)this.TaxAtSource)?.Migrate()?.Letter), TaxCrossborder = Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType.Create(((IEnvelope)this.TaxCrossborder)?.Migrate()?.Letter), Statistic = Elm.Xsd.SalaryDeclarationContainer.StatisticSalaryResultType.Create(((IEnvelope)this.Statistic)?.Migrate()?.Letter) };
             #endregion
 
             #region ISalaryResultType

@@ -166,20 +166,20 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// wrappers cast to.
             /// </summary>
             [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
-            object global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter => letter;
+            object global::Elm.Xsd.IEnvelope.Letter => letter;
 
             #region IEnvelope
             /// <summary>
             /// The reported version follows from the wrapper class and is never read from the XML.
             /// </summary>
-            ElmVersion global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Version { get => ElmVersion.V5; }
+            ElmVersion global::Elm.Xsd.IEnvelope.Version { get => ElmVersion.V5; }
             global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
 
             /// <summary>
             /// V5 is the newest version, so migrating only rewraps this same instance in the
             /// neutral type without copying anything.
             /// </summary>
-            global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope global::Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.ReducedSalaryResultType)this;
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() => (Elm.Xsd.SalaryDeclarationContainer.ReducedSalaryResultType)this;
             #endregion
 
             #region ISalaryResultType

@@ -199,7 +199,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                     // gets no exception.
                     try
                     {
-                        letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)value?.Letter;
+                        letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception ex)
                     {
@@ -216,7 +216,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 {
                     try
                     {
-                        letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxStateSuccessType)value?.Letter;
+                        letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxStateSuccessType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception ex)
                     {
@@ -309,23 +309,23 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+            System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => letter;
 
             ElmVersion IEnvelope.Version => ElmVersion.V5;
 
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// A V5 state is already the newest form, so migration only wraps this strategy in the
@@ -368,7 +368,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 {
                     try
                     {
-                        letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V4.ErrorResponseType)value?.Letter;
+                        letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V4.ErrorResponseType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception ex)
                     {
@@ -385,7 +385,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 {
                     try
                     {
-                        letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V4.TaxStateSuccessType)value?.Letter;
+                        letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V4.TaxStateSuccessType)((global::Elm.Xsd.IEnvelope)value)?.Letter;
                     }
                     catch (Exception ex)
                     {
@@ -477,23 +477,23 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+            System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => letter;
 
             ElmVersion IEnvelope.Version => ElmVersion.V4;
 
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// Builds a fresh V5 and copies each state across. Error and Success are migrated on

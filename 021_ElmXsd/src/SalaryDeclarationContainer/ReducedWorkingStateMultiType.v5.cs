@@ -173,25 +173,25 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// Gets a dictionary of the local elements declared in the type.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> IXMetaData.LocalElementsDictionary => this.letter.LocalElementsDictionary;
+            System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)this.letter).LocalElementsDictionary;
             
             /// <summary>
             /// Gets the schema name of the type.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            System.Xml.Linq.XName IXMetaData.SchemaName => this.letter.SchemaName;
+            System.Xml.Linq.XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)this.letter).SchemaName;
             
             /// <summary>
             /// Gets the schema origin of the type.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            SchemaOrigin IXMetaData.TypeOrigin => this.letter.TypeOrigin;
+            SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeOrigin;
             
             /// <summary>
             /// Gets the type manager of the type.
             /// </summary>
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.ILinqToXsdTypeManager IXMetaData.TypeManager => this.letter.TypeManager;
+            Xml.Schema.Linq.ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)this.letter).TypeManager;
             
             /// <summary>
             /// Returns the strategy-dependent object (internal use only).
@@ -207,7 +207,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// <summary>
             /// Gets the content model of the current element.
             /// </summary>
-            ContentModelEntity IXMetaData.GetContentModel() => this.letter.GetContentModel();
+            ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)this.letter).GetContentModel();
 
             /// <summary>
             /// Returns the corresponding latest version for this instance.

@@ -1,3 +1,4 @@
+using Alririo;
 using System;
 using System.Collections.Generic;
 

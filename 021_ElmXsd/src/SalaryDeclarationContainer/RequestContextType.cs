@@ -274,7 +274,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
       /// Maps between the shared enum and the V4 enum. Setter failures are swallowed as in the
       /// other properties.
       /// </summary>
-      public virtual Elm.Xsd.Common.LanguageCodeType LanguageCode { get => global::Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclarationContainer.V4.LanguageCodeType, Elm.Xsd.Common.LanguageCodeType>.Instance.Convert(letter.LanguageCode); set { try { letter.LanguageCode = global::Alririo.EnumConverter.Cast<Elm.Xsd.Common.LanguageCodeType, Elm.Xsd.SalaryDeclarationContainer.V4.LanguageCodeType>.Instance.Convert(value); } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } } }
+      public virtual Elm.Xsd.Common.LanguageCodeType LanguageCode { get => global::Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclarationContainer.LanguageCodeType, Elm.Xsd.Common.LanguageCodeType>.Instance.Convert(letter.LanguageCode); set { try { letter.LanguageCode = global::Alririo.EnumConverter.Cast<Elm.Xsd.Common.LanguageCodeType, Elm.Xsd.SalaryDeclarationContainer.LanguageCodeType>.Instance.Convert(value); } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } } }
 
       public virtual String MonitoringID { get => letter.MonitoringID; set { try { letter.MonitoringID = value; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } } }
 

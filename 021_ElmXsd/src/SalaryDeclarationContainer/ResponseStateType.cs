@@ -495,7 +495,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		{ 
 			get 
 			{ 
-				return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclarationContainer.V4.ResponseCodeType, Elm.Xsd.Common.ResponseCodeType>.Instance.Convert(letter.Code);
+				return Alririo.EnumConverter.Cast<Elm.Xsd.SalaryDeclarationContainer.ResponseCodeType, Elm.Xsd.Common.ResponseCodeType>.Instance.Convert(letter.Code);
 			}
 	
 			set
@@ -504,7 +504,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 {
 				    // A conversion failure into the V4 enum is logged, and the stored code is
 				    // kept.
-				    letter.Code = Alririo.EnumConverter.Cast<Elm.Xsd.Common.ResponseCodeType, Elm.Xsd.SalaryDeclarationContainer.V4.ResponseCodeType>.Instance.Convert(value);
+				    letter.Code = Alririo.EnumConverter.Cast<Elm.Xsd.Common.ResponseCodeType, Elm.Xsd.SalaryDeclarationContainer.ResponseCodeType>.Instance.Convert(value);
                 }
                     catch (Exception ex)
                 {

@@ -19,24 +19,24 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			value == null ? null : new MonthTotalDeclarationRequestType(value);
 
 		public static explicit operator MonthTotalDeclarationRequestType(System.Xml.Linq.XElement xe) =>
-			CastXElement[Elm.ElmVersions.Default](xe);
+			CastXElement[Elm.Xsd.ElmVersions.Default](xe);
 
-			public /*conmstructor*/ MonthTotalDeclarationRequestType(): this(Elm.ElmVersions.Default) {
+			public /*conmstructor*/ MonthTotalDeclarationRequestType(): this(Elm.Xsd.ElmVersions.Default) {
 			}
 
 			/// <summary>
 			/// Picks the strategy that stores the content. V4 keeps plain properties, while V5
 			/// stores them in a generated schema object. Versions other than these two throw.
 			/// </summary>
-			public /*conmstructor*/ MonthTotalDeclarationRequestType(Elm.ElmVersion version) {
+			public /*conmstructor*/ MonthTotalDeclarationRequestType(Elm.Xsd.ElmVersion version) {
 
 				IMonthTotalDeclarationRequestType result;
 				switch (version) {
-					case Elm.ElmVersion.V4 : {
+					case Elm.Xsd.ElmVersion.V4 : {
 					                         	result = new V4();
 					                         	break;
 					                         }
-					case Elm.ElmVersion.V5 : {
+					case Elm.Xsd.ElmVersion.V5 : {
 					                         	result = new V5();
 					                         	break;
 					                         }
@@ -87,10 +87,10 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((Xml.Schema.Linq.IXMetaData)strategy).TypeManager;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		object Elm.IEnvelope.Letter => ((Elm.IEnvelope)strategy).Letter;
-		Elm.ElmVersion Elm.IEnvelope.Version => ((Elm.IEnvelope)strategy).Version;
+		object Elm.Xsd.IEnvelope.Letter => ((Elm.Xsd.IEnvelope)strategy).Letter;
+		Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version => ((Elm.Xsd.IEnvelope)strategy).Version;
 		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((Xml.Schema.Linq.IXMetaData)strategy).GetContentModel();
-		Elm.IEnvelope Elm.IEnvelope.Migrate() => ((Elm.IEnvelope)strategy).Migrate();
+		Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() => ((Elm.Xsd.IEnvelope)strategy).Migrate();
 		
 		/// <summary>
 		/// Used by the implicit conversions from the V4 and V5 inner classes. The given strategy is
@@ -114,7 +114,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 		/// Both version keys cast the element to the V5 schema type, so any element read through
 		/// this table ends up backed by V5 content, whichever version is selected.
 		/// </summary>
-		public static readonly System.Collections.Generic.Dictionary<Elm.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalDeclarationRequestType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalDeclarationRequestType>>{{Elm.ElmVersion.V5, (xe) => new MonthTotalDeclarationRequestType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalDeclarationRequestType)xe)}, {Elm.ElmVersion.V4, (xe) => new MonthTotalDeclarationRequestType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalDeclarationRequestType)xe)}};
+		public static readonly System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalDeclarationRequestType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalDeclarationRequestType>>{{Elm.Xsd.ElmVersion.V5, (xe) => new MonthTotalDeclarationRequestType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalDeclarationRequestType)xe)}, {Elm.Xsd.ElmVersion.V4, (xe) => new MonthTotalDeclarationRequestType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalDeclarationRequestType)xe)}};
 		
 		/// <summary>
 		/// Exposes the base query object of this wrapper under the interface, so callers can reach
@@ -154,7 +154,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 							// schema type. A wrapper that does not implement IEnvelope, or a null
 							// value, clears the element. The cast throws when the letter belongs
 							// to another schema type.
-							letter.RequestContext = (Elm.Xsd.SalaryDeclarationContainer.V5.RequestContextType)(value as Elm.IEnvelope)?.Letter;
+							letter.RequestContext = (Elm.Xsd.SalaryDeclarationContainer.V5.RequestContextType)(value as Elm.Xsd.IEnvelope)?.Letter;
 						}
 						catch(System.Exception e) {
 							Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree());
@@ -166,7 +166,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 				get => Elm.Xsd.SalaryDeclarationContainer.JobDeclareMonthTotalType.Create(letter.JobMonthTotal);
 				set {
 						try {
-							letter.JobMonthTotal = (Elm.Xsd.SalaryDeclarationContainer.V5.JobDeclareMonthTotalType)(value as Elm.IEnvelope)?.Letter;
+							letter.JobMonthTotal = (Elm.Xsd.SalaryDeclarationContainer.V5.JobDeclareMonthTotalType)(value as Elm.Xsd.IEnvelope)?.Letter;
 						}
 						catch(System.Exception e) {
 							Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree());
@@ -178,7 +178,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 				get => Elm.Xsd.SalaryDeclarationContainer.SubstitutionType.Create(letter.Substitution);
 				set {
 						try {
-							letter.Substitution = (Elm.Xsd.SalaryDeclarationContainer.V5.SubstitutionType)(value as Elm.IEnvelope)?.Letter;
+							letter.Substitution = (Elm.Xsd.SalaryDeclarationContainer.V5.SubstitutionType)(value as Elm.Xsd.IEnvelope)?.Letter;
 						}
 						catch(System.Exception e) {
 							Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree());
@@ -190,7 +190,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 				get => Elm.Xsd.SalaryDeclaration.MonthTotalDeclarationType.Create(letter.MonthTotalDeclaration);
 				set {
 						try {
-							letter.MonthTotalDeclaration = (Elm.Xsd.SalaryDeclaration.V5.MonthTotalDeclarationType)(value as Elm.IEnvelope)?.Letter;
+							letter.MonthTotalDeclaration = (Elm.Xsd.SalaryDeclaration.V5.MonthTotalDeclarationType)(value as Elm.Xsd.IEnvelope)?.Letter;
 						}
 						catch(System.Exception e) {
 							Alririo.Diagnostics.TraceMT.WriteLine(e.FormatMessageTree());
@@ -229,14 +229,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-			object Elm.IEnvelope.Letter => letter;
-			Elm.ElmVersion Elm.IEnvelope.Version => Elm.ElmVersion.V5;
+			object Elm.Xsd.IEnvelope.Letter => letter;
+			Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version => Elm.Xsd.ElmVersion.V5;
 			Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 			/// <summary>
 			/// V5 is the newest version, so migrating only rewraps this instance. The letter is not
 			/// copied.
 			/// </summary>
-			Elm.IEnvelope Elm.IEnvelope.Migrate() => (MonthTotalDeclarationRequestType)this;
+			Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() => (MonthTotalDeclarationRequestType)this;
 
 			Xml.Schema.Linq.IXTyped IMonthTotalDeclarationRequestType.Query => base.Query;
 
@@ -263,8 +263,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			public virtual Elm.Xsd.SalaryDeclaration.MonthTotalDeclarationType MonthTotalDeclaration { get; set; }
 
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-			object Elm.IEnvelope.Letter => null;
-			Elm.ElmVersion Elm.IEnvelope.Version => Elm.ElmVersion.V4;
+			object Elm.Xsd.IEnvelope.Letter => null;
+			Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version => Elm.Xsd.ElmVersion.V4;
 			/// <summary>
 			/// Migration builds a fresh V5 wrapper and copies each child across by migrating it on
 			/// its own, then unwrapping its Letter. A null child stays null, because both the
@@ -272,11 +272,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			/// through V5's implicit operator, so callers get the version-independent wrapper, not
 			/// the V5 inner class.
 			/// </summary>
-			Elm.IEnvelope Elm.IEnvelope.Migrate() => (MonthTotalDeclarationRequestType) new V5 { 			
-				RequestContext = Elm.Xsd.SalaryDeclarationContainer.RequestContextType.Create(((Elm.IEnvelope)RequestContext)?.Migrate()?.Letter), 
-				JobMonthTotal = Elm.Xsd.SalaryDeclarationContainer.JobDeclareMonthTotalType.Create(((Elm.IEnvelope)JobMonthTotal)?.Migrate()?.Letter), 
-				Substitution = Elm.Xsd.SalaryDeclarationContainer.SubstitutionType.Create(((Elm.IEnvelope)Substitution)?.Migrate()?.Letter), 
-				MonthTotalDeclaration = Elm.Xsd.SalaryDeclaration.MonthTotalDeclarationType.Create(((Elm.IEnvelope)MonthTotalDeclaration)?.Migrate()?.Letter) 
+			Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() => (MonthTotalDeclarationRequestType) new V5 { 			
+				RequestContext = Elm.Xsd.SalaryDeclarationContainer.RequestContextType.Create(((Elm.Xsd.IEnvelope)RequestContext)?.Migrate()?.Letter), 
+				JobMonthTotal = Elm.Xsd.SalaryDeclarationContainer.JobDeclareMonthTotalType.Create(((Elm.Xsd.IEnvelope)JobMonthTotal)?.Migrate()?.Letter), 
+				Substitution = Elm.Xsd.SalaryDeclarationContainer.SubstitutionType.Create(((Elm.Xsd.IEnvelope)Substitution)?.Migrate()?.Letter), 
+				MonthTotalDeclaration = Elm.Xsd.SalaryDeclaration.MonthTotalDeclarationType.Create(((Elm.Xsd.IEnvelope)MonthTotalDeclaration)?.Migrate()?.Letter) 
 			};
 			Xml.Schema.Linq.IXTyped IMonthTotalDeclarationRequestType.Query => base.Query;
 		}
@@ -302,23 +302,23 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 		/// version.
 		/// </summary>
 		public static explicit operator MonthTotalSalaryResultConsumerType(System.Xml.Linq.XElement xe) =>
-			CastXElement[Elm.ElmVersions.Default](xe);
+			CastXElement[Elm.Xsd.ElmVersions.Default](xe);
 
-			public /*conmstructor*/ MonthTotalSalaryResultConsumerType(): this(Elm.ElmVersions.Default) {
+			public /*conmstructor*/ MonthTotalSalaryResultConsumerType(): this(Elm.Xsd.ElmVersions.Default) {
 			}
 
 			/// <summary>
 			/// Only V4 and V5 are accepted. Any other value throws an ArgumentException.
 			/// </summary>
-			public /*conmstructor*/ MonthTotalSalaryResultConsumerType(Elm.ElmVersion version) {
+			public /*conmstructor*/ MonthTotalSalaryResultConsumerType(Elm.Xsd.ElmVersion version) {
 
 				IMonthTotalSalaryResultConsumerType result;
 				switch (version) {
-					case Elm.ElmVersion.V4 : {
+					case Elm.Xsd.ElmVersion.V4 : {
 					                         	result = new V4();
 					                         	break;
 					                         }
-					case Elm.ElmVersion.V5 : {
+					case Elm.Xsd.ElmVersion.V5 : {
 					                         	result = new V5();
 					                         	break;
 					                         }
@@ -354,10 +354,10 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((Xml.Schema.Linq.IXMetaData)strategy).TypeManager;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		object Elm.IEnvelope.Letter => ((Elm.IEnvelope)strategy).Letter;
-		Elm.ElmVersion Elm.IEnvelope.Version => ((Elm.IEnvelope)strategy).Version;
+		object Elm.Xsd.IEnvelope.Letter => ((Elm.Xsd.IEnvelope)strategy).Letter;
+		Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version => ((Elm.Xsd.IEnvelope)strategy).Version;
 		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((Xml.Schema.Linq.IXMetaData)strategy).GetContentModel();
-		Elm.IEnvelope Elm.IEnvelope.Migrate() => ((Elm.IEnvelope)strategy).Migrate();
+		Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() => ((Elm.Xsd.IEnvelope)strategy).Migrate();
 		
 		internal /*conmstructor*/ MonthTotalSalaryResultConsumerType(IMonthTotalSalaryResultConsumerType strategy)
 			=> this.strategy = strategy;
@@ -375,7 +375,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 		/// <summary>
 		/// Both keys produce a wrapper backed by the V5 schema type.
 		/// </summary>
-		public static readonly System.Collections.Generic.Dictionary<Elm.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalSalaryResultConsumerType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalSalaryResultConsumerType>>{{Elm.ElmVersion.V5, (xe) => new MonthTotalSalaryResultConsumerType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalSalaryResultConsumerType)xe)}, {Elm.ElmVersion.V4, (xe) => new MonthTotalSalaryResultConsumerType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalSalaryResultConsumerType)xe)}};
+		public static readonly System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalSalaryResultConsumerType>> CastXElement = new System.Collections.Generic.Dictionary<Elm.Xsd.ElmVersion,System.Func<System.Xml.Linq.XElement,MonthTotalSalaryResultConsumerType>>{{Elm.Xsd.ElmVersion.V5, (xe) => new MonthTotalSalaryResultConsumerType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalSalaryResultConsumerType)xe)}, {Elm.Xsd.ElmVersion.V4, (xe) => new MonthTotalSalaryResultConsumerType((Elm.Xsd.SalaryDeclarationContainer.V5.MonthTotalSalaryResultConsumerType)xe)}};
 		
 		Xml.Schema.Linq.IXTyped IMonthTotalSalaryResultConsumerType.Query => base.Query;
 
@@ -400,7 +400,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 							// A value without an IEnvelope letter clears the element. A letter of
 							// a different type makes the cast throw, and that exception is then
 							// traced rather than rethrown.
-							letter.SalaryResultMonthTotal = (Elm.Xsd.SalaryDeclarationContainer.V5.ReducedDeclareMonthTotalSalaryResultType)(value as Elm.IEnvelope)?.Letter;
+							letter.SalaryResultMonthTotal = (Elm.Xsd.SalaryDeclarationContainer.V5.ReducedDeclareMonthTotalSalaryResultType)(value as Elm.Xsd.IEnvelope)?.Letter;
 						}
 						catch(System.Exception e) {
 							// Failures are traced and not rethrown.
@@ -435,13 +435,13 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 			Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-			object Elm.IEnvelope.Letter => letter;
-			Elm.ElmVersion Elm.IEnvelope.Version => Elm.ElmVersion.V5;
+			object Elm.Xsd.IEnvelope.Letter => letter;
+			Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version => Elm.Xsd.ElmVersion.V5;
 			Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 			/// <summary>
 			/// This is already the newest version, so migrating only rewraps this instance.
 			/// </summary>
-			Elm.IEnvelope Elm.IEnvelope.Migrate() => (MonthTotalSalaryResultConsumerType)this;
+			Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() => (MonthTotalSalaryResultConsumerType)this;
 
 			Xml.Schema.Linq.IXTyped IMonthTotalSalaryResultConsumerType.Query => base.Query;
 
@@ -461,14 +461,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
 			public virtual Elm.Xsd.SalaryDeclarationContainer.ReducedDeclareMonthTotalSalaryResultType SalaryResultMonthTotal { get; set; }
 
 			[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-			object Elm.IEnvelope.Letter => null;
-			Elm.ElmVersion Elm.IEnvelope.Version => Elm.ElmVersion.V4;
+			object Elm.Xsd.IEnvelope.Letter => null;
+			Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version => Elm.Xsd.ElmVersion.V4;
 			/// <summary>
 			/// Migrates the single child and wraps it in a new V5 instance. A null child stays
 			/// null.
 			/// </summary>
-			Elm.IEnvelope Elm.IEnvelope.Migrate() => (MonthTotalSalaryResultConsumerType) new V5 { 			
-				SalaryResultMonthTotal = Elm.Xsd.SalaryDeclarationContainer.ReducedDeclareMonthTotalSalaryResultType.Create(((Elm.IEnvelope)SalaryResultMonthTotal)?.Migrate()?.Letter) 
+			Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate() => (MonthTotalSalaryResultConsumerType) new V5 { 			
+				SalaryResultMonthTotal = Elm.Xsd.SalaryDeclarationContainer.ReducedDeclareMonthTotalSalaryResultType.Create(((Elm.Xsd.IEnvelope)SalaryResultMonthTotal)?.Migrate()?.Letter) 
 			};
 			Xml.Schema.Linq.IXTyped IMonthTotalSalaryResultConsumerType.Query => base.Query;
 		}

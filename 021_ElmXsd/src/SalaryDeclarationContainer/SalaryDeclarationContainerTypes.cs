@@ -56,60 +56,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     }
 
 
-    public  interface ICredentialsType : IXMetaData, IXTyped, IXmlSerializable
-    {
-        /// <summary>
-        /// Key and Password are held as plain strings in the message object.
-        /// </summary>
-        string Key { get; set; }
-        string Password { get; set; }
-
-        IXTyped Query { get; }
-        XElement Untyped { get; set; }
-        XTypedElement Clone();
-    }
-
-
-    public  interface IEmptyType : IXMetaData, IXTyped, IXmlSerializable
-    {
-        IXTyped Query { get; }
-        XElement Untyped { get; set; }
-        XTypedElement Clone();
-    }
-
-
-    /// <summary>
-    /// Error, Info and Warning each hold their own collection of notifications next to a single
-    /// fault code.
-    /// </summary>
-    public  interface IFaultStateType : IXMetaData, IXTyped, IXmlSerializable
-    {
-        FaultCodeType Code { get; set; }
-        INotificationsType Error { get; set; }
-        INotificationsType Info { get; set; }
-        INotificationsType Warning { get; set; }
-
-        IXTyped Query { get; }
-        XElement Untyped { get; set; }
-        XTypedElement Clone();
-    }
-
-
     public  interface INotificationsType : IXMetaData, IXTyped, IXmlSerializable
     {
-        System.Collections.Generic.IEnumerable<INotificationType> Notification { get; set; }
-
-        IXTyped Query { get; }
-        XElement Untyped { get; set; }
-        XTypedElement Clone();
-    }
-
-
-    public  interface INotificationType : IXMetaData, IXTyped, IXmlSerializable
-    {
-        string Description { get; set; }
-        decimal DescriptionCode { get; set; }
-        QualityLevelType QualityLevel { get; set; }
+        System.Collections.Generic.IEnumerable<global::Elm.Xsd.Common.INotificationType> Notification { get; set; }
 
         IXTyped Query { get; }
         XElement Untyped { get; set; }

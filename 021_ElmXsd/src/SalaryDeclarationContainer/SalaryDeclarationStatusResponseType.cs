@@ -18,7 +18,6 @@ using S = Elm.Xsd.SalaryDeclarationContainer;
 using V4 = Elm.Xsd.SalaryDeclarationContainer.V4;
 using V5 = Elm.Xsd.SalaryDeclarationContainer.V5;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace Elm.Xsd.SalaryDeclarationContainer
 {

@@ -13,11 +13,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     using Alririo;
 #pragma warning disable 1591
 
-    public interface IUVGZLAACSuccessType : IUVGZLAACMinimalResultStateType
-    {
-        Elm.Xsd.SalaryDeclaration.UVGZLAACTotalsConsumerType UVGZLAACQuittanceWithoutCompletion { get; set; }
-    }
-
     /// <summary>
     /// Version-neutral facade: every member forwards to a V4 or V5 strategy chosen once at
     /// construction, and the strategy never changes afterwards, so the version of an instance is
@@ -208,19 +203,19 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// </summary>
             public override Xml.Schema.Linq.XTypedElement Clone() => letter.Clone();
         
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Xml.Linq.XName IXMetaData.SchemaName => letter.SchemaName;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Xml.Linq.XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)] object IEnvelope.Letter => letter;
 
             ElmVersion IEnvelope.Version => ElmVersion.V5;
 
-            Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
         
             /// <summary>
             /// A V5 letter is already the newest version, so migrating returns this same letter in
@@ -280,19 +275,19 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         
             public override Xml.Schema.Linq.XTypedElement Clone() => letter.Clone();
         
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Xml.Linq.XName IXMetaData.SchemaName => letter.SchemaName;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] System.Xml.Linq.XName IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin => letter.TypeOrigin;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
-            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.ILinqToXsdTypeManager IXMetaData.TypeManager => letter.TypeManager;
+            [DebuggerBrowsable(DebuggerBrowsableState.Never)] Xml.Schema.Linq.ILinqToXsdTypeManager IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)] object IEnvelope.Letter => letter;
 
             ElmVersion IEnvelope.Version => ElmVersion.V4;
 
-            Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
         
             /// <summary>
             /// Upgrades to a new V5 letter: each child is migrated through its own

@@ -1,3 +1,4 @@
+using Alririo;
 using System;
 using System.Collections.Generic;
 using System.Xml;
@@ -56,7 +57,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// another version, pick the parser from CastXElement for that version.
         /// </summary>
         public static explicit operator StateSuccessBaseType(L.XElement xe) => CastXElement[ElmVersions.Default](xe);
-        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         internal StateSuccessBaseType(IStateSuccessBaseType strategy) {
             this.strategy = strategy;
         }
@@ -266,7 +266,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                 // rewrapped, because the V5 setters cast Letter to the V5 schema type. A V4 child
                 // assigned directly would make that cast fail, and the failure would only be
                 // traced. A null child stays null all the way through the chain.
-                return  (StateSuccessBaseType)new V5 {  AddresseeContext = AddresseeContextType.Create(((AddresseeContext as IEnvelope)?.Migrate() as Elm.Xsd.SalaryDeclarationContainer.IEnvelope)?.Letter)  ,   ResponseState = ResponseStateType.Create(((ResponseState as IEnvelope)?.Migrate() as Elm.Xsd.SalaryDeclarationContainer.IEnvelope)?.Letter) }  ;
+                return  (StateSuccessBaseType)new V5 {  AddresseeContext = AddresseeContextType.Create(((AddresseeContext as IEnvelope)?.Migrate() as Elm.Xsd.IEnvelope)?.Letter)  ,   ResponseState = ResponseStateType.Create(((ResponseState as IEnvelope)?.Migrate() as Elm.Xsd.IEnvelope)?.Letter) }  ;
             }
 
             IXTyped IStateSuccessBaseType.Query => base.Query;

@@ -246,23 +246,23 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             System.Collections.Generic.Dictionary<XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary =>
-                letter.LocalElementsDictionary;
+                ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+            XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => letter;
 
             ElmVersion IEnvelope.Version => ElmVersion.V4;
 
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// Migrates the addressee context first, then rewraps its raw V5 letter for the V5
@@ -378,23 +378,23 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             System.Collections.Generic.Dictionary<XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary =>
-                letter.LocalElementsDictionary;
+                ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+            XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => letter;
 
             ElmVersion IEnvelope.Version => ElmVersion.V5;
 
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// Migrating V5 copies nothing. The returned wrapper shares this strategy and its

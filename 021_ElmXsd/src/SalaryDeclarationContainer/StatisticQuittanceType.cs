@@ -236,16 +236,16 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             #region IXMetaData Members
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Dictionary<XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            Dictionary<XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+            XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => letter;
@@ -255,7 +255,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// </summary>
             ElmVersion IEnvelope.Version => ElmVersion.V4;
 
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// Builds a fresh V5 receipt and copies the only field, the count. Other content of the
@@ -348,23 +348,23 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             #region IXMetaData Members
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Dictionary<XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+            Dictionary<XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            XName Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+            XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+            Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+            Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             object IEnvelope.Letter => letter;
 
             ElmVersion IEnvelope.Version => ElmVersion.V5;
 
-            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => letter.GetContentModel();
+            Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() => ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 
             /// <summary>
             /// Already the newest version. It wraps this same strategy without copying, so changes

@@ -10,12 +10,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     using System.Xml.Serialization;
     using Alririo;
     using Alririo.Diagnostics;
-    using global::Common;
     using global::Elm.Services;
-    using global::Elm.Services.Diagnostics;
-    using global::Elm.Services.Xml;
     using global::Elm.Xsd;
-    using global::Elm.Xsd.Common.Services;
     using global::Xml.Schema.Linq;
     
     /// <summary>
@@ -217,7 +213,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 // schema version. That exception, like any other here, is caught and only traced,
                 // so the property keeps its old value and the caller gets no error. A null value
                 // passes null through and clears the element.
-                set { { try { letter.AddresseeContext = (global::Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)value?.Letter; } catch(Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); }}}
+                set { { try { letter.AddresseeContext = (global::Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch(Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); }}}
             }
             
             
@@ -228,7 +224,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 // This follows the same rule as AddresseeContext. A wrapper holding a non-V5
                 // DialogMessagesType fails the cast, the failure is only traced, and the old
                 // messages stay. Assigning null clears them.
-                set { { try { letter.DialogMessages = (global::Elm.Xsd.Common.V5.DialogMessagesType)value?.Letter; } catch(Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); }}}
+                set { { try { letter.DialogMessages = (global::Elm.Xsd.Common.V5.DialogMessagesType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch(Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); }}}
             }
             
             
@@ -261,23 +257,23 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             Dictionary<System.Xml.Linq.XName, Type> IXMetaData.LocalElementsDictionary
-            { get { return letter.LocalElementsDictionary; } }
+            { get { return ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary; } }
         
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             XName IXMetaData.SchemaName
-            { get { return letter.SchemaName; } }
+            { get { return ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName; } }
         
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             SchemaOrigin IXMetaData.TypeOrigin
-            { get { return letter.TypeOrigin; } }
+            { get { return ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin; } }
         
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             ILinqToXsdTypeManager IXMetaData.TypeManager
-            { get { return letter.TypeManager; } }
+            { get { return ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager; } }
         
             ContentModelEntity IXMetaData.GetContentModel()
             {
-                return letter.GetContentModel();
+                return ((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
             }
             
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -1,3 +1,4 @@
+using Alririo;
 #pragma warning disable 1591
 
 namespace Elm.Xsd.SalaryDeclarationContainer

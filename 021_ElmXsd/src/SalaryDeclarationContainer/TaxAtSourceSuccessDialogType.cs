@@ -1,3 +1,4 @@
+using Alririo;
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
     /// <summary>
@@ -5,7 +6,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     /// forwards every typed, XML and metadata member to it, so callers stay independent of the
     /// schema version.
     /// </summary>
-    public class TaxAtSourceSuccessDialogType : Xml.Schema.Linq.XTypedElement, ITaxAtSourceSuccessDialogType, ITaxAtSourceMinimalResultStateType, IResultStateBaseType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Elm.Xsd.SalaryDeclarationContainer.IEnvelope
+    public class TaxAtSourceSuccessDialogType : Xml.Schema.Linq.XTypedElement, ITaxAtSourceSuccessDialogType, ITaxAtSourceMinimalResultStateType, IResultStateBaseType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Elm.Xsd.IEnvelope
     {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private readonly ITaxAtSourceSuccessDialogType strategy;
@@ -121,14 +122,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             return ((IResultStateBaseType)(this.strategy)).Clone();
         }
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        object Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter
+        object Elm.Xsd.IEnvelope.Letter
         {
             get
             {
                 return ((IEnvelope)(this.strategy)).Letter;
             }
         }
-        Elm.Xsd.SalaryDeclarationContainer.ElmVersion Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Version
+        Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
         {
             get
             {
@@ -167,7 +168,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 return ((Xml.Schema.Linq.IXMetaData)(this.strategy)).TypeManager;
             }
         }
-        Elm.Xsd.SalaryDeclarationContainer.IEnvelope Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Migrate()
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
         {
             return ((IEnvelope)(this.strategy)).Migrate();
         }
@@ -217,7 +218,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         /// V5 wraps the generated V5 schema object ("letter") and converts between the
         /// version-neutral child types and their V5 counterparts through IEnvelope.Letter.
         /// </summary>
-        public class V5 : Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceMinimalResultStateType.V5, ITaxAtSourceSuccessDialogType, ITaxAtSourceMinimalResultStateType, IResultStateBaseType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Elm.Xsd.SalaryDeclarationContainer.IEnvelope
+        public class V5 : Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceMinimalResultStateType.V5, ITaxAtSourceSuccessDialogType, ITaxAtSourceMinimalResultStateType, IResultStateBaseType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Elm.Xsd.IEnvelope
         {
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
             private readonly Elm.Xsd.SalaryDeclarationContainer.V5.TaxAtSourceSuccessDialogType letter;
@@ -256,7 +257,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                         // The wrapper is unwrapped through IEnvelope.Letter and cast to the V5
                         // type, so a value whose letter belongs to another schema version makes
                         // the cast throw, and that is caught below.
-                        this.letter.AddresseeContext = ((Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)((value == null) ? null : ((Elm.Xsd.SalaryDeclarationContainer.IEnvelope)(value)).Letter));
+                        this.letter.AddresseeContext = ((Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (System.Exception exception)
                     {
@@ -274,7 +275,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 {
                     try
                     {
-                        this.letter.Institution = ((Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceCustomerIdentificationConsumerType)((value == null) ? null : ((Elm.Xsd.SalaryDeclarationContainer.IEnvelope)(value)).Letter));
+                        this.letter.Institution = ((Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceCustomerIdentificationConsumerType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (System.Exception exception)
                     {
@@ -292,7 +293,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 {
                     try
                     {
-                        this.letter.Company = ((Elm.Xsd.SalaryDeclarationContainer.V5.ResultCompanyNameType)((value == null) ? null : ((Elm.Xsd.SalaryDeclarationContainer.IEnvelope)(value)).Letter));
+                        this.letter.Company = ((Elm.Xsd.SalaryDeclarationContainer.V5.ResultCompanyNameType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (System.Exception exception)
                     {
@@ -310,7 +311,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 {
                     try
                     {
-                        this.letter.DialogMessages = ((Elm.Xsd.Common.V5.DialogMessagesType)((value == null) ? null : ((Elm.Xsd.SalaryDeclarationContainer.IEnvelope)(value)).Letter));
+                        this.letter.DialogMessages = ((Elm.Xsd.Common.V5.DialogMessagesType)((value == null) ? null : ((Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (System.Exception exception)
                     {
@@ -380,7 +381,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                 }
             }
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -391,11 +392,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// Fixed to V5 whatever the letter contains, since this class only ever wraps V5
             /// objects.
             /// </summary>
-            Elm.Xsd.SalaryDeclarationContainer.ElmVersion Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Version
+            Elm.Xsd.ElmVersion Elm.Xsd.IEnvelope.Version
             {
                 get
                 {
-                    return Elm.Xsd.SalaryDeclarationContainer.ElmVersion.V5;
+                    return Elm.Xsd.ElmVersion.V5;
                 }
             }
             Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
@@ -406,7 +407,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             /// Migrate on V5 only rewraps the same letter in the outer type, because V5 is the
             /// newest version this file knows about; the data itself is not converted.
             /// </summary>
-            Elm.Xsd.SalaryDeclarationContainer.IEnvelope Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Migrate()
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
             {
                 // The implicit operator builds a new outer wrapper on each call, so two calls give
                 // separate objects over one shared letter.
@@ -424,7 +425,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         /// V4 relies on the V4 base for the shared members and adds only DialogMessages, which has
         /// no backing field in the XML.
         /// </summary>
-        public class V4 : Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceMinimalResultStateType.V4, ITaxAtSourceSuccessDialogType, ITaxAtSourceMinimalResultStateType, IResultStateBaseType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Elm.Xsd.SalaryDeclarationContainer.IEnvelope
+        public class V4 : Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceMinimalResultStateType.V4, ITaxAtSourceSuccessDialogType, ITaxAtSourceMinimalResultStateType, IResultStateBaseType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, Elm.Xsd.IEnvelope
         {
             public static implicit operator Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceSuccessDialogType(Elm.Xsd.SalaryDeclarationContainer.TaxAtSourceSuccessDialogType.V4 v4)
             {

@@ -4,10 +4,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
     using System.Linq;
     using System.Xml.Linq;
     using System.Collections.Generic;
-    using Alririo.AlririoCore_ArrayExtensions;
     using Alririo.Diagnostics;
-    using Alririo.XObjectsCore_XElementExtensions;
-    using Alririo.XObjectsCore_XNameExtensions;
     using System.Diagnostics;
     using Alririo;
 

@@ -415,7 +415,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -596,7 +596,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             }
             
             [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclarationContainer.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {

@@ -13,9 +13,7 @@ using Alririo;
 using Alririo.Xml.Security;
 using Elm.Xsd;
 using Elm.Xsd.Common;
-using Elm.Xsd.Salary;
 using Elm.Xsd.SalaryDeclarationContainer;
-using XObjects;
 using Xml.Schema.Linq;
 
 namespace Elm.Xsd.SalaryDeclarationContainer

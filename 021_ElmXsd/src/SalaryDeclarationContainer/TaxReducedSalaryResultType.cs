@@ -13,21 +13,15 @@ using Newtonsoft.Json.Linq;
 using Alririo;
 using Alririo.ComponentModel;
 using Alririo.Diagnostics;
-using Alririo.Immutable;
 using Alririo.Json;
 using Alririo.Linq;
 using Alririo.Net;
-using Alririo.Properties;
 using Alririo.Reactive;
 using Alririo.Reflection;
-using Alririo.Runtime.Serialization;
 using Alririo.Text;
 using Alririo.Xml;
 using Alririo.Xml.Schema;
-using Alririo.Xml.Schema.Linq;
-using Alririo.Xml.Serialization;
-using Alririo.Xml.XmlWellformedness;
-using Alririo.Xml.XPath;
+using Xml.Schema.Linq;
 using Elm.Xsd.SalaryDeclarationContainer.V5;
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
@@ -151,19 +145,19 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		object IEnvelope.Letter => strategy.Letter;
 		ElmVersion IEnvelope.Version => strategy.Version;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		Dictionary<System.Xml.Linq.XName, Type> Alririo.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => strategy.LocalElementsDictionary;
+		Dictionary<System.Xml.Linq.XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => strategy.LocalElementsDictionary;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		System.Xml.Linq.XName Alririo.Xml.Schema.Linq.IXMetaData.SchemaName => strategy.SchemaName;
+		System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => strategy.SchemaName;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		SchemaOrigin Alririo.Xml.Schema.Linq.IXMetaData.TypeOrigin => strategy.TypeOrigin;
+		SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => strategy.TypeOrigin;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		ILinqToXsdTypeManager Alririo.Xml.Schema.Linq.IXMetaData.TypeManager => strategy.TypeManager;
+		ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => strategy.TypeManager;
 		/// <summary>
 		/// Migration is delegated to the strategy. The V5 strategy returns a new wrapper around
 		/// itself, so migrating from V5 does not convert anything.
 		/// </summary>
 		IEnvelope IEnvelope.Migrate()=>strategy.Migrate();
-		Alririo.Xml.Schema.Linq.ContentModelEntity Alririo.Xml.Schema.Linq.IXMetaData.GetContentModel()=>strategy.GetContentModel();
+		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()=>strategy.GetContentModel();
 		internal TaxReducedSalaryResultType(ITaxReducedSalaryResultType strategy)
 		{
 			this.strategy = strategy;
@@ -217,7 +211,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				// value whose Letter is not the V5 NotificationsType makes the cast throw. That
 				// exception is only traced and swallowed, so the assignment silently leaves the
 				// previous value in place.
-				set { try { letter.Warning = (Elm.Xsd.Common.V5.NotificationsType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.Warning = (Elm.Xsd.Common.V5.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary>
 			///  Hinweis über das Resultat
@@ -231,7 +225,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				get { return Elm.Xsd.Common.NotificationsType.Create(letter.Info); }
 				// Same pattern as Warning: null clears the element, and a failed cast or
 				// assignment is only traced, so the caller sees no error.
-				set { try { letter.Info = (Elm.Xsd.Common.V5.NotificationsType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.Info = (Elm.Xsd.Common.V5.NotificationsType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary>
 			///  Anfrage wurde nicht verarbeitet, da nicht unterstützt oder ungültig (provisorische Fehlerliste vom 19.10.2012, Punkt 53)
@@ -242,7 +236,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				// Cast failures and schema rejections from the generated setter are traced, not
 				// rethrown, so callers should read the property back if they need to confirm the
 				// write.
-				set { try { letter.NotSupported = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxNotSupportedType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.NotSupported = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxNotSupportedType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary>
 			///  Eine Abschlussmeldung wird erwartet (provisorische Fehlerliste vom 19.10.2012, Punkt 54)
@@ -250,7 +244,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 			public override TaxNotSupportedType CompletionReleaseIsMissing
 			{
 				get { return TaxNotSupportedType.Create(letter.CompletionReleaseIsMissing); }
-				set { try { letter.CompletionReleaseIsMissing = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxNotSupportedType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.CompletionReleaseIsMissing = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxNotSupportedType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary>
 			///  Anfrage wird verarbeitet, Resultat wird nachgeliefert (noch nicht verwendet)
@@ -258,7 +252,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 			public override TaxProcessingType Processing
 			{
 				get { return TaxProcessingType.Create(letter.Processing); }
-				set { try { letter.Processing = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxProcessingType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.Processing = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxProcessingType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary>
 			///  Technische Fehler in der Verarbeitung / Fehlerliste
@@ -266,7 +260,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 			public override ErrorResponseType Error
 			{
 				get { return ErrorResponseType.Create(letter.Error); }
-				set { try { letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.Error = (Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary>
 			///  Erfolgreiche Ausführung. Resultat ist Teil dieser Nachricht
@@ -274,7 +268,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 			public override TaxResultSuccessType Success
 			{
 				get { return TaxResultSuccessType.Create(letter.Success); }
-				set { try { letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxResultSuccessType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.Success = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxResultSuccessType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			public override System.Xml.Linq.XElement Untyped
@@ -287,20 +281,20 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 			public override string ToString() => letter.ToString();
 			public override XTypedElement Clone() => letter.Clone();
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			Dictionary<System.Xml.Linq.XName, Type> Alririo.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+			Dictionary<System.Xml.Linq.XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			System.Xml.Linq.XName Alririo.Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+			System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			SchemaOrigin Alririo.Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+			SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			ILinqToXsdTypeManager Alririo.Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+			ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			object IEnvelope.Letter => letter;
 			/// <summary>
 			/// The version is fixed for this class, whatever the contents of the letter.
 			/// </summary>
 			ElmVersion IEnvelope.Version => ElmVersion.V5;
-			Alririo.Xml.Schema.Linq.ContentModelEntity Alririo.Xml.Schema.Linq.IXMetaData.GetContentModel()=>letter.GetContentModel();
+			Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()=>((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 			/// <summary>
 			/// Migration returns the same data wrapped as the version-independent type. Nothing is
 			/// copied or transformed.

@@ -15,21 +15,15 @@ using Newtonsoft.Json.Linq;
 using Alririo;
 using Alririo.ComponentModel;
 using Alririo.Diagnostics;
-using Alririo.Immutable;
 using Alririo.Json;
 using Alririo.Linq;
 using Alririo.Net;
-using Alririo.Properties;
 using Alririo.Reactive;
 using Alririo.Reflection;
-using Alririo.Runtime.Serialization;
 using Alririo.Text;
 using Alririo.Xml;
 using Alririo.Xml.Schema;
-using Alririo.Xml.Schema.Linq;
-using Alririo.Xml.Serialization;
-using Alririo.Xml.XmlWellformedness;
-using Alririo.Xml.XPath;
+using Xml.Schema.Linq;
 using Elm.Xsd.SalaryDeclarationContainer.V5;
 namespace Elm.Xsd.SalaryDeclarationContainer
 {
@@ -108,19 +102,19 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		object IEnvelope.Letter => strategy.Letter;
 		ElmVersion IEnvelope.Version => strategy.Version;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		Dictionary<System.Xml.Linq.XName, Type> Alririo.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => strategy.LocalElementsDictionary;
+		Dictionary<System.Xml.Linq.XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => strategy.LocalElementsDictionary;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		System.Xml.Linq.XName Alririo.Xml.Schema.Linq.IXMetaData.SchemaName => strategy.SchemaName;
+		System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => strategy.SchemaName;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		SchemaOrigin Alririo.Xml.Schema.Linq.IXMetaData.TypeOrigin => strategy.TypeOrigin;
+		SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => strategy.TypeOrigin;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		ILinqToXsdTypeManager Alririo.Xml.Schema.Linq.IXMetaData.TypeManager => strategy.TypeManager;
+		ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => strategy.TypeManager;
 		/// <summary>
 		/// V5 migration returns a new wrapper around the same strategy, so the letter is shared
 		/// rather than copied.
 		/// </summary>
 		IEnvelope IEnvelope.Migrate()=>strategy.Migrate();
-		Alririo.Xml.Schema.Linq.ContentModelEntity Alririo.Xml.Schema.Linq.IXMetaData.GetContentModel()=>strategy.GetContentModel();
+		Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()=>strategy.GetContentModel();
 		internal TaxResultSuccessType(ITaxResultSuccessType strategy)
 		{
 			this.strategy = strategy;
@@ -161,7 +155,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				get { return AddresseeContextType.Create(letter.AddresseeContext); }
 				// A null value clears the element. A wrong Letter type or a setter exception is
 				// traced and swallowed, leaving the old value unchanged.
-				set { try { letter.AddresseeContext = (Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.AddresseeContext = (Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			/// <summary>
 			/// Quittance for commercial validation
@@ -170,7 +164,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 			{
 				get { return TaxQuittanceType.Create(letter.TaxQuittance); }
 				// A failed write is only traced and the previous receipt stays in the letter.
-				set { try { letter.TaxQuittance = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxQuittanceType)value?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.TaxQuittance = (Elm.Xsd.SalaryDeclarationContainer.V5.TaxQuittanceType)((global::Elm.Xsd.IEnvelope)value)?.Letter; } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			public override System.Xml.Linq.XElement Untyped
@@ -186,28 +180,28 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				// The canton code is converted by enum cast between the V5 generated enum and the
 				// version-independent enum. The cast covers only values that are valid in both
 				// enums.
-				get { return EnumConverter.Cast<Elm.Xsd.Common.V5.CantonAddressType, Elm.Xsd.Common.CantonAddressType>.Instance.Convert(letter.InstitutionCantonID); }
+				get { return Alririo.EnumConverter.Cast<Elm.Xsd.Common.V5.CantonAddressType, Elm.Xsd.Common.CantonAddressType>.Instance.Convert(letter.InstitutionCantonID); }
 				// The reverse conversion runs inside the try block, so a failed conversion or a
 				// rejected value is traced and the stored canton stays unchanged.
-				set { try { letter.InstitutionCantonID = EnumConverter.Cast<Elm.Xsd.Common.CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>.Instance.Convert(value); } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
+				set { try { letter.InstitutionCantonID = Alririo.EnumConverter.Cast<Elm.Xsd.Common.CantonAddressType, Elm.Xsd.Common.V5.CantonAddressType>.Instance.Convert(value); } catch (Exception e) { TraceMT.WriteLine(e.FormatMessageTree()); } }
 			}
 			public override string ToString() => letter.ToString();
 			public override XTypedElement Clone() => letter.Clone();
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			Dictionary<System.Xml.Linq.XName, Type> Alririo.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => letter.LocalElementsDictionary;
+			Dictionary<System.Xml.Linq.XName, Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary => ((global::Xml.Schema.Linq.IXMetaData)letter).LocalElementsDictionary;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			System.Xml.Linq.XName Alririo.Xml.Schema.Linq.IXMetaData.SchemaName => letter.SchemaName;
+			System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName => ((global::Xml.Schema.Linq.IXMetaData)letter).SchemaName;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			SchemaOrigin Alririo.Xml.Schema.Linq.IXMetaData.TypeOrigin => letter.TypeOrigin;
+			SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeOrigin;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-			ILinqToXsdTypeManager Alririo.Xml.Schema.Linq.IXMetaData.TypeManager => letter.TypeManager;
+			ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager => ((global::Xml.Schema.Linq.IXMetaData)letter).TypeManager;
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			object IEnvelope.Letter => letter;
 			/// <summary>
 			/// V5 is reported regardless of the letter's contents.
 			/// </summary>
 			ElmVersion IEnvelope.Version => ElmVersion.V5;
-			Alririo.Xml.Schema.Linq.ContentModelEntity Alririo.Xml.Schema.Linq.IXMetaData.GetContentModel()=>letter.GetContentModel();
+			Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()=>((global::Xml.Schema.Linq.IXMetaData)letter).GetContentModel();
 			IEnvelope IEnvelope.Migrate() => (TaxResultSuccessType)this;
 			IXTyped IResultStateBaseType.Query => base.Query;
 		}

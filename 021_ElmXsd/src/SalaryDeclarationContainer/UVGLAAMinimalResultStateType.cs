@@ -10,7 +10,6 @@ using Alririo.Json;
 using Elm.Xsd.SalaryDeclaration;
 using Elm.Xsd.SalaryDeclarationContainer.V4;
 using Newtonsoft.Json;
-using Swissdec.Base.Xml.Utility;
 using Xml.Schema.Linq;
 
 namespace Elm.Xsd.SalaryDeclarationContainer
@@ -204,7 +203,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 						// Setter failures, such as a value whose letter is not the V5 schema type,
 						// are traced and swallowed, so the property silently keeps its old value
 						// instead of throwing.
-						letter.AddresseeContext = (Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)(value?.Letter);
+						letter.AddresseeContext = (Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
 					}
 					catch (Exception ex)
 					{
@@ -222,7 +221,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				{
 					try
 					{
-						letter.Institution = (Elm.Xsd.SalaryDeclaration.V5.BaseCustomerIdentificationMultiConsumerType)(value?.Letter);
+						letter.Institution = (Elm.Xsd.SalaryDeclaration.V5.BaseCustomerIdentificationMultiConsumerType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
 					}
 					catch (Exception ex)
 					{
@@ -341,7 +340,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 					{
 						// The cast requires the V4 schema type; a V5 value fails the cast and is
 						// only traced, leaving the old value in place.
-						letter.AddresseeContext = (Elm.Xsd.SalaryDeclarationContainer.V4.AddresseeContextType)(value?.Letter);
+						letter.AddresseeContext = (Elm.Xsd.SalaryDeclarationContainer.V4.AddresseeContextType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
 					}
 					catch (Exception ex)
 					{
@@ -359,7 +358,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 				{
 					try
 					{
-						letter.Institution = (Elm.Xsd.SalaryDeclaration.V4.BaseCustomerIdentificationMultiConsumerType)(value?.Letter);
+						letter.Institution = (Elm.Xsd.SalaryDeclaration.V4.BaseCustomerIdentificationMultiConsumerType)(((global::Elm.Xsd.IEnvelope)value)?.Letter);
 					}
 					catch (Exception ex)
 					{

@@ -29,13 +29,13 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// Only V4 and V5 are accepted; any other ElmVersion throws an ArgumentException. The
         /// chosen strategy stays fixed for the lifetime of the wrapper.
         /// </summary>
-        public UVGLAASuccessDialogType(global::Elm.ElmVersion version) {
+        public UVGLAASuccessDialogType(global::Elm.Xsd.ElmVersion version) {
             IUVGLAASuccessDialogType tempStrategy;
-            if ((version == global::Elm.ElmVersion.V4)) {
+            if ((version == global::Elm.Xsd.ElmVersion.V4)) {
                 tempStrategy = new Elm.Xsd.SalaryDeclarationContainer.UVGLAASuccessDialogType.V4();
             }
             else {
-                if ((version == global::Elm.ElmVersion.V5)) {
+                if ((version == global::Elm.Xsd.ElmVersion.V5)) {
                     tempStrategy = new Elm.Xsd.SalaryDeclarationContainer.UVGLAASuccessDialogType.V5();
                 }
                 else {
@@ -95,13 +95,13 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        object global::Elm.IEnvelope.Letter {
+        object global::Elm.Xsd.IEnvelope.Letter {
             get {
                 return ((IEnvelope)(this.strategy)).Letter;
             }
         }
         
-        global::Elm.ElmVersion global::Elm.IEnvelope.Version {
+        global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
             get {
                 return ((IEnvelope)(this.strategy)).Version;
             }
@@ -139,8 +139,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// Migration is left to the strategy, so the result depends on which version this instance
         /// wraps.
         /// </summary>
-        global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
-            return ((global::Elm.IEnvelope)(this.strategy)).Migrate();
+        global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
+            return ((global::Elm.Xsd.IEnvelope)(this.strategy)).Migrate();
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -225,7 +225,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                         // letter that fails this cast, and that failure is caught below. Passing
                         // null clears the element.
                         this.letter.AddresseeContext = ((global::Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)(value == null
-                                     ? (object)null : ((global::Elm.IEnvelope)(value)).Letter));
+                                     ? (object)null : ((global::Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (global::System.Exception e) {
                         global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(e, null));
@@ -243,7 +243,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                         // letter is the V5 schema type is stored, null clears the element, and any
                         // other value is logged and ignored.
                         this.letter.Institution = ((global::Elm.Xsd.SalaryDeclaration.V5.BaseCustomerIdentificationMultiConsumerType)(value == null
-                                     ? (object)null : ((global::Elm.IEnvelope)(value)).Letter));
+                                     ? (object)null : ((global::Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (global::System.Exception e) {
                         global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(e, null));
@@ -260,7 +260,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                         // Only a V5 DialogMessages letter can be stored here. A cast failure is
                         // logged and dropped, so the property keeps its old value.
                         this.letter.DialogMessages = ((global::Elm.Xsd.Common.V5.DialogMessagesType)(value == null
-                                     ? (object)null : ((global::Elm.IEnvelope)(value)).Letter));
+                                     ? (object)null : ((global::Elm.Xsd.IEnvelope)(value)).Letter));
                     }
                     catch (global::System.Exception e) {
                         global::Alririo.Diagnostics.TraceMT.WriteLine(global::Alririo.AlririoCore_ExceptionExtensions.FormatMessageTree(e, null));
@@ -322,7 +322,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             }
             
             [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-            object global::Elm.IEnvelope.Letter {
+            object global::Elm.Xsd.IEnvelope.Letter {
                 get {
                     return this.letter;
                 }
@@ -331,9 +331,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             /// <summary>
             /// The version is fixed regardless of the letter's content.
             /// </summary>
-            global::Elm.ElmVersion global::Elm.IEnvelope.Version {
+            global::Elm.Xsd.ElmVersion global::Elm.Xsd.IEnvelope.Version {
                 get {
-                    return global::Elm.ElmVersion.V5;
+                    return global::Elm.Xsd.ElmVersion.V5;
                 }
             }
             
@@ -345,7 +345,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             /// V5 is already the newest version, so migrating only wraps this strategy back into
             /// the outer type and keeps the same letter.
             /// </summary>
-            global::Elm.IEnvelope global::Elm.IEnvelope.Migrate() {
+            global::Elm.Xsd.IEnvelope global::Elm.Xsd.IEnvelope.Migrate() {
                 return (UVGLAASuccessDialogType)this;
             }
             

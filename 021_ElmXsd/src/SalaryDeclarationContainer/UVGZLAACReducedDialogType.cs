@@ -9,7 +9,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     using System.Collections.Generic;
     using Alririo;
     using Alririo.Diagnostics;
-    using Alririo.Schema.Annotation;
     using Xml.Schema.Linq;
     
     public class UVGZLAACReducedDialogType : XTypedElement, IUVGZLAACReducedDialogType

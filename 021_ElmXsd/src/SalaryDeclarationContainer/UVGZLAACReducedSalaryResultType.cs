@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.IO;

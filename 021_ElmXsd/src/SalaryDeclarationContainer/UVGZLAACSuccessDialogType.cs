@@ -1,7 +1,6 @@
 using Alririo;
 using Alririo.Json;
 using Elm.Xsd;
-using Brirelio.Base;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

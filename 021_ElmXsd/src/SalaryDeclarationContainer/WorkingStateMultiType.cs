@@ -11,7 +11,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer
     using System.Xml.Serialization;
 
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
 
 
     

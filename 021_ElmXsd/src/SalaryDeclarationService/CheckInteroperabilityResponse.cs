@@ -19,7 +19,6 @@ namespace Elm.Xsd.SalaryDeclarationService
     using Alririo.Xml.Schema;
     using Alririo.Xml.Security;
     using Xml.Schema.Linq;
-    using Elm.Service;
     using Elm.Xsd.Common;
 
     /// <summary>

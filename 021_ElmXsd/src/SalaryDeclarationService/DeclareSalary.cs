@@ -6,8 +6,6 @@ namespace Elm.Xsd.SalaryDeclarationService
     using System.IO;
     using Alririo;
     using Alririo.Diagnostics;
-    using Alririo.Xml.Extensions;
-    using Xml.Extensions;
     using System.Xml;
     using System.Xml.Serialization;
     using Alririo.Extensions;
@@ -15,13 +13,12 @@ namespace Elm.Xsd.SalaryDeclarationService
     using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Collections.Generic;
-    using Swissdec.Interfaces;
     
     
     /// <summary>
     /// Die Klasse repräsentiert ein XSD-Element.
     /// </summary>
-    public class DeclareSalary : Xml.Schema.Linq.XTypedElement, IDeclareSalary, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.SalaryDeclarationService.IEnvelope
+    public class DeclareSalary : Xml.Schema.Linq.XTypedElement, IDeclareSalary, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.IEnvelope
     {
         
         /// <summary>
@@ -276,7 +273,7 @@ namespace Elm.Xsd.SalaryDeclarationService
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        object Elm.Xsd.SalaryDeclarationService.IEnvelope.Letter
+        object Elm.Xsd.IEnvelope.Letter
         {
             get
             {
@@ -297,7 +294,7 @@ namespace Elm.Xsd.SalaryDeclarationService
             return ((IXMetaData)strategy).GetContentModel();
         }
         
-        Elm.Xsd.SalaryDeclarationService.IEnvelope Elm.Xsd.SalaryDeclarationService.IEnvelope.Migrate()
+        Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
         {
             return ((IEnvelope)strategy).Migrate();
         }
@@ -365,7 +362,7 @@ namespace Elm.Xsd.SalaryDeclarationService
         /// Strategy for the newer schema. It holds one V5 service letter and wraps every part in a
         /// version-neutral type on read.
         /// </summary>
-        public class V5 : XTypedElement, IDeclareSalary, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.SalaryDeclarationService.IEnvelope
+        public class V5 : XTypedElement, IDeclareSalary, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.IEnvelope
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private readonly SalaryDeclarationService.V5.DeclareSalary letter;
@@ -607,7 +604,7 @@ namespace Elm.Xsd.SalaryDeclarationService
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclarationService.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -632,7 +629,7 @@ namespace Elm.Xsd.SalaryDeclarationService
                 return ((IXMetaData)letter).GetContentModel();
             }
             
-            Elm.Xsd.SalaryDeclarationService.IEnvelope Elm.Xsd.SalaryDeclarationService.IEnvelope.Migrate()
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
             {
                 // A V5 message is already the newest format, so migrating only rewraps this
                 // instance in the version-neutral facade and does no conversion.
@@ -652,7 +649,7 @@ namespace Elm.Xsd.SalaryDeclarationService
         /// Strategy for the older schema. It mirrors V5 member for member, except that Migrate
         /// performs a real conversion to V5.
         /// </summary>
-        public class V4 : XTypedElement, IDeclareSalary, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.SalaryDeclarationService.IEnvelope
+        public class V4 : XTypedElement, IDeclareSalary, IXMetaData, IXTyped, IXmlSerializable, Elm.Xsd.IEnvelope
         {
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
             private readonly SalaryDeclarationService.V4.DeclareSalary letter;
@@ -883,7 +880,7 @@ namespace Elm.Xsd.SalaryDeclarationService
             }
 
             [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-            object Elm.Xsd.SalaryDeclarationService.IEnvelope.Letter
+            object Elm.Xsd.IEnvelope.Letter
             {
                 get
                 {
@@ -905,7 +902,7 @@ namespace Elm.Xsd.SalaryDeclarationService
                 return ((IXMetaData)letter).GetContentModel();
             }
             
-            Elm.Xsd.SalaryDeclarationService.IEnvelope Elm.Xsd.SalaryDeclarationService.IEnvelope.Migrate()
+            Elm.Xsd.IEnvelope Elm.Xsd.IEnvelope.Migrate()
             {
                 // Upgrades by building an empty V5 envelope and filling each of the four parts
                 // with that part's own migrated letter. A part that is null stays null, since each

@@ -288,13 +288,13 @@ namespace Elm.Xsd.SalaryDeclarationService {
             get {
                 // IEnvelope members forward to the strategy, so Letter and Version report the
                 // version chosen at construction.
-                return ((Elm.Xsd.SalaryDeclarationService.IEnvelope)(strategy)).Letter;
+                return ((Elm.Xsd.IEnvelope)(strategy)).Letter;
             }
         }
         
         ElmVersion IEnvelope.Version {
             get {
-                return ((Elm.Xsd.SalaryDeclarationService.IEnvelope)(strategy)).Version;
+                return ((Elm.Xsd.IEnvelope)(strategy)).Version;
             }
         }
         

@@ -12,16 +12,6 @@ using Alririo;
 using Xml.Schema.Linq;
 
 namespace Elm.Xsd.SalaryDeclarationService {
-    /// <summary>
-    /// Members shared by the neutral wrapper and both version strategies. The wrapper forwards
-    /// every call to whichever strategy it holds.
-    /// </summary>
-    internal interface IGetStatusFromDeclareSalary: IEnvelope {
-        SalaryDeclarationContainer.GetStatusFromDeclareSalaryType Content {get;}
-        SalaryDeclarationContainer.RequestContextType RequestContext {get; set;}
-        string JobKey {get; set;}
-        IXTyped Query {get;}
-    }
 
     /// <summary>
     /// Version-neutral facade. All data lives in the V4 or V5 strategy, and this class only

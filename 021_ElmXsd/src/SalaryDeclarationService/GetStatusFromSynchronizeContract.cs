@@ -7,7 +7,6 @@ namespace Elm.Xsd.SalaryDeclarationService
 
     using Xml.Schema.Linq;
 
-    using Xml.Schema.Linq.CodeGen;
     using System;
     using System.Diagnostics;
     using System.Xml.Linq;

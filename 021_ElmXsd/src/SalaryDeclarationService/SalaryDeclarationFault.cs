@@ -1,6 +1,5 @@
 namespace Elm.Xsd.SalaryDeclarationService {
     using Alririo;
-    using Contracts;
     using System;
     using System.Collections.Generic;
     using System.Diagnostics;

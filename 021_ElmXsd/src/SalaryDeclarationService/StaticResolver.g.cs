@@ -22,7 +22,7 @@ namespace Elm.Xsd.SalaryDeclarationService
         /// Initialize a new instance the Elm.Xsd.SalaryDeclarationService.XmlTypeResolver class.
         /// </summary>
         public XmlTypeResolver() : 
-                base(LinqToXsdTypeManager.Instances)
+                base(LinqToXsdTypeManager.Instances.Values)
         {
         }
     }

@@ -7,7 +7,7 @@
     using System.Collections.Generic;
     using System.Xml.Schema;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using Alririo.Diagnostics;

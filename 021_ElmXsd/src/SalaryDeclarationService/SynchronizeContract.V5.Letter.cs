@@ -5,7 +5,7 @@
     using System.IO;
     using System.Xml.Schema;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
 

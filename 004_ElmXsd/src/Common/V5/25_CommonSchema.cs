@@ -89,7 +89,7 @@ namespace Elm.Xsd.Common.V5 {
             }
         }
         
-        /// <summary>Ruft den vollständigen XML-Schemanamen dieser <see cref="T:System.Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
+        /// <summary>Ruft den vollständigen XML-Schemanamen dieser <see cref="T:Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
@@ -97,7 +97,7 @@ namespace Elm.Xsd.Common.V5 {
             }
         }
         
-        /// <summary>Ruft die Herkunft des Typobjekts dieser <see cref="T:System.Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
+        /// <summary>Ruft die Herkunft des Typobjekts dieser <see cref="T:Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
@@ -257,7 +257,7 @@ namespace Elm.Xsd.Common.V5 {
             }
         }
         
-        /// <summary>Ruft den vollständigen XML-Schemanamen dieser <see cref="T:System.Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
+        /// <summary>Ruft den vollständigen XML-Schemanamen dieser <see cref="T:Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
@@ -265,7 +265,7 @@ namespace Elm.Xsd.Common.V5 {
             }
         }
         
-        /// <summary>Ruft die Herkunft des Typobjekts dieser <see cref="T:System.Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
+        /// <summary>Ruft die Herkunft des Typobjekts dieser <see cref="T:Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
@@ -560,7 +560,7 @@ namespace Elm.Xsd.Common.V5 {
             }
         }
         
-        /// <summary>Ruft den vollständigen XML-Schemanamen dieser <see cref="T:System.Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
+        /// <summary>Ruft den vollständigen XML-Schemanamen dieser <see cref="T:Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
@@ -568,7 +568,7 @@ namespace Elm.Xsd.Common.V5 {
             }
         }
         
-        /// <summary>Ruft die Herkunft des Typobjekts dieser <see cref="T:System.Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
+        /// <summary>Ruft die Herkunft des Typobjekts dieser <see cref="T:Xml.Schema.Linq.IXMetaData" />-Modellklasse ab.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {

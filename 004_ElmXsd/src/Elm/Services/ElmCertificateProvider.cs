@@ -15,7 +15,7 @@ namespace Elm.Services
 		{
 			// Both branches build a SingleSignature for now, so the version check does not yet
 			// change the result.
-			ICertificateProvider certificateProvider = configurationId.ElmVersion >= ElmVersion.V5
+			ICertificateProvider certificateProvider = configurationId.Version >= 5.0m
 				? (ICertificateProvider) new SingleSignature(configurationId)
 				: (ICertificateProvider) new SingleSignature(configurationId);
 			

@@ -7,7 +7,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using Xml.Schema.Linq;
 using System.Xml.Serialization;
-using System.Xml.Serialization.Advanced;
 
 namespace Elm.Xsd.SalaryDeclarationService.V3
 {

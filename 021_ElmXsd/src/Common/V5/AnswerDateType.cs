@@ -7,7 +7,6 @@ namespace Elm.Xsd.Common.V5
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.CodeGen;
 
   
     /// <summary>

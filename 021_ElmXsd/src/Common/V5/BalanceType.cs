@@ -5,9 +5,6 @@ using System.Xml.Schema;
 using System;
 using System.Collections.Generic;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Xml.Schema.Linq.SchemaAssemblies;
-using Xml.Schema.Linq.RuntimeTypes;
 
 namespace Elm.Xsd.Common.V5
 {

@@ -9,7 +9,7 @@ namespace Elm.Xsd.Common.V5
     using System.Xml.Linq;
     using System.Xml.XPath;
     using System.Xml.Schema;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
 
     /// <summary>
     /// Civil status with the date it takes effect, as child elements in the common schema
@@ -114,7 +114,7 @@ namespace Elm.Xsd.Common.V5
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
             }
         }
 
@@ -187,7 +187,7 @@ namespace Elm.Xsd.Common.V5
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
             }
         }
 
@@ -228,10 +228,10 @@ namespace Elm.Xsd.Common.V5
         /// empty text; whitespace is preserved, so a single space is not accepted as empty.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static global::System.Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new global::System.Xml.Schema.Linq.AtomicSimpleTypeValidator(
+        public static global::Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new global::Xml.Schema.Linq.AtomicSimpleTypeValidator(
              global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String), 
-             new global::System.Xml.Schema.Linq.RestrictionFacets(global::System.Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {                  
-        ""}, 0, 0, null, null, 0, null, null, 0, null, 0, global::System.Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
+             new global::Xml.Schema.Linq.RestrictionFacets(global::Xml.Schema.Linq.RestrictionFlags.Enumeration, new object[] {                  
+        ""}, 0, 0, null, null, 0, null, null, 0, null, 0, global::Xml.Schema.Linq.XmlSchemaWhiteSpace.Preserve));
     }
 
     /// <summary>
@@ -324,7 +324,7 @@ namespace Elm.Xsd.Common.V5
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
             }
         }
 
@@ -438,7 +438,7 @@ namespace Elm.Xsd.Common.V5
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
             }
         }
 
@@ -635,7 +635,7 @@ namespace Elm.Xsd.Common.V5
         {
             get
             {
-                return global::System.Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
             }
         }
 

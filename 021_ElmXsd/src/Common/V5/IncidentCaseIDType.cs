@@ -4,9 +4,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Xml.Schema.Linq.SchemaAssemblies;
-using Xml.Schema.Linq.RuntimeTypes;
 
 namespace Elm.Xsd.Common.V5
 {

@@ -1,4 +1,3 @@
-using Alririo.Core;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Xml;

@@ -72,7 +72,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 					 	this, Elm.Xsd.SalaryDeclarationService.V3.LinqToXsdTypeManager.Instance, value, XName.Get("AHV-AVS-Totals", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclaration"));
 					return;
 				}
-				XTypedServices.SetList(AHVAVSTotalsField as IList<AHVAVSTotalsType>, value);
+				XTypedServices.SetList(AHVAVSTotalsField, value);
 			}
 		}
 		public virtual IList<UVGLAATotalsType> UVGLAATotals 
@@ -99,7 +99,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 					 	this, Elm.Xsd.SalaryDeclarationService.V3.LinqToXsdTypeManager.Instance, value, XName.Get("UVG-LAA-Totals", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclaration"));
 					return;
 				}
-				XTypedServices.SetList(UVGLAATotalsField as IList<UVGLAATotalsType>, value);
+				XTypedServices.SetList(UVGLAATotalsField, value);
 			}
 		}
 		public virtual IList<UVGZLAACTotalsType> UVGZLAACTotals 
@@ -126,7 +126,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 					 	this, Elm.Xsd.SalaryDeclarationService.V3.LinqToXsdTypeManager.Instance, value, XName.Get("UVGZ-LAAC-Totals", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclaration"));
 					return;
 				}
-				XTypedServices.SetList(UVGZLAACTotalsField as IList<UVGZLAACTotalsType>, value);
+				XTypedServices.SetList(UVGZLAACTotalsField, value);
 			}
 		}
 		public virtual IList<KTGAMCTotalsType> KTGAMCTotals 
@@ -153,7 +153,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 					 	this, Elm.Xsd.SalaryDeclarationService.V3.LinqToXsdTypeManager.Instance, value, XName.Get("KTG-AMC-Totals", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclaration"));
 					return;
 				}
-				XTypedServices.SetList(KTGAMCTotalsField as IList<KTGAMCTotalsType>, value);
+				XTypedServices.SetList(KTGAMCTotalsField, value);
 			}
 		}
 		public virtual IList<FAKCAFTotalsType> FAKCAFTotals 
@@ -180,7 +180,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 					 	this, Elm.Xsd.SalaryDeclarationService.V3.LinqToXsdTypeManager.Instance, value, XName.Get("FAK-CAF-Totals", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclaration"));
 					return;
 				}
-				XTypedServices.SetList(FAKCAFTotalsField as IList<FAKCAFTotalsType>, value);
+				XTypedServices.SetList(FAKCAFTotalsField, value);
 			}
 		}
 
@@ -234,7 +234,6 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 	
 		#region Private Methods
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static void BuildElementDictionary()
 		{
 		    // Each child name maps to its typed wrapper class so that child elements come back
@@ -466,7 +465,6 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 	
 		#region Private Methods
 		
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static void BuildElementDictionary()
 		{
 		    // All six totals are registered as decimal, matching the built-in decimal parse used

@@ -3,7 +3,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Collections.Generic;
     
@@ -135,7 +135,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Collections.Generic;
     
@@ -273,7 +273,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Collections.Generic;
     

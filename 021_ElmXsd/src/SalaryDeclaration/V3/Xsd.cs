@@ -8,7 +8,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 using System.Reflection;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Runtime.Versioning;
 using Elm.Xsd.SalaryDeclarationService.V3;
 namespace Elm.Xsd.SalaryDeclaration.V3

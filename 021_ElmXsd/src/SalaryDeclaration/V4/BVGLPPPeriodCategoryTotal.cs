@@ -1,7 +1,7 @@
 namespace Elm.Xsd.SalaryDeclaration.V4
 {
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Xml.Schema;
     using System.Collections.Generic;
@@ -191,7 +191,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4
             {
                 // Fragment origin: the type is handled as a piece of the larger schema, not as a
                 // document root.
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

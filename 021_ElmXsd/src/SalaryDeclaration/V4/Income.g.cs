@@ -6,7 +6,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace Elm.Xsd.SalaryDeclaration.V4 {
     public class AHVAVSTotalsConsumerType : XTypedElement, IXMetaData {

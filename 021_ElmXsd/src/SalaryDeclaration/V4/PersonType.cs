@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Diagnostics;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 
 namespace Elm.Xsd.SalaryDeclaration.V4

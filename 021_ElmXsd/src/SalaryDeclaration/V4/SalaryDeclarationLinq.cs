@@ -6,7 +6,6 @@ namespace Elm.Xsd.SalaryDeclaration.V4
     using System.Xml.Linq;
     using Alririo.Xml;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
     using System;
     using System.Collections;
     using System.Collections.Generic;

@@ -47,7 +47,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
         /// construction time.
         /// </summary>
         public BVGLPPSalariesType(IEnumerable<BVGLPPSalaryType> BVGLPPSalary) {
-            BVGLPPSalaryField = XTypedList<BVGLPPSalaryType>.Initialize(this, LinqToXsdTypeManager.Instance, BVGLPPSalary, XName.Get("BVG-LPP-Salary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration"));
+            BVGLPPSalaryField = XTypedList<BVGLPPSalaryType>.Initialize(this, LinqToXsdTypeManager.Instance, System.Linq.Enumerable.ToList(BVGLPPSalary), XName.Get("BVG-LPP-Salary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration"));
         }
 
         /// <summary>
@@ -55,7 +55,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
         /// would be ambiguous between the two constructors.
         /// </summary>
         public BVGLPPSalariesType(IEnumerable<BVGLPPPeriodSalaryType> BVGLPPPeriodSalary) {
-            BVGLPPPeriodSalaryField = XTypedList<BVGLPPPeriodSalaryType>.Initialize(this, LinqToXsdTypeManager.Instance, BVGLPPPeriodSalary, XName.Get("BVG-LPP-PeriodSalary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration"));
+            BVGLPPPeriodSalaryField = XTypedList<BVGLPPPeriodSalaryType>.Initialize(this, LinqToXsdTypeManager.Instance, System.Linq.Enumerable.ToList(BVGLPPPeriodSalary), XName.Get("BVG-LPP-PeriodSalary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration"));
         }
 
         /// <summary>

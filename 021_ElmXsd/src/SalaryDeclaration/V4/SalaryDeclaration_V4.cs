@@ -3,7 +3,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Collections.Generic;
     
@@ -142,7 +142,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
     using System;
     using System.Xml.Schema;
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Diagnostics;
     using System.Collections.Generic;
     

@@ -1,7 +1,7 @@
 namespace Elm.Xsd.SalaryDeclaration.V4
 {
     using System.Xml.Linq;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System;
     using System.Xml.Schema;
     using System.Collections.Generic;
@@ -115,7 +115,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         {
             get
             {
-                return System.Xml.Schema.Linq.SchemaOrigin.Fragment;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.Extensions;
 
 namespace Elm.Xsd.SalaryDeclaration.V4
 {

@@ -1,4 +1,3 @@
-using Xml.Schema.Linq.CodeGen;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using Xml.Schema.Linq;

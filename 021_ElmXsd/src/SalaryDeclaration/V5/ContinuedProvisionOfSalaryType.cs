@@ -49,7 +49,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             {
                 // Validates against NotEmptyStringType before writing, so a value that fails that
                 // type throws here instead of producing an invalid document.
-                _ = this.SetElementWithValidation(System.Xml.Linq.XName.Get("Lastname", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Lastname", Elm.Xsd.Common.V5.NotEmptyStringType.TypeDefinition);
+                this.SetElementWithValidation(System.Xml.Linq.XName.Get("Lastname", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Lastname", Elm.Xsd.Common.V5.NotEmptyStringType.TypeDefinition);
             }
         }
     
@@ -61,7 +61,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             }
             set
             {
-                _ = this.SetElementWithValidation(System.Xml.Linq.XName.Get("Firstname", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Firstname", Elm.Xsd.Common.V5.NotEmptyStringType.TypeDefinition);
+                this.SetElementWithValidation(System.Xml.Linq.XName.Get("Firstname", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Firstname", Elm.Xsd.Common.V5.NotEmptyStringType.TypeDefinition);
             }
         }
     

@@ -7,10 +7,8 @@ namespace Elm.Xsd.SalaryDeclaration.V5
     public class SalaryType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         public static explicit operator SalaryType(System.Xml.Linq.XElement xe) { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SalaryType>(xe, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance); }
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Xml.Schema.Linq.ContentModelEntity contentModel;
         static SalaryType()
@@ -25,7 +23,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual decimal PaidByHour
         {
             get
@@ -38,7 +35,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             }
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual decimal PaidByLesson
         {
             get
@@ -112,10 +108,8 @@ namespace Elm.Xsd.SalaryDeclaration.V5
     public class TotalHoursAndLessonsOfWorkRefType : TotalHoursAndLessonsOfWorkType, Xml.Schema.Linq.IXMetaData
     {
         public static explicit operator TotalHoursAndLessonsOfWorkRefType(System.Xml.Linq.XElement xe) { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<TotalHoursAndLessonsOfWorkRefType>(xe, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance); }
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Xml.Schema.Linq.ContentModelEntity contentModel;
         static TotalHoursAndLessonsOfWorkRefType()
@@ -130,7 +124,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual string companyWeeklyHoursAndLessonsIDRef
         {
             get
@@ -203,10 +196,8 @@ namespace Elm.Xsd.SalaryDeclaration.V5
     public class TotalHoursAndLessonsOfWorkType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         public static explicit operator TotalHoursAndLessonsOfWorkType(System.Xml.Linq.XElement xe) { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<TotalHoursAndLessonsOfWorkType>(xe, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance); }
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Xml.Schema.Linq.ContentModelEntity contentModel;
         static TotalHoursAndLessonsOfWorkType()
@@ -221,7 +212,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual decimal TotalHoursOfWork
         {
             get
@@ -234,7 +224,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             }
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual decimal TotalLessonsOfWork
         {
             get
@@ -307,10 +296,8 @@ namespace Elm.Xsd.SalaryDeclaration.V5
     public class TotallyWorkedType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData
     {
         public static explicit operator TotallyWorkedType(System.Xml.Linq.XElement xe) { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<TotallyWorkedType>(xe, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance); }
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static Xml.Schema.Linq.ContentModelEntity contentModel;
         static TotallyWorkedType()
@@ -344,7 +331,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             this.TotalHoursAndLessonsOfWork = TotalHoursAndLessonsOfWork;
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual Elm.Xsd.Common.V5.HoursRefType TotalHoursOfWork
         {
             get
@@ -357,7 +343,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             }
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual Elm.Xsd.Common.V5.LessonsRefType TotalLessonsOfWork
         {
             get
@@ -370,7 +355,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             }
         }
 
-        [System.Diagnostics.DebuggerStepThroughAttribute()]
         public virtual TotalHoursAndLessonsOfWorkRefType TotalHoursAndLessonsOfWork
         {
             get

@@ -7,7 +7,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
 	using System.Xml.Linq;
 	using System.Xml.Serialization;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.Extensions;
 	
 	
 	/// <summary>

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace Elm.Xsd.SalaryDeclaration.V5 {
 	/// <remarks/>

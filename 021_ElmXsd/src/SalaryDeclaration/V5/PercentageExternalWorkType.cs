@@ -55,7 +55,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             {
                 // Validation against PercentType happens before the write; a value outside the
                 // type's facets throws and leaves the tree unchanged.
-                _ = this.SetElementWithValidation(System.Xml.Linq.XName.Get("Effective", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Effective", Elm.Xsd.Common.V5.PercentType.TypeDefinition);
+                this.SetElementWithValidation(System.Xml.Linq.XName.Get("Effective", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Effective", Elm.Xsd.Common.V5.PercentType.TypeDefinition);
             }
         }
     
@@ -77,7 +77,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             {
                 // Same percentage rules as Effective; the two differ only in element name and
                 // therefore in meaning within the choice.
-                _ = this.SetElementWithValidation(System.Xml.Linq.XName.Get("Lump", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Lump", Elm.Xsd.Common.V5.PercentType.TypeDefinition);
+                this.SetElementWithValidation(System.Xml.Linq.XName.Get("Lump", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Lump", Elm.Xsd.Common.V5.PercentType.TypeDefinition);
             }
         }
     

@@ -43,7 +43,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             }
             set
             {
-                _ = this.SetElementWithValidation(System.Xml.Linq.XName.Get("Percent", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Percent", Elm.Xsd.Common.V5.PercentType.TypeDefinition);
+                this.SetElementWithValidation(System.Xml.Linq.XName.Get("Percent", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value, "Percent", Elm.Xsd.Common.V5.PercentType.TypeDefinition);
             }
         }
     
@@ -60,7 +60,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             {
                 // Writes the enum member name as text and validates it against the canton token
                 // list, so the name of each member must equal its schema token.
-                _ = this.SetElementWithValidation(System.Xml.Linq.XName.Get("Canton", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value.ToString(), "Canton", Elm.Xsd.Common.V5.CantonAddressTypeValidator.TypeDefinition);
+                this.SetElementWithValidation(System.Xml.Linq.XName.Get("Canton", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value.ToString(), "Canton", Elm.Xsd.Common.V5.CantonAddressTypeValidator.TypeDefinition);
             }
         }
 

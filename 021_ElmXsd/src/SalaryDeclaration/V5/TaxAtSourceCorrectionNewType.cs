@@ -8,8 +8,6 @@ namespace Elm.Xsd.SalaryDeclaration.V5
     using System.Xml.Schema;
     using System.Collections.Generic;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
-    using Xml.Schema.Linq.CodeGen;
     
     
     /// <summary>

@@ -3,7 +3,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
     using System.Xml.Linq;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using System.Xml.Schema.Linq;
+    using Xml.Schema.Linq;
     using System.Collections.Generic;
     using System;
     using Elm.Xsd.Common.V5;

@@ -6,6 +6,7 @@ using Elm.Xsd;
 using Elm.Xsd.Common;
 using Elm.Xsd.Common.V5;
 using Xml.Schema.Linq;
+using CantonAndEXType = Elm.Xsd.Common.V5.CantonAndEXType;
 
 namespace Elm.Xsd.SalaryDeclaration.V5{
     /// <summary>

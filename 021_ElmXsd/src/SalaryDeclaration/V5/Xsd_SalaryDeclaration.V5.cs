@@ -31,7 +31,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
 			// The sequence order (AccountingTime, KTG-AMC-Code, Reference-AHV-AVS-Salary,
 			// KTG-AMC-ContributorySalary) is the order the content model expects. Keep it in step
 			// with BuildElementDictionary and the property set when an element is added or moved.
-			contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("AccountingTime", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("KTG-AMC-Code", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("Reference-AHV-AVS-Salary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("KTG-AMC-ContributorySalary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))))))));
+			contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("AccountingTime", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("KTG-AMC-Code", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("Reference-AHV-AVS-Salary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("KTG-AMC-ContributorySalary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))));
 		}
 		
 		public KTGAMCSalaryType() {
@@ -183,7 +183,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
 			// This is a choice, not a sequence. An instance holds either BVG-LPP-Salary entries or
 			// BVG-LPP-PeriodSalary entries, so filling both lists yields content outside this
 			// model.
-			contentModel = new Xml.Schema.Linq.ChoiceContentModelEntity(((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-Salary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-PeriodSalary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))))));
+			contentModel = new Xml.Schema.Linq.ChoiceContentModelEntity(((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-Salary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-PeriodSalary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))));
 		}
 		
 		public BVGLPPSalariesType() {
@@ -192,13 +192,13 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
 		public BVGLPPSalariesType(System.Collections.Generic.IEnumerable<BVGLPPSalaryType> BVGLPPSalary) {
 			// This list is bound to the BVG-LPP-Salary name. The period list stays null until its
 			// getter runs, which fits the choice model.
-			this.BVGLPPSalaryField = XTypedList<BVGLPPSalaryType>.Initialize(this, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance, BVGLPPSalary, XName.Get("BVG-LPP-Salary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"));
+			this.BVGLPPSalaryField = XTypedList<BVGLPPSalaryType>.Initialize(this, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance, System.Linq.Enumerable.ToList(BVGLPPSalary), XName.Get("BVG-LPP-Salary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"));
 		}
 		
 		public BVGLPPSalariesType(System.Collections.Generic.IEnumerable<BVGLPPPeriodSalaryType> BVGLPPPeriodSalary) {
 			// Building from period salaries leaves the BVG-LPP-Salary list null, which keeps this
 			// instance on one branch of the choice.
-			this.BVGLPPPeriodSalaryField = XTypedList<BVGLPPPeriodSalaryType>.Initialize(this, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance, BVGLPPPeriodSalary, XName.Get("BVG-LPP-PeriodSalary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"));
+			this.BVGLPPPeriodSalaryField = XTypedList<BVGLPPPeriodSalaryType>.Initialize(this, Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance, System.Linq.Enumerable.ToList(BVGLPPPeriodSalary), XName.Get("BVG-LPP-PeriodSalary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"));
 		}
 		
 		public virtual System.Collections.Generic.IList<BVGLPPSalaryType> BVGLPPSalary {
@@ -325,7 +325,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
 			BuildElementDictionary();
 			// The sequence order (DeclarationCategory, BVG-LPP-Code, BVG-LPP-AnnualBasis) is the
 			// order the content model expects. Keep it aligned with BuildElementDictionary.
-			contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("DeclarationCategory", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-Code", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-AnnualBasis", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))))));
+			contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("DeclarationCategory", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-Code", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))), ((Xml.Schema.Linq.ContentModelEntity)(new Xml.Schema.Linq.NamedContentModelEntity(XName.Get("BVG-LPP-AnnualBasis", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")))));
 		}
 		
 		public BVGLPPSalaryType() {

@@ -67,7 +67,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V2 {
                     else {
                         // Later assignments replace the contents of the existing list instead of
                         // swapping the list object.
-                        XTypedServices.SetList(((IList<NotificationType>)(this.NotificationField)), value);
+                        XTypedServices.SetList(this.NotificationField, value);
                     }
                 }
             }

@@ -8,8 +8,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.CodeGen;
-    using Xml.Schema.Linq.Extensions;
     using Elm.Xsd.SalaryDeclaration.V3;
     using Elm.Xsd.SalaryDeclarationService.V3;
 

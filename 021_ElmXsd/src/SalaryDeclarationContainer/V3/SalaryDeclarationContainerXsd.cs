@@ -4,7 +4,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3 {
   using System.Xml;
   using System.Xml.Linq;
   using System.Xml.Schema;
-  using System.Xml.Schema.Linq;
+  using Xml.Schema.Linq;
   
   
   /// <summary>

@@ -13,6 +13,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
     /// </summary>
     public class BVGLPPMinimalResultStateType : ResultStateBaseType, IXMetaData
     {
+        internal static readonly XName InstitutionXName = XName.Get("Institution", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer");
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

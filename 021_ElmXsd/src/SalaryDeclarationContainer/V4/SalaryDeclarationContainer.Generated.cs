@@ -5,7 +5,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
 	using System.Diagnostics;
 	using System.Xml.Serialization;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.CodeGen;
 	using Elm.Xsd.SalaryDeclarationService.V4;
 	
 	public partial class EmptyType : XTypedElement, IXMetaData

@@ -8,7 +8,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
 	using System.Xml.Serialization;
 	using System.Text.RegularExpressions;
 	using Xml.Schema.Linq;
-	using Xml.Schema.Linq.CodeGen;
 	using Elm.Xsd.SalaryDeclarationService.V4;
 	
 	public partial class StatisticProcessingType : ResultStateBaseType, IXMetaData

@@ -10,8 +10,6 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using Xml.Schema.Linq;
-    using Xml.Schema.Linq.Extensions;
-    using Xml.Schema.Linq.CodeGen;
 
 
     /// <summary>

@@ -25,8 +25,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
             localElementDictionary = new Dictionary<XName, System.Type>();
             BuildElementDictionary();
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(new XName[] {
-                                    XName.Get("Dialog", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")})});
+                        new NamedContentModelEntity(XName.Get("Dialog", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer"))});
         }
         
         public ReducedGetDialogResponse() {

@@ -137,7 +137,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         /// <summary>
         /// Returns the content model for DelayedResponseType.
         /// </summary>
-        /// <returns>Returns System.Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of DelayedResponseType</returns>
+        /// <returns>Returns Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of DelayedResponseType</returns>
         ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;
@@ -308,7 +308,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         /// <summary>
         /// Returns the content model for SuccessResponseType.
         /// </summary>
-        /// <returns>Returns System.Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of SuccessResponseType</returns>
+        /// <returns>Returns Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of SuccessResponseType</returns>
         ContentModelEntity IXMetaData.GetContentModel()
         {
             // Unlike the other types here, no sequence is built for this one. The library default
@@ -476,7 +476,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         /// <summary>
         /// Returns the content model for ResponseStateType.
         /// </summary>
-        /// <returns>Returns System.Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of ResponseStateType</returns>
+        /// <returns>Returns Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of ResponseStateType</returns>
         ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;
@@ -611,7 +611,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         /// <summary>
         /// Returns the content model for StateSuccessBaseType.
         /// </summary>
-        /// <returns>Returns System.Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of StateSuccessBaseType</returns>
+        /// <returns>Returns Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of StateSuccessBaseType</returns>
         ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;
@@ -732,7 +732,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         /// <summary>
         /// Returns the content model for ResultType.
         /// </summary>
-        /// <returns>Returns System.Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of ResultType</returns>
+        /// <returns>Returns Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of ResultType</returns>
         ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;
@@ -860,7 +860,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         /// <summary>
         /// Returns the content model for CompletionAndResultType.
         /// </summary>
-        /// <returns>Returns System.Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of CompletionAndResultType</returns>
+        /// <returns>Returns Xml.Schema.Linq.IXMetaData.ContentModelEntity instance representing the structure of CompletionAndResultType</returns>
         ContentModelEntity IXMetaData.GetContentModel()
         {
             return contentModel;

@@ -381,6 +381,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
     /// <p>Qualified Name: {http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer}TaxAtSourceMinimalResultStateType</p>
     /// </summary>
     public class TaxAtSourceMinimalResultStateType : ResultStateBaseType, IXMetaData {
+        internal static readonly XName InstitutionXName = XName.Get("Institution", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer");
+        internal static readonly XName CompanyXName = XName.Get("Company", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer");
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;

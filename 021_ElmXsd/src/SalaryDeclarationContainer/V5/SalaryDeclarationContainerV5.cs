@@ -274,6 +274,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
     /// and sequence, because these static tables are per class and are not merged from the base.
     /// </summary>
     public class ResultStateBaseType : Xml.Schema.Linq.XTypedElement, Xml.Schema.Linq.IXMetaData {
+        internal static readonly System.Xml.Linq.XName AddresseeContextXName = System.Xml.Linq.XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer");
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;

@@ -22,10 +22,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
             localElementDictionary = new Dictionary<XName, System.Type>();
             BuildElementDictionary();
             contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
-                        new NamedContentModelEntity(new XName[] {
-                                    XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")}),
-                        new NamedContentModelEntity(new XName[] {
-                                    XName.Get("DialogMessages", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")})});
+                        new NamedContentModelEntity(XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")),
+                        new NamedContentModelEntity(XName.Get("DialogMessages", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer"))});
         }
         
         public StatisticSuccessDialogType() {

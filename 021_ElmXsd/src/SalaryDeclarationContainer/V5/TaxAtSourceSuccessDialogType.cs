@@ -7,8 +7,6 @@ using System.Xml.Linq;
 using System.Xml.Schema;
 using System.Xml.XPath;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
-using Xml.Schema.Linq.Annotations;
 
 namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
          /// <summary>

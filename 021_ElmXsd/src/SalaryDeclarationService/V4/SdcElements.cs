@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Xml.Linq;
 using System.IO;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 
 namespace Elm.Xsd.SalaryDeclarationService.V4
 {

@@ -5,9 +5,9 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml.Linq;
 using Xml.Schema.Linq;
-using Xml.Schema.Linq.CodeGen;
 using Elm.Xsd.SalaryDeclaration.V4;
 using Elm.Xsd.SalaryDeclarationContainer.V4;
+using IDType = Elm.Xsd.SalaryDeclarationContainer.V4.IDType;
 
 namespace Elm.Xsd.SalaryDeclarationService.V4
 {

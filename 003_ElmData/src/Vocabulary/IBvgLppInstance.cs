@@ -1,0 +1,10 @@
+using System;
+
+namespace Elm.Data
+{
+    public interface IBvgLppInstance : ICommonInsuranceInstance
+    {
+        DateTime GeneralValidAsOf { get; }
+        string PayrollUnit { get; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Elm.Data
+{
+    public interface IDelayed
+    {
+        string EndUserInformation { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Elm.Data
+{
+    public interface INotification
+    {
+        QualityLevel QualityLevel { get; }
+        decimal DescriptionCode { get; }
+        string Description { get; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Elm.Data
+{
+    /// <summary>
+    /// The status of a receiver in a status response: ignored, processing, error or success.
+    /// </summary>
+    public interface IPlausibilityStatus
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Elm.Data
+{
+    /// <summary>
+    /// The receiver an identification or a result is for.
+    /// </summary>
+    public interface IReceiverConsumer : IReceiverInfo
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Elm.Data
+{
+    public interface IResultProcessing : IResultStatus
+    {
+        DateTime? ExpectedAvailability { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Elm.Data
+{
+    public interface IResultSuccess : IResultStatus
+    {
+    }
+}

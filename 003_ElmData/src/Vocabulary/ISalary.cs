@@ -1,0 +1,9 @@
+namespace Elm.Data
+{
+    /// <summary>
+    /// One salary of a person for one receiver.
+    /// </summary>
+    public interface ISalary : IReceiverReferenceEntity
+    {
+    }
+}

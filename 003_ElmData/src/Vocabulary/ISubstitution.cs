@@ -1,0 +1,10 @@
+namespace Elm.Data
+{
+    /// <summary>
+    /// The declaration a declaration substitutes.
+    /// </summary>
+    public interface ISubstitution : ISwissdecData
+    {
+        string PredecessorIdWithAcceptedState { get; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Elm.Data
+{
+    /// <summary>
+    /// A tax office, named by its canton (none: all cantons).
+    /// </summary>
+    public interface ITaxInfo : IReceiverInfo
+    {
+        Canton? CantonId { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace Elm.Data
+{
+    public interface ITaxQuittance
+    {
+        int NumberOfTaxAnnuityTags { get; }
+        int NumberOfTaxSalaryTags { get; }
+    }
+}

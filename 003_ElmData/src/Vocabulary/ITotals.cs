@@ -1,0 +1,9 @@
+namespace Elm.Data
+{
+    /// <summary>
+    /// The salary totals declared to one receiver.
+    /// </summary>
+    public interface ITotals : IReceiverReferenceEntity
+    {
+    }
+}

@@ -1,0 +1,30 @@
+namespace Elm
+{
+    /// <summary>
+    /// The next step of one receiver of a case, in the order a receiver runs through them.
+    /// NotSpecified names None.
+    /// </summary>
+    public enum ReceiverStepKind
+    {
+        Unknown,
+        None,
+        Created,
+        Send,
+        ReadyForPost,
+        Fetch,
+        GetStatus,
+        GetLoginInfo,
+        Confirm,
+        GetCompletionRelease,
+        GetResult,
+        GetTransmission,
+        GetErrorMessage,
+        Delay,
+        Reject,
+        Deactivate,
+        ManualCompletion,
+        CompleteReceiver,
+
+        NotSpecified = None,
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Alririo.Nexus.Xsd;
+using Microsoft.CodeAnalysis;
+using Microsoft.CodeAnalysis.CSharp;
+
+namespace Tests.P009
+{
+    public class CodexTests
+    {
+        private static TypeManager V1 => new TypeManager(typeof(Sample.V1.Person));
+        private static TypeManager V2 => new TypeManager(typeof(Sample.V2.Person));
+
+        private static string Generate(CodexNotSupportedHandling handling)
+        {
+            var options = CodexOptions.Default with
+            {
+                CodeGen = CodeGenSettings.Default with { NotSupportedHandling = handling }
+            };
+            var context = new MatchContextBuilder(V1, V2).WithOptions(options).Build();
+            return Codex.Create(context).Generate();
+        }
+
+        [Fact]
+        public void TwoVersionsGiveOneFacadeOverBoth()
+        {
+            var code = Codex.Create(V1, V2).Generate();
+
+            // One version-neutral interface and class, a strategy per version wrapping its letter.
+            Assert.Matches(@"public interface\s+IPerson : IEnvelope", code);
+            Assert.Contains("public partial class Person : IPerson", code);
+            Assert.Matches(@"public V1\([\w.]*Sample\.V1\.Person letter\) => this\.letter = letter;", code);
+            Assert.Matches(@"public V2\([\w.]*Sample\.V2\.Person letter\) => this\.letter = letter;", code);
+            Assert.Matches(@"public enum \w*Version \{ V1, V2 \}", code);
+
+            // The shared member is on the interface and reaches the letter in both versions.
+            Assert.Contains("string Name { get; set; }", code);
+            Assert.Equal(2, Regex.Matches(code, @"get => this\.letter\.Name;").Count);
+        }
+
+        [Fact]
+        public void FacadeCompilesAgainstTheVersions()
+        {
+            var code = Codex.Create(V1, V2).Generate();
+
+            // An empty class is a flag: the facade shows it as bool, each version converts.
+            Assert.Contains("bool Retired { get; set; }", code);
+            Assert.Contains("get => this.letter.Retired != null;", code);
+            // An interface from outside the versions stays as it is.
+            Assert.Contains("IManager Manager { get; set; }", code);
+
+            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
+                .Concat(new[] { typeof(Sample.V1.Person).Assembly.Location, typeof(Alririo.Diagnostics.TraceMT).Assembly.Location })
+                .Select(path => MetadataReference.CreateFromFile(path));
+            var compilation = CSharpCompilation.Create("Facade", new[] { CSharpSyntaxTree.ParseText(code) }, references,
+                new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
+            Assert.Empty(compilation.GetDiagnostics().Where(d => d.Severity == DiagnosticSeverity.Error));
+        }
+
+        [Fact]
+        public void MemberOfOneVersionIsStubbedInTheOther()
+        {
+            // Default handling: the facade has the member, the version without it gets a plain
+            // auto-property marked as not supported.
+            var code = Generate(CodexNotSupportedHandling.UseDefault);
+            Assert.Contains("int Age { get; set; }", code);
+            Assert.Contains("string Email { get; set; }", code);
+            Assert.Contains("public int Age { get; set; } // Property 'Age -> int' not supported in version V2", code);
+            Assert.Contains("public string Email { get; set; } // Property 'Email -> string' not supported in version V1", code);
+            Assert.Contains("get => this.letter.Age;", code);
+            Assert.Contains("get => this.letter.Email;", code);
+
+            // Throw handling: the accessors of the missing member throw instead.
+            code = Generate(CodexNotSupportedHandling.Throw);
+            Assert.Contains("get => throw new NotSupportedException(\"Property 'Age -> int' not supported in version V2\");", code);
+            Assert.Contains("set => throw new NotSupportedException(\"Property 'Email -> string' not supported in version V1\");", code);
+        }
+
+        [Fact]
+        public void OneOrTwoTypeManagersOnly()
+        {
+            Assert.Contains("public partial class Person", Codex.Create(V1).Generate());
+            Assert.Throws<ArgumentOutOfRangeException>(() => Codex.Create(V1, V2, V1));
+        }
+    }
+}

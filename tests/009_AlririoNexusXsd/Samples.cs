@@ -1,0 +1,48 @@
+// Two small versions of one message family, as Codex reads them: one namespace per version.
+namespace Tests.P009.Core
+{
+    /// <summary>An interface outside the versions, implemented by a class of each version.</summary>
+    public interface IManager
+    {
+    }
+}
+
+namespace Tests.P009.Sample.V1
+{
+    // A class named like the outside interface, met before the members that use the interface.
+    public class Manager : Core.IManager
+    {
+    }
+
+    public class Person
+    {
+        public string Name { get; set; }
+        public int Age { get; set; }
+        public Flag Retired { get; set; }
+        public Core.IManager Manager { get; set; }
+    }
+
+    /// <summary>An empty class, used as a flag.</summary>
+    public class Flag
+    {
+    }
+}
+
+namespace Tests.P009.Sample.V2
+{
+    public class Manager : Core.IManager
+    {
+    }
+
+    public class Person
+    {
+        public string Name { get; set; }
+        public string Email { get; set; }
+        public Flag Retired { get; set; }
+        public Core.IManager Manager { get; set; }
+    }
+
+    public class Flag
+    {
+    }
+}

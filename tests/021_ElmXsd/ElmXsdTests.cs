@@ -1,0 +1,101 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using System.Xml.Schema;
+using Elm.Services;
+using Elm.Xsd;
+using Quanotra.Swissdec;
+using V5 = Elm.Xsd.SalaryDeclarationService.V5;
+using CommonV5 = Elm.Xsd.Common.V5;
+
+namespace Tests.P021
+{
+    public class ElmXsdTests
+    {
+        static readonly XNamespace Common = "http://www.swissdec.ch/schema/common/20200220/Common";
+        static readonly XNamespace ServiceTypes = "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationServiceTypes";
+
+        static V5.Ping NewPing() => new V5.Ping
+        {
+            UserAgent = new CommonV5.UserAgentType
+            {
+                Producer = "Test Producer",
+                Name = "Test Payroll",
+                Version = "1.0",
+                StandardVersion = 5.0m,
+            },
+            SystemDateTime = new DateTime(2024, 3, 1, 12, 30, 0),
+            MonitoringID = "monitor-1",
+        };
+
+        static void Validate(XDocument document) => document.Validate(ElmXmlSchemas.Get(5.0m), (s, e) => throw e.Exception);
+
+        [Fact]
+        public void V5Ping_BuiltSavedLoadedBack_ValidatesAgainstElmSchemas()
+        {
+            var path = Path.Combine(Path.GetTempPath(), $"ping-{Guid.NewGuid():N}.xml");
+            try
+            {
+                NewPing().Save(path);
+
+                var loaded = V5.Ping.Load(path);
+                Assert.Equal("Test Producer", loaded.UserAgent.Producer);
+                Assert.Equal(5.0m, loaded.UserAgent.StandardVersion);
+                Assert.Equal(new DateTime(2024, 3, 1, 12, 30, 0), loaded.SystemDateTime);
+                Assert.Equal("monitor-1", loaded.MonitoringID);
+
+                var document = XDocument.Load(path);
+                Assert.Equal(ServiceTypes + "Ping", document.Root.Name);
+                // Children in schema order, in the common namespace.
+                Assert.Equal(new[] { Common + "UserAgent", Common + "SystemDateTime", Common + "MonitoringID" },
+                    document.Root.Elements().Select(e => e.Name));
+                Validate(document);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void WrongValues_AreRefused_ByGeneratedClassesAndBySchemas()
+        {
+            // The generated setter checks the facets: MonitoringID is 1 to 32 characters.
+            var ping = NewPing();
+            Assert.ThrowsAny<Exception>(() => ping.MonitoringID = new string('x', 33));
+            Assert.Equal("monitor-1", ping.MonitoringID);
+
+            // A document with a value of the wrong type is refused by the schemas.
+            var document = XDocument.Parse(ping.Untyped.ToString());
+            document.Root.Element(Common + "SystemDateTime").Value = "yesterday";
+            Assert.Throws<XmlSchemaValidationException>(() => Validate(document));
+
+            // So is a required element left out, and a root that is no ELM 5.0 message.
+            document = XDocument.Parse(ping.Untyped.ToString());
+            document.Root.Element(Common + "UserAgent").Remove();
+            Assert.Throws<XmlSchemaValidationException>(() => Validate(document));
+            Assert.Throws<XmlSchemaValidationException>(() => Validate(new XDocument(new XElement(ServiceTypes + "Pong"))));
+
+            // Only the ELM versions 4.0 and 5.0 have schemas.
+            Assert.Throws<NotImplementedException>(() => ElmXmlSchemas.Get(3.0m));
+            Assert.Same(ElmXmlSchemas.Get(5.0m), ElmXmlSchemas.Get(5.0m));
+            Assert.NotSame(ElmXmlSchemas.Get(4.0m), ElmXmlSchemas.Get(5.0m));
+        }
+
+        [Fact]
+        public void PingRequest_FromTypeFactory_IsStampedAndValid()
+        {
+            // The version-neutral facade: the factory builds a V5 ping, the timestamper stamps it.
+            var factory = new ElmXsdTypeFactory(new ConfigurationId(Configuration.Elm50, 5.0m), ConsumerInfo.Salaires);
+            var request = (Elm.Xsd.SalaryDeclarationService.Ping)factory.CreatePingRequest();
+            var now = new DateTimeOffset(2024, 3, 1, 8, 0, 0, TimeSpan.Zero);
+            ElmXsdTimestamper.Instance.Stamp(request, now);
+
+            Assert.Equal(ElmVersion.V5, ((IEnvelope)request).Version);
+            Assert.IsType<V5.Ping>(((IEnvelope)request).Letter);
+            Assert.Equal(now.LocalDateTime, request.SystemDateTime);
+            Validate(XDocument.Parse(request.Untyped.ToString()));
+        }
+    }
+}
