@@ -1,4 +1,5 @@
 using System;
+using Elm.Data;
 using System.Collections.Generic;
 using Alririo;
 

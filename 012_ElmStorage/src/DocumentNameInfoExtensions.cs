@@ -5,12 +5,13 @@ namespace Elm.Storage
     public static class DocumentNameInfoExtensions
     {
         /// <summary>
-        /// True only for SOAP documents that are either responses or belong to an initial request.
+        /// True only for plain XML documents that are either responses or belong to an initial
+        /// request.
         /// </summary>
         public static bool DocumentMayContainRelevantInfo(this DocumentNameInfo self)
         {
             return
-                (self.DocumentKind == DocumentKind.Soap) &&
+                (self.DocumentKind == DocumentKind.Xml) &&
                 ((self.MessageKind == MessageKind.Response) || self.RequestKind.IsInitial());
         }
 

@@ -1,4 +1,3 @@
-using Swissdec;
 
 namespace Elm.Storage
 {

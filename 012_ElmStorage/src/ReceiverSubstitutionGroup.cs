@@ -1,4 +1,5 @@
 using System;
+using Elm.Data;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
@@ -110,7 +111,7 @@ namespace Elm.Storage
             {
                 // A failure for one node is recorded on that case and the walk goes on with the
                 // returned store.
-                return handle.PersistException(e).Store;
+                return handle.PersistException(e, null).Store;
             }
         }
 

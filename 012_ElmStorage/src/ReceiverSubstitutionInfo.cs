@@ -1,4 +1,5 @@
 using System;
+using Elm.Data;
 
 namespace Elm.Storage
 {

@@ -2,6 +2,10 @@ using Alririo;
 using Alririo.Linq;
 using Alririo.Reactive.Linq;
 
+using Elm.Data;
+
+using Quanotra.Swissdec;
+
 using Quanotra.Swissdec.Storage;
 
 using System;
@@ -438,6 +442,24 @@ namespace Elm.Storage
 			// AddDrawer is used as get-or-create, so this may create the local drawer as a side
 			// effect.
 			return self.AddDrawer (DrawerKind.Local);
+		}
+
+
+		/// <summary>
+		/// Creates a case in the active drawer and stores its initial request there.
+		/// </summary>
+		/// <returns>The bundle of the initial request, in the store that holds the new case.</returns>
+		/// <param name="self">The store.</param>
+		/// <param name="caseSettings">The settings of the new case.</param>
+		/// <param name="request">The declaration the case sends.</param>
+		public static BundleData CreateActiveCase(this IStore self, CaseSettings caseSettings, SendRequest request)
+		{
+			var storeCase = self.ActiveDrawer ().CreateCase (caseSettings, request);
+			var document  = storeCase.AddDocument (request.GetRequestKind (caseSettings.Configuration), MessageKind.Request, DocumentKind.Xml);
+
+			document.Save (request.Document, DocumentSettings.Unsigned);
+
+			return new BundleData (document.Bundle, request.Document);
 		}
 
 

@@ -1,4 +1,3 @@
-using Elm.Data.Extensions;
 using Quanotra.Swissdec.Storage;
 using System;
 using System.Collections.Generic;

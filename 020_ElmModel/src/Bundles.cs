@@ -17,7 +17,6 @@ using Elm.Storage;
 using static Alririo.Actions;
 
 using Quanotra.Swissdec;
-using Quanotra.Swissdec.Messages.Services;
 using Quanotra.Swissdec.Services;
 
 namespace Elm.Model

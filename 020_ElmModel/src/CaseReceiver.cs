@@ -41,7 +41,7 @@ namespace Elm.Model
 		public ICaseManifest Manifest => StoreCase.Manifest;
 		public SendRequest InitialRequest => Bundle.InitialRequest;
 		public ServiceResponse InitialResponse => Bundle.InitialResponse;
-		public DateTimeOffset CreationDate => InitialRequest.CreationDate.Value;
+		public DateTimeOffset CreationDate => InitialRequest.CreationDate;
 		public DateTimeOffset TransmissionStartDate => InitialRequest.RequestContext.TransmissionDate;
 		/// <summary>
 		/// Ends at the response transmission date when the bundle carries one, otherwise at the

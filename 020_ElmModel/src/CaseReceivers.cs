@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Collections.Immutable;
 using System.Reactive.Linq;
 using Alririo.Reactive.Linq;
-using Alririo.Reactive.Disposables;
 using Alririo.Net;
 using Alririo.Linq;
 using Elm.Data;

@@ -8,7 +8,6 @@ using Alririo.Collections.Generic;
 using Quanotra.Swissdec;
 
 using Elm.Services;
-using Elm.Model.Errors;
 using Elm.Storage;
 
 namespace Elm.Model

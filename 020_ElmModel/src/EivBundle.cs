@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using Elm.Data;
 using Alririo.Net.Http;
 using Alririo.Xml;
-using Quanotra.Swissdec.Messages.Services;
 using Elm.Storage;
 using Elm.Services;
 using Quanotra.Swissdec.Services;
@@ -18,6 +18,7 @@ namespace Elm.Model
 	/// </summary>
 	public class EivBundle :
 		Bundle,
+		IRequestBundle,
 		IResponseBundle
 	{
 		internal EivBundle

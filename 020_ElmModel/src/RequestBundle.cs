@@ -12,11 +12,9 @@ using Alririo.Net.Soap;
 using Alririo.Xml;
 using Alririo.Xml.Security;
 using Quanotra.Swissdec;
-using Quanotra.Swissdec.Messages.Services;
 using Elm.Data;
 using Elm.Services;
 using Elm.Storage;
-using Alririo.Diagnostics.Log;
 using System.Threading;
 using Quanotra.Swissdec.Services;
 
@@ -76,7 +74,7 @@ namespace Elm.Model
 		{
 			return new RequestBundle
 			(
-				caseId.CreateBundleId (RequestKind.ReceiverLogIn),
+				caseId.CreateBundleId (RequestKind.All, null, null),
 				manifestData,
 				(IResponseBundle) null,
 				true
@@ -101,7 +99,7 @@ namespace Elm.Model
 			// requestFactory, so in practice it must not be null.
 			RequestKind all =
 				requestFactory == null
-				? RequestKind.ReceiverLogIn
+				? RequestKind.All
 				: requestFactory.RequestKind;
 
 			// The step index comes from the previous bundle's kind and index, or from nulls when

@@ -368,7 +368,7 @@ namespace Elm.Model
 				return this.PersistPollingExceptionAsError(this.pollingState.Exception as PollingException, services.StoreService, monitor, (IReceiverManifestData receiverManifest) => receiverManifest.SetPollingStateKind(this.pollingState.Kind));
 			}
 
-			return this.PersistAsFaultAndRethrowAsBundleException(this.pollingState.Exception, services.StoreService, monitor);
+			return this.PersistAsFaultAndRethrowAsBundleException<ResponseBundle>(this.pollingState.Exception, services.StoreService, monitor);
 		}
 
 

@@ -156,7 +156,7 @@ namespace Elm.Model
                 cancellationToken.ThrowIfCancellationRequested();
 
                 reqDocument = store.GetCase(bundleId.CaseId)
-                                   .AddDocument(requestKind, MessageKind.Send, DocumentKind.Xml, receiverId, index, this.overridePrevious);
+                                   .AddDocument(requestKind, MessageKind.Request, DocumentKind.Xml, receiverId, index, this.overridePrevious);
 
                 reqDocument.Save(this.SignedRequest.Document, DocumentSettings.Unsigned);
 
@@ -168,17 +168,17 @@ namespace Elm.Model
                 }
 
                 cancellationToken.ThrowIfCancellationRequested();
-                signedReqDocument = reqDocument.Case.AddDocument(requestKind, MessageKind.Send, DocumentKind.Signed, receiverId, index);
+                signedReqDocument = reqDocument.Case.AddDocument(requestKind, MessageKind.Request, DocumentKind.Soap, receiverId, index);
                 signedReqDocument.Save(this.SignedRequest.SignedDocument, DocumentSettings.Signed);
                 saveDocumentIds.Add(signedReqDocument.Id);
 
                 cancellationToken.ThrowIfCancellationRequested();
-                resDocument = signedReqDocument.Case.AddDocument(requestKind, MessageKind.Reply, DocumentKind.Xml, receiverId, index);
+                resDocument = signedReqDocument.Case.AddDocument(requestKind, MessageKind.Response, DocumentKind.Xml, receiverId, index);
                 resDocument.Save(this.SignedResponse.Document, DocumentSettings.Unsigned);
                 saveDocumentIds.Add(resDocument.Id);
 
                 cancellationToken.ThrowIfCancellationRequested();
-                signedResDocument = resDocument.Case.AddDocument(requestKind, MessageKind.Reply, DocumentKind.Signed, receiverId, index);
+                signedResDocument = resDocument.Case.AddDocument(requestKind, MessageKind.Response, DocumentKind.Soap, receiverId, index);
                 signedResDocument.Save(this.SignedResponse.SignedDocument, DocumentSettings.Signed);
                 saveDocumentIds.Add(signedResDocument.Id);
 
@@ -217,7 +217,7 @@ namespace Elm.Model
             IReceiverManifestData receiverManifest = oldReceiverManifest.SetStepKind(stepKind)
                                                                         .SetFault(null);
             ReceiverStateKind stateKind = this.Response.GetReceiverStateKind(referenceId);
-            if (this.RequestKind == RequestKind.Transmit &&
+            if (this.RequestKind == RequestKind.Eav &&
                 stateKind == ReceiverStateKind.Skipped &&
                 manifest.GetReceiverManifest(referenceId).StepKind >= stepKind)
             {
@@ -314,7 +314,7 @@ namespace Elm.Model
 
         private PollingContext CreatePollingContext(ITimeService timeService)
         {
-            ReceiverId receiverId = this.SpecificCaseReceiverReferenceId;
+            CaseReceiverId receiverId = this.SpecificCaseReceiverReferenceId;
             RequestStateKind requestState = this.RequestStateKind;
             int staffCount = this.InitialRequest.Staff.Count;
             DateTimeOffset now = timeService.Now;

@@ -316,7 +316,7 @@ namespace Elm.Model
 			// current dictionary. Frames are delivered on the task pool rather than on the thread
 			// that swapped the store.
 			var framesPublisher = storeCasesSeq
-				.ToImmutableDictionary
+				.ToImmutableDictionary<CaseId, IStoreCase, Case>
 					(
 						storeCaseRemovalsSeq,
 						storeCase => storeCase.Id,

@@ -4,7 +4,6 @@ namespace Elm
     /// Kind of an ELM request, in the order a case runs through them: the initial send (EIV
     /// exported locally, EAV uploaded to a distributor), the first status request for all
     /// receivers (it follows an EAV send), further status requests and the result requests.
-    /// Status and Results name GetStatus and GetResult.
     /// </summary>
     public enum RequestKind
     {
@@ -13,8 +12,5 @@ namespace Elm
         All,
         GetStatus,
         GetResult,
-
-        Status = GetStatus,
-        Results = GetResult,
     }
 }

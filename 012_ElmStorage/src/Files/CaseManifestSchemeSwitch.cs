@@ -21,7 +21,7 @@ namespace Elm.Storage.Files
             {
                 this.oldManifest = oldManifest;
                 var newManifestName = this.newScheme.ManifestName;
-                this.newManifestId = oldManifest.Id.With (manifestName: newManifestName);
+                this.newManifestId = oldManifest.Id.With (name: newManifestName);
 
                 return this.newManifestId != oldManifest.Id;
             }

@@ -21,7 +21,7 @@ namespace Elm.Storage.Files
 
 			if (manifestState == null)
 			{
-				var manifestScheme = CaseManifestScheme.Parse (caseScheme);
+				var manifestScheme = CaseManifestScheme.Default;
 				return CaseManifestState.Create (drawerId, caseLocation, defaultSettings, caseScheme, documentNameInfos, manifestScheme, request: null, cancellationToken: cancellationToken);
 			}
 
@@ -43,7 +43,7 @@ namespace Elm.Storage.Files
 				{
 					// No request and no case guid are passed here; CreateCore fills in the default
 					// case guid from the case location.
-					var buildInfo = new CaseManifestBuildInfo (manifestScheme, documentNameInfos, request: null, caseGuid: null, defaultSettings: defaultSettings);
+					var buildInfo = new CaseManifestBuildInfo (manifestScheme, documentNameInfos, sendRequest: null, defaultCaseGuid: null, defaultSettings: defaultSettings);
 					var manifestState = CaseManifestState.CreateCore (drawerId, caseLocation, caseScheme, buildInfo, cancellationToken);
 
 					return manifestState;

@@ -42,7 +42,7 @@ namespace Elm.Storage.Files
             // is then moved there.
             var newLocation = caseInfo.Scheme.NewLocation(this.destination.Id.Location);
 
-            this.newCaseId = caseInfo.Id.With(drawerId: this.destination.Id, caseName: newLocation.Name);
+            this.newCaseId = caseInfo.Id.With(drawerId: this.destination.Id, name: newLocation.Name);
 
             caseInfo.Id.Location.MoveTo(this.newCaseId.Location);
 
@@ -57,7 +57,7 @@ namespace Elm.Storage.Files
                 return base.Visit(manifestInfo);
             }
 
-            var newManifestId = manifestInfo.Id.With(caseId: this.newCaseId, manifestName: null);
+            var newManifestId = manifestInfo.Id.With(caseId: this.newCaseId, name: null);
 
             return base.Visit(manifestInfo.With(id: newManifestId, scheme: null));
         }
@@ -81,9 +81,9 @@ namespace Elm.Storage.Files
                 return base.Visit(messageInfo);
             }
 
-            this.newMessageId = messageInfo.Id.With(stepId: this.newStepId);
+            this.newMessageId = messageInfo.Id.With(bundleId: this.newStepId);
 
-            return base.Visit(messageInfo.With(id: this.newMessageId, scheme: null));
+            return base.Visit(messageInfo.With(id: this.newMessageId));
         }
 
         public override DocumentInfo Visit(DocumentInfo documentInfo)

@@ -25,7 +25,7 @@ namespace Elm.Storage.Files
                 var parent = caseState.Id.DrawerId.Location;
                 var name = this.scheme.NewLocation(parent).Name;
 
-                this.newCaseId = caseState.Id.With(drawerId: null, caseName: name);
+                this.newCaseId = caseState.Id.With(drawerId: null, name: name);
 
                 return this.newCaseId != caseState.Id;
             }
@@ -46,7 +46,7 @@ namespace Elm.Storage.Files
 
         public override CaseManifestInfo Visit(CaseManifestInfo manifestInfo)
         {
-            var newManifestId = manifestInfo.Id.With(caseId: this.newCaseId, manifestName: null);
+            var newManifestId = manifestInfo.Id.With(caseId: this.newCaseId, name: null);
 
             return base.Visit(manifestInfo.With(id: newManifestId, scheme: null));
         }
@@ -64,9 +64,9 @@ namespace Elm.Storage.Files
 
         public override MessageInfo Visit(MessageInfo messageInfo)
         {
-            this.newMessageId = messageInfo.Id.With(stepId: this.newStepId);
+            this.newMessageId = messageInfo.Id.With(bundleId: this.newStepId);
 
-            return base.Visit(messageInfo.With(id: this.newMessageId, scheme: null));
+            return base.Visit(messageInfo.With(id: this.newMessageId));
         }
 
         public override DocumentInfo Visit(DocumentInfo documentInfo)

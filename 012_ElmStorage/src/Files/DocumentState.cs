@@ -44,9 +44,9 @@ namespace Elm.Storage.Files
         public DocumentId Id => this.Info.Id;
 
         /// <summary>
-        /// True only for an XML document of an incoming message in a request bundle.
+        /// True only for the XML document of the request message of an initial bundle.
         /// </summary>
-        public bool IsInitialRequest => this.Id.BundleId.RequestKind == RequestKind.Request && this.Id.MessageId.Kind == MessageId.MessageKind.In && this.Id.Kind == DocumentKind.Xml;
+        public bool IsInitialRequest => this.Id.BundleId.RequestKind.IsInitial() && this.Id.MessageId.Kind == MessageKind.Request && this.Id.Kind == DocumentKind.Xml;
 
         /// <summary>
         /// Returns the visitor's VisitLeave verdict; newDocument is this instance unless VisitEnter

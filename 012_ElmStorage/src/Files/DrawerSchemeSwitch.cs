@@ -25,7 +25,7 @@ namespace Elm.Storage.Files
         {
             if (this.scheme != drawer.Info.Scheme)
             {
-                this.newDrawerId = drawer.Id.With(scheme: null, shortName: this.scheme.GetName(drawer.Id.Kind));
+                this.newDrawerId = drawer.Id.With(name: this.scheme.GetName(drawer.Id.Kind));
                 return this.newDrawerId != drawer.Id;
             }
 
@@ -66,7 +66,7 @@ namespace Elm.Storage.Files
 
         public override CaseManifestInfo Visit(CaseManifestInfo manifestInfo)
         {
-            var newManifestId = manifestInfo.Id.With(caseId: this.newCaseId, manifestName: null);
+            var newManifestId = manifestInfo.Id.With(caseId: this.newCaseId, name: null);
 
             return base.Visit(manifestInfo.With(id: newManifestId, scheme: null));
         }
@@ -83,9 +83,9 @@ namespace Elm.Storage.Files
 
         public override MessageInfo Visit(MessageInfo messageInfo)
         {
-            this.newMessageId = messageInfo.Id.With(stepId: this.newStepId);
+            this.newMessageId = messageInfo.Id.With(bundleId: this.newStepId);
 
-            return base.Visit(messageInfo.With(id: this.newMessageId, scheme: null));
+            return base.Visit(messageInfo.With(id: this.newMessageId));
         }
 
         public override DocumentInfo Visit(DocumentInfo documentInfo)

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Alririo.Core;
 using Alririo.Xml;
 using Elm.Data;
 using Elm.Storage;
@@ -78,7 +77,7 @@ namespace Elm.Model.Memos
             RequestDate = requestContext.TransmissionDate;
             // The stored request document supplies the file name shown for the request.
             var document = dataBundle.GetMessage(MessageKind.Request)
-                .GetDocument(DocumentKind.Request);
+                .GetDocument(DocumentKind.Xml);
             FileName = document.Id.Name;
         }
 
@@ -108,9 +107,8 @@ namespace Elm.Model.Memos
 
         public GetStatusResponseMemo(IStoreBundle dataBundle, IResponseBundle responseBundle)
         {
-            // Reads the response message but picks its document of the request kind.
             var responseDocument = dataBundle.GetMessage(MessageKind.Response)
-                .GetDocument(DocumentKind.Request);
+                .GetDocument(DocumentKind.Xml);
             FileName = responseDocument.Id.Name;
 
             var m_sdcGetStatusResponse = ((GetStatusResponse)responseBundle.Response);

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
-using Alririo.Core;
 using Elm.Data;
-using Elm.Model.App.Localization;
-using Elm.Model.Localization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 

@@ -8,7 +8,7 @@ namespace Elm.Model.Memos
 	/// Holds a copy of the user agent's five fields. The private constructor is used only for
 	/// deserialization.
 	/// </summary>
-	[JsonObject (MemberSerialization.Fields)]
+	[JsonObject (MemberSerialization.OptIn)]
 	public class UserAgentMemo
 	{
 		public UserAgentMemo(IUserAgent userAgent)

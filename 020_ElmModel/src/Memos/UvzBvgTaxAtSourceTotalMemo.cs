@@ -1,12 +1,9 @@
 using System;
 using System.Linq;
-using Alririo.Core;
 using Alririo.Diagnostics;
 using Alririo.Linq;
 using Elm.Data;
-using Elm.Model.App.Localization;
 using Elm.Model.Json;
-using Elm.Model.Localization;
 using Newtonsoft.Json;
 
 namespace Elm.Model.Memos

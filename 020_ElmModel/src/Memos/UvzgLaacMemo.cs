@@ -1,9 +1,6 @@
 using System.Linq;
-using Alririo.Core;
 using Alririo.Diagnostics;
 using Elm.Data;
-using Elm.Model.App.Localization;
-using Elm.Model.Localization;
 using Elm.Storage;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;

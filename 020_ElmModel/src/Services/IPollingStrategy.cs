@@ -1,0 +1,7 @@
+namespace Elm.Services
+{
+	public interface IPollingStrategy
+	{
+		PollingState CreatePollingState(PollingContext context);
+	}
+}

@@ -1,0 +1,10 @@
+namespace Elm.Services
+{
+	/// <summary>
+	/// Services that give access to the store of a cabinet.
+	/// </summary>
+	public interface IStoreServices
+	{
+		IStoreService StoreService { get; }
+	}
+}

@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Elm;
+using Elm.Data;
+using Elm.Storage;
+using Elm.Storage.Files;
+using Quanotra.Swissdec;
+using Quanotra.Swissdec.Storage;
+
+namespace Tests.P012
+{
+	public class ElmStorageTests : IDisposable
+	{
+		static readonly CaseSettings Settings = new CaseSettings (Configuration.Elm5, 5.0m, null, null);
+
+		readonly string root = Path.Combine (Path.GetTempPath (), "p012-" + Guid.NewGuid ().ToString ("N"));
+
+		public void Dispose()
+		{
+			if (Directory.Exists (this.root))
+			{
+				Directory.Delete (this.root, true);
+			}
+		}
+
+		static SendRequest Declaration() => SendRequest.Extract (Path.Combine (AppContext.BaseDirectory, "012_ElmStorage", "declaration.xml"));
+
+		IStoreNodeLocation Folder(string name) => new StoreNodeLocation (Path.Combine (this.root, name));
+
+		IStore NewCabinetWithOneCase(string name, out CaseId caseId)
+		{
+			var store = FileStore.Create (this.Folder (name), Settings);
+			var initialBundle = store.CreateActiveCase (Settings, Declaration ());
+			caseId = initialBundle.Id.CaseId;
+			return initialBundle.Store.EnsureCaseLinksInitialized ();
+		}
+
+		[Fact]
+		public void CabinetWithOneCaseIsLoadedBackFromItsFolder()
+		{
+			Assert.Null (FileStore.Load (this.Folder ("cabinet"), Settings));
+
+			this.NewCabinetWithOneCase ("cabinet", out var caseId);
+
+			var loaded = FileStore.Load (this.Folder ("cabinet"), Settings);
+			var storeCase = Assert.Single (loaded.Cases ());
+
+			Assert.Equal (caseId, storeCase.Id);
+			Assert.Equal (DrawerKind.Local, storeCase.CurrentDrawerKind ());
+			Assert.Equal (Configuration.Elm5, storeCase.Manifest.Configuration ());
+			Assert.False (storeCase.Manifest.IsFaulted ());
+			Assert.Equal (Declaration ().ReceiverReferences.Count (), storeCase.Manifest.ReceiverManifests ().Count ());
+			Assert.Equal (Declaration ().ReceiverReferences.Count (), storeCase.LoadInitialRequest ().ReceiverReferences.Count ());
+			Assert.True (storeCase.IsStowed ());
+		}
+
+		[Fact]
+		public void CaseIsStowedOnceDoneThenDeleted()
+		{
+			var store = this.NewCabinetWithOneCase ("cabinet", out var caseId);
+			var manifest = store.GetCase (caseId).Manifest;
+
+			store = manifest.SetReceiverManifests (manifest.ReceiverManifests ().Select (r => r.SetStepKind (ReceiverStepKind.CompleteReceiver))).Store;
+			Assert.Equal (CaseStateKind.Done, store.GetCase (caseId).Manifest.CaseStateKind ());
+			Assert.False (store.GetCase (caseId).IsStowed ());
+
+			store = store.Stow ();
+
+			var stowed = Assert.Single (store.Cases ());
+			Assert.Equal (DrawerKind.Valid, stowed.CurrentDrawerKind ());
+			Assert.Equal (DrawerKind.Valid, Assert.Single (FileStore.Load (this.Folder ("cabinet"), Settings).Cases ()).CurrentDrawerKind ());
+
+			store = store.DeleteCase (stowed).Clean ();
+
+			Assert.Empty (store.Cases ());
+			Assert.False (Directory.Exists (stowed.Id.Location.FullName));
+			Assert.Empty (FileStore.Load (this.Folder ("cabinet"), Settings).Cases ());
+		}
+
+		[Fact]
+		public void TwoCabinetsAreMerged()
+		{
+			var target = this.NewCabinetWithOneCase ("target", out var targetCaseId);
+			var source = this.NewCabinetWithOneCase ("source", out var sourceCaseId);
+
+			var mergeInfo = target.Merge (source, deleteSourceFolder: true, Enumerable.Empty<CaseId> (), CancellationToken.None);
+
+			Assert.Equal (sourceCaseId, Assert.Single (mergeInfo.NewCases).Id);
+			Assert.Empty (mergeInfo.UpdatedCases);
+			Assert.False (Directory.Exists (Path.Combine (this.root, "source")));
+
+			var merged = FileStore.Load (this.Folder ("target"), Settings);
+			Assert.Equal (new[] { targetCaseId, sourceCaseId }.OrderBy (id => id.Guid), merged.CaseIds ().OrderBy (id => id.Guid));
+			Assert.NotNull (merged.GetCase (sourceCaseId).LoadInitialRequest ());
+		}
+
+		[Fact]
+		public void CorruptManifestIsRebuiltFromTheDeclarationOrRefused()
+		{
+			var store = this.NewCabinetWithOneCase ("cabinet", out var caseId);
+			var manifestPath = store.GetCase (caseId).Manifest.Location.FullName;
+			var receivers = store.GetCase (caseId).Manifest.ReceiverManifests ().Select (r => r.Id).ToArray ();
+
+			File.WriteAllText (manifestPath, "{ \"CaseGuid\": ");
+
+			var rebuilt = Assert.Single (FileStore.Load (this.Folder ("cabinet"), Settings).Cases ());
+			Assert.False (rebuilt.Manifest.IsFaulted ());
+			Assert.Equal (receivers, rebuilt.Manifest.ReceiverManifests ().Select (r => r.Id));
+			Assert.Contains ("\"CaseGuid\"", File.ReadAllText (manifestPath));
+
+			File.WriteAllText (manifestPath, "not a manifest");
+			rebuilt.Documents ().Where (d => d.IsInitialRequestXml ()).ToList ().ForEach (d => File.Delete (d.Path ()));
+
+			var refused = FileStore.Load (this.Folder ("cabinet"), Settings);
+			Assert.True (Assert.Single (refused.Cases ()).Manifest.IsFaulted ());
+			Assert.Empty (refused.FaultFreeCases ());
+			Assert.Equal (DrawerKind.Faulted, Assert.Single (refused.Stow ().Cases ()).CurrentDrawerKind ());
+		}
+	}
+}
