@@ -16,12 +16,6 @@ namespace Quanotra.Swissdec.Transmitter
 		public BrivalorRootCommandOptions(ICommandOptions parentOptions, IEnumerable<string> args)
 			: base(parentOptions, args.Skip(1))
 		{
-			// Each subcommand reported by PaulService is mapped to BrivalorOptions; Add throws if a
-			// name repeats one of the fixed entries below.
-			foreach (var subcommand in PaulService.GetSubcommands())
-		    {
-				SubcommandOptionsTypes.Add(subcommand, typeof(BrivalorOptions));
-			}
 		}
 
 		public override string CommandVerb => Verb;
@@ -32,7 +26,9 @@ namespace Quanotra.Swissdec.Transmitter
 		protected override Dictionary<string, Type> SubcommandOptionsTypes => subcommandOptionsTypes;
 
 
-		private readonly Dictionary<string, Type> subcommandOptionsTypes = new Dictionary<string, Type>
+		// Each subcommand reported by PaulService is mapped to BrivalorOptions, here, so that the
+		// base constructor finds them when it parses; a fixed entry below wins over a repeated name.
+		private readonly Dictionary<string, Type> subcommandOptionsTypes = new Dictionary<string, Type>(PaulService.GetSubcommands().ToDictionary(subcommand => subcommand, subcommand => typeof(BrivalorOptions)))
 		{
 			["ping"]  = typeof(EnginePingBrivalorOptions),
 			["check"] = typeof(EngineCheckBrivalorInteropOptions),

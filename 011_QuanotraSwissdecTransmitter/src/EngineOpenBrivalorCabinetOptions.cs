@@ -15,7 +15,7 @@ namespace Quanotra.Swissdec.Transmitter
 		{
 			// Same pattern as the ELM open command: locals hold parsed values until
 			// DefaultCaseSettings is built.
-			var configuration = Configuration.Debug;
+			var configuration = Configuration.DebugBRIVALOR;
 			var version = default(decimal?);
 
 			AddCabinetReferenceIdOption();

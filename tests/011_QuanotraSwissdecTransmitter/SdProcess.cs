@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Threading.Tasks;
@@ -22,6 +23,11 @@ namespace Tests.P011
 
         public Uri TransmitterUri { get; }
 
+        /// <summary>
+        /// More environment variables of the sd processes (e.g. SD_SETTINGS).
+        /// </summary>
+        public IDictionary<string, string> Environment { get; } = new Dictionary<string, string>();
+
         public string ServiceName => TransmitterUri.ServiceName();
 
         public int ServerProcessId => GrpcSettings.GetProcessId(ServiceName);
@@ -40,6 +46,10 @@ namespace Tests.P011
                 startInfo.ArgumentList.Add(arg);
             }
             startInfo.Environment["SD_TRANSMITTER_URI"] = TransmitterUri.ToString();
+            foreach (var variable in Environment)
+            {
+                startInfo.Environment[variable.Key] = variable.Value;
+            }
 
             using (var process = Process.Start(startInfo))
             {

@@ -1,9 +1,11 @@
 using System;
+using System.Reactive.Linq;
 
 namespace Quanotra.Swissdec.Transmitter.Commands
 {
 	/// <summary>
-	/// Not implemented yet: running it raises a command error.
+	/// Makes the engine keep the consumer of the options: later requests carry its producer, name,
+	/// version and certificate in their user agent and its monitoring id.
 	/// </summary>
 	public class EngineConnectConsumerCommand : Command<IEngineConnectConsumerOptions>
 	{
@@ -12,6 +14,15 @@ namespace Quanotra.Swissdec.Transmitter.Commands
 		{
 		}
 
-		public override IObservable<ICommandEvent> Execute(ICommandTarget target) => NotImplemented();
+		public override IObservable<ICommandEvent> Execute(ICommandTarget target)
+		{
+			var engine = (Engine) target;
+			var info = Options.ConsumerInfo;
+			engine.ConnectConsumer(info, Options.ConsumerUri);
+			return Observable.Return<ICommandEvent>(new CommandLogEvent(Options,
+				$"{Options.CommandPrefix} -- Consumer {info.ConsumerKind}: Producer={info.Producer}, Name={info.Name}, Version={info.Version}, "
+				+ $"Certificate={info.Certificate}, MonitoringId={info.MonitoringId}, ELM {info.ElmVersion}, BRIVALOR {info.BrivalorVersion}, IXMEVAN {info.IxmevanVersion}"
+				+ (Options.ConsumerUri != null ? $", Uri={Options.ConsumerUri}" : "")));
+		}
 	}
 }

@@ -8,5 +8,11 @@ namespace Quanotra.Swissdec.Services
 	public interface ISwissdecServicesRepositories
 	{
 		IGrpcClientChannelRepository ChannelRepository { get; }
+
+		/// <summary>
+		/// The ELM, BRIVALOR or IXMEVAN service of a configuration, at the distributor address the
+		/// settings give it.
+		/// </summary>
+		SwissdecService GetService(ConfigurationId configurationId);
 	}
 }
