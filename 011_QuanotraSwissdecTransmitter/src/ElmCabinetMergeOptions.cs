@@ -24,9 +24,7 @@ namespace Quanotra.Swissdec.Transmitter
 			this.OptionSet.Add ("d|del", $"Delete merged swissdec folder"
 				, v => this.DeleteSource = v != null);
 
-			// The parse result is not stored in Arguments here, unlike the create, delete and run
-			// options.
-			this.Parse (args);
+			this.Arguments = this.Parse (args);
 		}
 		public bool DeleteSource { get; private set; }
 		public override string CommandVerb => Verb;

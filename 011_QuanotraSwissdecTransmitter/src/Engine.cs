@@ -49,11 +49,6 @@ namespace Quanotra.Swissdec.Transmitter
 			ConsumerUri = consumerUri;
 		}
 
-		public ICommandTarget OpenElmCabinet(string cabinetReferenceId)
-		{
-			throw new NotImplementedException("ELM cabinets are not implemented yet");
-		}
-
 		public bool Equals(IEntity other) => this.commandTarget.Equals(other);
 
 		public override string ToString() => GetType().Name;

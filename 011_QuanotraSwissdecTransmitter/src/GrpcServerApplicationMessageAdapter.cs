@@ -29,6 +29,10 @@ namespace Quanotra.Swissdec.Transmitter
 			{
 				message.Message = e.Message ?? string.Empty;
 			}
+			if (e is ICommandDataEvent dataEvent && dataEvent.Data != null)
+			{
+				message.Data = Google.Protobuf.ByteString.CopyFrom(dataEvent.Data);
+			}
 
 			return message;
 		}

@@ -75,6 +75,7 @@ namespace Quanotra.Swissdec.Transmitter
 				{
 					var lastEvent = eventBus.ResponseStream.Read(cancellation.Token)
 						.Do(Print)
+						.Do(e => WriteData(e, commandId, rootOptions))
 						.FirstOrDefaultAsync(e => e.EventType == EventType.ApplicationExiting || (e.CommandContext?.CommandId == commandId && IsDone(e.EventType)))
 						.Replay();
 					using (lastEvent.Connect())
@@ -144,6 +145,31 @@ namespace Quanotra.Swissdec.Transmitter
 		}
 
 		/// <summary>
+		/// Writes the data an event of the command carries (the images of "elm barcode") where its
+		/// -o says: the first one to that path, the next ones to the path with "-2", "-3", ...
+		/// </summary>
+		private static void WriteData(Event e, long commandId, RootCommandOptions rootOptions)
+		{
+			if (e.Data.IsEmpty || e.CommandContext?.CommandId != commandId)
+			{
+				return;
+			}
+			ICommandOptions options = rootOptions;
+			while (options is RootCommandOptions root && root.SubcommandOptions != null)
+			{
+				options = root.SubcommandOptions;
+			}
+			if (!(options is IBarcode2DOptions barcodeOptions) || string.IsNullOrEmpty(barcodeOptions.OutputPath))
+			{
+				return;
+			}
+			var path = Path.GetFullPath(Barcode2D.GetImagePath(barcodeOptions.OutputPath, ++dataCount));
+			Directory.CreateDirectory(Path.GetDirectoryName(path));
+			File.WriteAllBytes(path, e.Data.ToByteArray());
+			Con.WriteLine($"  written to {path}");
+		}
+
+		/// <summary>
 		/// Waits until the exiting server is gone, so that a next call finds no server.
 		/// </summary>
 		private static void WaitForExit(int processId)
@@ -165,5 +191,6 @@ namespace Quanotra.Swissdec.Transmitter
 		private static readonly TimeSpan EventGracePeriod = TimeSpan.FromSeconds(2);
 
 		private static int exitCode;
+		private static int dataCount;
 	}
 }

@@ -47,6 +47,7 @@ namespace Distributor
             this.log = log ?? Console.Out;
             listener.Prefixes.Add(Address.AbsoluteUri);
             ControlOperations.Register(this);
+            SalaryDeclarationOperations.Register(this);
             IncidentOperations.Register(this);
         }
 

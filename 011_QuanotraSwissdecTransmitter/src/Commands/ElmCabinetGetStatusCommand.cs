@@ -1,9 +1,12 @@
 using System;
+using System.Reactive.Linq;
 
 namespace Quanotra.Swissdec.Transmitter.Commands
 {
 	/// <summary>
-	/// Not implemented yet: running it raises a command error.
+	/// Writes the status of the cabinet's cases (their StoreStatus as JSON) to OUT-STATUS-FILE (or
+	/// sd-elm-status-N.json): -n files, the first the full status and the next ones the changes
+	/// (full ones with -u); -n0 until the cases are done.
 	/// </summary>
 	public class ElmCabinetGetStatusCommand : Command<IElmCabinetGetStatusOptions>
 	{
@@ -12,6 +15,9 @@ namespace Quanotra.Swissdec.Transmitter.Commands
 		{
 		}
 
-		public override IObservable<ICommandEvent> Execute(ICommandTarget target) => NotImplemented();
+		public override IObservable<ICommandEvent> Execute(ICommandTarget target)
+		{
+			return Observable.Defer(() => ((ElmCabinet) target).WriteStatus(Options));
+		}
 	}
 }

@@ -1,9 +1,12 @@
 using System;
+using System.Linq;
+using System.Reactive.Linq;
 
 namespace Quanotra.Swissdec.Transmitter.Commands
 {
 	/// <summary>
-	/// Not implemented yet: running it raises a command error.
+	/// Prints the summary of the cabinet: per receiver of each case its creation date, accounting
+	/// period, case and state, grouped by substitution domain.
 	/// </summary>
 	public class ElmCabinetLogCommand : Command<IElmCabinetLogOptions>
 	{
@@ -12,6 +15,16 @@ namespace Quanotra.Swissdec.Transmitter.Commands
 		{
 		}
 
-		public override IObservable<ICommandEvent> Execute(ICommandTarget target) => NotImplemented();
+		public override IObservable<ICommandEvent> Execute(ICommandTarget target)
+		{
+			return Observable.Defer(() =>
+			{
+				var cabinet = (ElmCabinet) target;
+				var cases = cabinet.GetCases().ToArray();
+				var lines = new[] { $"{Options.CommandPrefix} -- ELM cabinet '{cabinet.ReferenceId}': {cabinet.Folder.FullName}, {cases.Length} case(s)" }
+					.Concat(cabinet.Log(cases));
+				return Observable.Return<ICommandEvent>(new CommandLogEvent(Options, string.Join(Environment.NewLine, lines)));
+			});
+		}
 	}
 }

@@ -1,9 +1,14 @@
 using System;
+using System.IO;
+using System.Linq;
+using System.Reactive.Linq;
+using Elm.Data;
 
 namespace Quanotra.Swissdec.Transmitter.Commands
 {
 	/// <summary>
-	/// Not implemented yet: running it raises a command error.
+	/// Makes the 2D barcode (PDF417) of each employee of IN-DECLARATION-FILE (those -i names, all
+	/// without), as a -f image (bmp, gif, png) that the client writes to -o.
 	/// </summary>
 	public class EngineBarcode2DCommand : Command<IBarcode2DOptions>
 	{
@@ -12,6 +17,19 @@ namespace Quanotra.Swissdec.Transmitter.Commands
 		{
 		}
 
-		public override IObservable<ICommandEvent> Execute(ICommandTarget target) => NotImplemented();
+		public override IObservable<ICommandEvent> Execute(ICommandTarget target)
+		{
+			return Observable.Defer(() => Barcode2D.CreateEvents(Options, new[] { ReadDeclaration(Options) }).ToObservable());
+		}
+
+		/// <summary>
+		/// The declaration of IN-DECLARATION-FILE.
+		/// </summary>
+		internal static SendRequest ReadDeclaration(IBarcode2DOptions options)
+		{
+			var path = options.Arguments.SingleOrDefault()
+				?? throw new CommandLineException(options, options.Arguments.Any() ? "Too many arguments" : "IN-DECLARATION-FILE is missing");
+			return SendRequest.Extract(Path.GetFullPath(path, options.CurrentWorkingDirectory));
+		}
 	}
 }
