@@ -19,6 +19,7 @@ using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Subjects;
+using System.Reactive.Threading.Tasks;
 using System.Reflection;
 using System.Threading.Tasks;
 using Alririo.Reactive.Linq;
@@ -171,14 +172,24 @@ namespace Quanotra.Swissdec.Transmitter
 
 				// The stream ends on ApplicationExiting or cancellation. Errors are swallowed, so
 				// the call completes normally, and the closing notice always runs.
-				await responseStream
-					.Write                (observableEvents, context.CancellationToken)
+				var events = observableEvents.Publish ();
+				var streaming = responseStream
+					.Write                (events, context.CancellationToken)
 					.CompleteWhenAny      (evt => evt.EventType == EventType.ApplicationExiting)
 					.Trace                ($"EventBus[{request.ConsumerKind}[{request.SourceId}]]",
 					                       x => $"{x.CommandContext.CommandName} [{x.EventType}] -> {x.Message ?? x.Error.Message}")
 					.Catch                (Observable.Empty<Event> ())
 					.Finally              (() => this.NotifyBrivalorClosed (request))
-					.EndAwait             ();
+					.EndAwait             ()
+					.ToTask               ();
+
+				// The headers go out once the bus is listened to: the client sends its command after
+				// them, so that no event of the command is lost.
+				using (events.Connect ())
+				{
+					await context.WriteResponseHeadersAsync (new Metadata ());
+					await streaming;
+				}
 			}
 		}
 

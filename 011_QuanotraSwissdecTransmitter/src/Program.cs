@@ -80,6 +80,8 @@ namespace Quanotra.Swissdec.Transmitter
 						.Replay();
 					using (lastEvent.Connect())
 					{
+						// The server sends the stream's headers once it listens to the bus (see Application.CreateEventBus).
+						await eventBus.ResponseHeadersAsync;
 						var request = new CommandRequest { SourceId = sourceId, CommandId = commandId, Synchronous = true };
 						request.Args.Add("--cwd=" + Directory.GetCurrentDirectory());
 						request.Args.Add(args);
@@ -87,8 +89,7 @@ namespace Quanotra.Swissdec.Transmitter
 						var responseTask = client.ExecuteCommandAsync(request, cancellationToken: cancellation.Token).ResponseAsync;
 						var lastEventTask = lastEvent.ToTask(cancellation.Token);
 
-						// The response tells how the command ended; its events may still be on their way,
-						// and events raised before the stream was set up on the server are lost.
+						// The response tells how the command ended; its events may still be on their way.
 						var status = EventType.None;
 						if (await Task.WhenAny(responseTask, lastEventTask) == responseTask || lastEventTask.IsFaulted)
 						{
