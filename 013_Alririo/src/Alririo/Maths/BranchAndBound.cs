@@ -8,8 +8,9 @@ namespace Alririo.Maths
 	using Collections;
 
 	/// <summary>
-	/// Least-cost worker-to-job assignment found by best-first branch and bound over a square cost
-	/// matrix.
+	/// Least-cost worker-to-job assignment over a square cost matrix, found by the Hungarian
+	/// method (a best-first branch and bound over every row order grows exponentially with the
+	/// matrix).
 	/// </summary>
 	public class BranchAndBound
 	{
@@ -26,45 +27,79 @@ namespace Alririo.Maths
 		public Result GetResult()
 		{
 			var n = CostMatrix.GetLength(0);
-			// Open nodes are ordered by their lower bound, Cost, and Dequeue always takes the
-			// cheapest. Nodes with equal Cost are all kept.
-			var openNodes = new PriorityQueue<Node, int>();
-			openNodes.Enqueue(Node.CreateRoot(n), 0);
-
-			while (openNodes.Count != 0)
+			// Hungarian method with row and column potentials: rows join the assignment one at a
+			// time, each along the path of least reduced cost, so the result is the optimum after
+			// O(n^3) steps. Index 0 of these arrays is a sentinel, rows and columns count from 1.
+			var rowPotential = new long[n + 1];
+			var columnPotential = new long[n + 1];
+			var rowOfColumn = new int[n + 1];
+			var previousColumn = new int[n + 1];
+			for (var row = 1; row <= n; row++)
 			{
-				var node = openNodes.Dequeue();
-
-				// A node's Worker field holds the row it placed, so the next row is one more; the
-				// root's -1 gives row 0.
-				var job = node.Worker + 1;
-				// Every row is placed, and since this node had the lowest bound it is returned as
-				// the optimum.
-				if (job == n)
+				rowOfColumn[0] = row;
+				var column = 0;
+				var minReduced = new long[n + 1];
+				var used = new bool[n + 1];
+				for (var j = 0; j <= n; j++)
 				{
-					var minCost = node.Cost;
-					// The walk runs from leaf to root, so Reverse puts row 0 first.
-					var assignments = node.GetUpdatedAssignments(CostMatrix).Reverse().ToArray();
-					var result = new Result(minCost, assignments);
-					return result;
+					minReduced[j] = long.MaxValue;
 				}
-				for (var w = 0; w < n; w++)
+				do
 				{
-					if (!node.Assigned[w])
+					used[column] = true;
+					var current = rowOfColumn[column];
+					var delta = long.MaxValue;
+					var next = 0;
+					for (var j = 1; j <= n; j++)
 					{
-						var assigned = node.AssignJob(w);
-
-						// PathCost is the exact cost so far; Cost adds an optimistic estimate for
-						// the rows still open.
-						var t = node.PathCost + CostMatrix[job, w];
-						var cost = t + ComputeCost(job, assigned);
-						var child = new Node(node, job, w, assigned, t, cost);
-						openNodes.Enqueue(child, child.Cost);
+						if (!used[j])
+						{
+							var reduced = CostMatrix[current - 1, j - 1] - rowPotential[current] - columnPotential[j];
+							if (reduced < minReduced[j])
+							{
+								minReduced[j] = reduced;
+								previousColumn[j] = column;
+							}
+							if (minReduced[j] < delta)
+							{
+								delta = minReduced[j];
+								next = j;
+							}
+						}
 					}
+					for (var j = 0; j <= n; j++)
+					{
+						if (used[j])
+						{
+							rowPotential[rowOfColumn[j]] += delta;
+							columnPotential[j] -= delta;
+						}
+						else
+						{
+							minReduced[j] -= delta;
+						}
+					}
+					column = next;
 				}
+				while (rowOfColumn[column] != 0);
+				// Walks the path back, moving each of its rows on to the next column.
+				do
+				{
+					var previous = previousColumn[column];
+					rowOfColumn[column] = rowOfColumn[previous];
+					column = previous;
+				}
+				while (column != 0);
 			}
 
-			return Result.Empty;
+			// Row 0 comes first, each assignment with the cost of its cell.
+			var assignments = new Assignment[n];
+			for (var j = 1; j <= n; j++)
+			{
+				var worker = rowOfColumn[j] - 1;
+				assignments[worker] = new Assignment(worker, j - 1).WithCost(CostMatrix[worker, j - 1]);
+			}
+			return new Result(assignments.Sum(a => a.Cost), assignments);
 		}
 
 		/// <summary>
