@@ -175,7 +175,7 @@ namespace Elm.Data {
   /// ignored or dataError is present.
   /// </summary>
   [UsedImplicitly]
-  public abstract class ReceiverState : SwissdecData, IReceiverState {
+  public abstract class ReceiverState : SwissdecData, IReceiverState, IPlausibilityStatusChoice {
     public ReceiverState(XElement element) : base(element) {}
     public ReceiverState(XElement element, ElmVersion version) : base(element, version) {}
 

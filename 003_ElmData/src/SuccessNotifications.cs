@@ -26,7 +26,7 @@ namespace Elm.Data
         {
             get
             {
-                var rawCode = (string) Element(ShortTextSdc);
+                var rawCode = (string) Element(ResponseCodeSdc);
                 return (SuccessCode?) (rawCode == null ? default(SuccessCode?) : Enum.Parse(typeof(SuccessCode), rawCode, ignoreCase: true));
             }
         }

@@ -93,7 +93,7 @@ namespace Elm.Storage
 
 				matches = new[]
 					{
-						storeName,
+						storeName.Replace ('/', '\\'),
 						storeName.Replace ('\\', '/'),
 					}
 					.BestMatches (regex);

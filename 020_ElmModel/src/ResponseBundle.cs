@@ -117,7 +117,8 @@ namespace Elm.Model
 
 		/// <summary>
 		/// With no reference id, the request's specific receiver is used. When the base gives no
-		/// step kind, the receiver's manifest supplies it.
+		/// step kind, or the receiver's manifest says it is completed (its result integrated, which no
+		/// message shows), the manifest supplies it.
 		/// </summary>
 		public override ReceiverStepKind GetReceiverStepKind(ReceiverId referenceId = null)
 		{
@@ -128,7 +129,7 @@ namespace Elm.Model
 
 			var stepKind = base.GetReceiverStepKind(referenceId);
 
-			if (stepKind == ReceiverStepKind.NotSpecified)
+			if (stepKind == ReceiverStepKind.NotSpecified || this.ManifestData.GetReceiverManifest(referenceId)?.StepKind.IsCompleted() == true)
 			{
 				return this.ManifestData.GetReceiverManifest(referenceId).StepKind;
 			}

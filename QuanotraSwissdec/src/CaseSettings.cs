@@ -28,5 +28,10 @@ namespace Quanotra.Swissdec
 		/// The configuration and version; without a version the configuration's current one.
 		/// </summary>
 		public ConfigurationId ConfigurationId => new ConfigurationId(Configuration, Version);
+
+		/// <summary>
+		/// The configuration, as case ids and manifests print their settings.
+		/// </summary>
+		public override string ToString() => Configuration.ToString();
 	}
 }

@@ -143,6 +143,7 @@ namespace Tests.P003
             Assert.Equal(new[] { ReceiverStateKind.Plausible, ReceiverStateKind.Processing, ReceiverStateKind.Processing }, response.Select(state => state.Kind));
             Assert.Equal(ReceiverStepKind.GetLoginInfo, response.GetReceiverStepKind(Configuration.Elm50, new ReceiverId(DomainId.FakCaf, "FAK1"), null));
             Assert.Equal(ReceiverStepKind.GetStatus, response.GetReceiverStepKind(Configuration.Elm50, new ReceiverId(DomainId.Tax, "ZH"), null));
+            Assert.Equal(SuccessCode.accepted, response.GetReceiverState(ahv).Success.Notifications.Code);
 
             var steps = response.Select(state => new ReceiverTransmissionStep(RequestKind.GetStatus, state.ReferenceId)).ToArray();
             var factories = response.NextRequestFactories(new[] { new ServiceBundle(status, response), new ServiceBundle(send, null) }, steps).ToArray();
@@ -155,6 +156,16 @@ namespace Tests.P003
             Assert.Equal("k1", result.Domain.Single.Key);
             Assert.Equal("AHV-AVS[003-1234]", result.SpecificReceiverInstanceId.DisplayName);
             Assert.Equal("job-7", Assert.IsType<GetStatusFromDeclareSalaryRequest>(factories[1].Create()).JobKey);
+
+            // While the institution is still processing, its result is asked for again.
+            var processing = ReadBack<GetResultFromDeclareSalaryResponse>(XDocument.Parse(
+                $@"<r:GetResultFromDeclareSalaryResponse xmlns:r='{SdsV5}' xmlns:sdc='{SdcV5}'>
+                     <sdc:ResponseContext><sdc:RequestID>req-1</sdc:RequestID></sdc:ResponseContext>
+                     <sdc:SalaryResult><sdc:AHV-AVS><sdc:Processing/></sdc:AHV-AVS></sdc:SalaryResult>
+                   </r:GetResultFromDeclareSalaryResponse>"));
+            Assert.Equal(ReceiverStepKind.Delay, processing.GetReceiverStepKind(Configuration.Elm50, ahv, null));
+            var again = Assert.Single(processing.NextRequestFactories(new[] { new ServiceBundle(result, processing), new ServiceBundle(send, null) }, steps));
+            Assert.Equal((RequestKind.GetResult, ahv), (again.RequestKind, again.SpecificReceiverReferenceId));
         }
 
         [Fact]

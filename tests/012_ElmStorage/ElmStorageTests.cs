@@ -54,6 +54,9 @@ namespace Tests.P012
 			Assert.Equal (Declaration ().ReceiverReferences.Count (), storeCase.Manifest.ReceiverManifests ().Count ());
 			Assert.Equal (Declaration ().ReceiverReferences.Count (), storeCase.LoadInitialRequest ().ReceiverReferences.Count ());
 			Assert.True (storeCase.IsStowed ());
+
+			// A case spec names the case by its path with either separator.
+			Assert.True (storeCase.Id.Match ("local*") && storeCase.Id.Match ("local/1") && storeCase.Id.Match (@"local\1"));
 		}
 
 		[Fact]
@@ -61,6 +64,10 @@ namespace Tests.P012
 		{
 			var store = this.NewCabinetWithOneCase ("cabinet", out var caseId);
 			var manifest = store.GetCase (caseId).Manifest;
+
+			// A step only moves forward; a result that follows a delay still moves the receiver on.
+			var receiver = manifest.ReceiverManifests ().First ();
+			Assert.Equal (ReceiverStepKind.GetTransmission, receiver.SetStepKind (ReceiverStepKind.GetResult).SetStepKind (ReceiverStepKind.Delay).SetStepKind (ReceiverStepKind.GetTransmission).StepKind);
 
 			store = manifest.SetReceiverManifests (manifest.ReceiverManifests ().Select (r => r.SetStepKind (ReceiverStepKind.CompleteReceiver))).Store;
 			Assert.Equal (CaseStateKind.Done, store.GetCase (caseId).Manifest.CaseStateKind ());

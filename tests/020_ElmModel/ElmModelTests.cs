@@ -49,6 +49,7 @@ namespace Tests.P020
 			Assert.Equal (StatusKind.Full, memo.Kind);
 			Assert.Equal (Path.Combine (this.root, "cabinet"), read.Location);
 			Assert.Null (read.Cases);
+			Assert.Contains ("\"Kind\": \"Full\"", File.ReadAllText (statusFile.FullName));
 		}
 
 		[Fact]

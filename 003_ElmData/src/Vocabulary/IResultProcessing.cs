@@ -2,7 +2,7 @@ using System;
 
 namespace Elm.Data
 {
-    public interface IResultProcessing : IResultStatus
+    public interface IResultProcessing : IResultStatus, IProcessing
     {
         DateTime? ExpectedAvailability { get; }
     }

@@ -102,6 +102,7 @@ namespace Elm.Data
         [ElmName("Info")] InfoSdc,
         [ElmName("Error", "c:Error")] ErrorSdc,
         [ElmName("Code", "c:Code")] ShortTextSdc,
+        [ElmName("Code")] ResponseCodeSdc,
         [ElmName("DescriptionCode", "c:DescriptionCode")] Code,
         [ElmName("FaultInformation")] FaultSdc,
         [ElmName("FaultContext")] GeneralFaultContext,

@@ -14,7 +14,7 @@ namespace Elm.Model.Memos
 	/// Memo of one store's status as written to disk. Kind is Full for a snapshot and Delta for a
 	/// change set, and only a delta fills the three guid lists.
 	/// </summary>
-	[JsonObject (MemberSerialization.Fields)]
+	[JsonObject (MemberSerialization.OptIn)]
 	public class StoreMemo
 	{
 		/// <summary>

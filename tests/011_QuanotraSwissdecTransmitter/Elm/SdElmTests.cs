@@ -102,12 +102,20 @@ namespace Tests.P011
             var statusFile = Path.Combine(folder, "status.json");
             (exitCode, output) = sd.Run("elm", "status", "-b", "cab", statusFile);
             Assert.Equal(0, exitCode);
-            Assert.Contains(manifest.GetProperty("CaseGuid").GetString(), File.ReadAllText(statusFile));
+            Assert.Contains("1 case(s), 1 done", output);
+            var status = Assert.Single(JsonDocument.Parse(File.ReadAllText(statusFile)).RootElement.GetProperty("Cases").EnumerateArray());
+            Assert.Equal(manifest.GetProperty("CaseGuid").GetString(), status.GetProperty("Guid").GetString());
+            var receivers = status.GetProperty("Declaration").GetProperty("Receivers");
+            Assert.Equal(new[] { "AHV-AVS[AK1]", "AHV-AVS[AK2]" }, receivers.EnumerateObject().Select(r => r.Name).OrderBy(n => n));
+            Assert.Equal(156000.00m, receivers.GetProperty("AHV-AVS[AK2]").GetProperty("Result").GetProperty("Response").GetProperty("Data")
+                .GetProperty("QuittanceWithoutCompletion").GetProperty("TotalAhvAvsIncomes").GetDecimal());
+            Assert.All(receivers.EnumerateObject(), r => Assert.Equal(("CompleteReceiver", "accepted"),
+                (r.Value.GetProperty("State").GetString(), r.Value.GetProperty("Status").GetProperty("Code").GetString())));
 
             (exitCode, output) = sd.Run("elm", "log", "-b", "cab");
             Assert.Equal(0, exitCode);
-            Assert.Contains("AHV-AVS[2024][AK1]", output);
-            Assert.Contains("AHV-AVS[2024][AK2]", output);
+            Assert.Contains("AHV-AVS[2024][AK1]    local/1      (CompleteReceiver)", output);
+            Assert.Contains("AHV-AVS[2024][AK2]    local/1      (CompleteReceiver)", output);
 
             (exitCode, output) = sd.Run("elm", "close", "-b", "cab");
             Assert.Equal(0, exitCode);
