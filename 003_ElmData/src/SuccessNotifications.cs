@@ -19,7 +19,7 @@ namespace Elm.Data
         #region Properties
 
         /// <summary>
-        /// Null only when the short text is missing; any text not matching a member throws even
+        /// Null only when the response code is missing; any text not matching a member throws even
         /// though case is ignored.
         /// </summary>
         public SuccessCode? Code

@@ -38,7 +38,7 @@ namespace Elm.Storage
         {
             var docNameInfos = buildInfo.DocumentNameInfos;
 
-            // SingleOrDefault throws if more than one Send/Response/Xml document is listed; that
+            // SingleOrDefault throws if more than one Eav/Response/Xml document is listed; that
             // exception is not caught here and reaches the caller.
             var responseInfo = docNameInfos?.Where (info => info.RequestKind == RequestKind.Eav && info.MessageKind == MessageKind.Response && info.DocumentKind == DocumentKind.Xml).SingleOrDefault ();
 

@@ -209,7 +209,7 @@ namespace Elm.Model
 
         /// <summary>
         /// Every receiver gets its new step and has its fault cleared; polling state and error are
-        /// then applied, except in the Transmit/Skipped case below.
+        /// then applied, except in the Eav/Skipped case below.
         /// </summary>
         private IReceiverManifestData UpdateReceiverManifest(ICaseManifest manifest, ReceiverId referenceId, ReceiverStepKind stepKind, PollingState pollingState)
         {
@@ -221,7 +221,7 @@ namespace Elm.Model
                 stateKind == ReceiverStateKind.Skipped &&
                 manifest.GetReceiverManifest(referenceId).StepKind >= stepKind)
             {
-                // NB: in case of a Transmit/Skipped response, we skip to the next receiver step BEFORE updating the manifest
+                // NB: in case of an Eav/Skipped response, we skip to the next receiver step BEFORE updating the manifest
                 //     Do not mark the manifest with the exception in this case, so that we never get into the impossible
                 //     situation where a Calculate step finishes before the next step has been determined. This guarantees
                 //     that following a skipped response, the case will be considered completed.

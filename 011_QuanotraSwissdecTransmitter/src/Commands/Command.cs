@@ -28,12 +28,5 @@ namespace Quanotra.Swissdec.Transmitter.Commands
 		public abstract IObservable<ICommandEvent> Execute(ICommandTarget target);
 
 		public override string ToString() => Options.CommandPrefix;
-
-		/// <summary>
-		/// For the commands whose behaviour is not written yet: the command ends with an error
-		/// saying so.
-		/// </summary>
-		protected IObservable<ICommandEvent> NotImplemented() =>
-			Observable.Throw<ICommandEvent>(new NotImplementedException($"'{Options.CommandPrefix}' is not implemented yet"));
 	}
 }
