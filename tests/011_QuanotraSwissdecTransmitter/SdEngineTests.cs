@@ -18,37 +18,12 @@ namespace Tests.P011
     public sealed class SdEngineTests : IDisposable
     {
         private readonly string folder = Path.Combine(Path.GetTempPath(), "sd-engine-" + Guid.NewGuid().ToString("N"));
-        private DistributorService distributor;
+        private readonly DistributorService distributor;
         private readonly SdProcess sd = new SdProcess();
 
         public SdEngineTests()
         {
-            Directory.CreateDirectory(folder);
-            var client = DistributorKeys.Create(DistributorKeys.ClientSubject);
-            File.WriteAllBytes(Path.Combine(folder, "client.pfx"), client.Export(X509ContentType.Pfx));
-            // The free port the stand-in picks may be taken before it listens: then it tries another.
-            for (var attempt = 1; ; attempt++)
-            {
-                distributor = new DistributorService(clientCertificate: X509CertificateLoader.LoadCertificate(client.RawData), log: TextWriter.Null);
-                try
-                {
-                    distributor.Start();
-                    break;
-                }
-                catch (System.Net.HttpListenerException) when (attempt < 5)
-                {
-                    distributor.Dispose();
-                }
-            }
-            DistributorKeys.WriteCertificate(distributor.Certificate, Path.Combine(folder, "distributor.cer"));
-
-            var settings = new
-            {
-                Distributors = Enum.GetNames<Configuration>().ToDictionary(name => name, name => distributor.Address.ToString()),
-                Certificates = new { SignPrivate = "client.pfx", CryptPublic = "distributor.cer" },
-            };
-            File.WriteAllText(Path.Combine(folder, "sd.settings.json"), JsonSerializer.Serialize(settings));
-            sd.Environment["SD_SETTINGS"] = Path.Combine(folder, "sd.settings.json");
+            distributor = LocalDistributor.Start(folder, sd);
         }
 
         public void Dispose()

@@ -24,28 +24,17 @@ namespace Tests.P011
 
         private readonly string folder = Path.Combine(Path.GetTempPath(), "sd-brivalor-" + Guid.NewGuid().ToString("N"));
         private readonly DistributorService distributor;
-        private readonly IncidentOperations incidents;
+        private IncidentOperations incidents;
         private readonly SdProcess sd = new SdProcess();
         private readonly int consumerPort = FreePort();
 
         public SdBrivalorTests()
         {
-            Directory.CreateDirectory(folder);
-            var client = DistributorKeys.Create(DistributorKeys.ClientSubject);
-            File.WriteAllBytes(Path.Combine(folder, "client.pfx"), client.Export(X509ContentType.Pfx));
-            distributor = new DistributorService(clientCertificate: X509CertificateLoader.LoadCertificate(client.RawData), log: TextWriter.Null);
-            DistributorKeys.WriteCertificate(distributor.Certificate, Path.Combine(folder, "distributor.cer"));
-            incidents = IncidentOperations.Of(distributor);
-            incidents.ConsumerAddress = new Uri($"http://127.0.0.1:{consumerPort}/consumer");
-            distributor.Start();
-
-            var settings = new
+            distributor = LocalDistributor.Start(folder, sd, service =>
             {
-                Distributors = Enum.GetNames<Configuration>().ToDictionary(name => name, name => distributor.Address.ToString()),
-                Certificates = new { SignPrivate = "client.pfx", CryptPublic = "distributor.cer" },
-            };
-            File.WriteAllText(Path.Combine(folder, "sd.settings.json"), JsonSerializer.Serialize(settings));
-            sd.Environment["SD_SETTINGS"] = Path.Combine(folder, "sd.settings.json");
+                incidents = IncidentOperations.Of(service);
+                incidents.ConsumerAddress = new Uri($"http://127.0.0.1:{consumerPort}/consumer");
+            });
         }
 
         public void Dispose()

@@ -26,30 +26,7 @@ namespace Tests.P011
 
         public SdElmTests()
         {
-            Directory.CreateDirectory(folder);
-            var client = DistributorKeys.Create(DistributorKeys.ClientSubject);
-            File.WriteAllBytes(Path.Combine(folder, "client.pfx"), client.Export(X509ContentType.Pfx));
-            for (var attempt = 1; ; attempt++)
-            {
-                distributor = new DistributorService(clientCertificate: X509CertificateLoader.LoadCertificate(client.RawData), log: TextWriter.Null);
-                try
-                {
-                    distributor.Start();
-                    break;
-                }
-                catch (System.Net.HttpListenerException) when (attempt < 5)
-                {
-                    distributor.Dispose();
-                }
-            }
-            DistributorKeys.WriteCertificate(distributor.Certificate, Path.Combine(folder, "distributor.cer"));
-            var settings = new
-            {
-                Distributors = Enum.GetNames<Quanotra.Swissdec.Configuration>().ToDictionary(name => name, name => distributor.Address.ToString()),
-                Certificates = new { SignPrivate = "client.pfx", CryptPublic = "distributor.cer" },
-            };
-            File.WriteAllText(Path.Combine(folder, "sd.settings.json"), JsonSerializer.Serialize(settings));
-            sd.Environment["SD_SETTINGS"] = Path.Combine(folder, "sd.settings.json");
+            distributor = LocalDistributor.Start(folder, sd);
             File.Copy(Path.Combine(AppContext.BaseDirectory, "011_QuanotraSwissdecTransmitter", "Elm", "declaration.xml"), Declaration);
         }
 
