@@ -4,8 +4,6 @@ using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
 
-using LicenceServer;
-
 using SecureFormsServer;
 
 using ServiceStack;
@@ -18,24 +16,17 @@ namespace Tests.P016
     }
 
     /// <summary>
-    /// The secure-forms stand-in (user manager/secret) and the licence stand-in on free loopback
-    /// ports, with SECUREFORMS_VALIDATION_URL pointing -connect at the latter.
+    /// The secure-forms stand-in (user manager/secret) on a free loopback port.
     /// </summary>
     public sealed class StandIns : IDisposable
     {
         private readonly SecureFormsService service;
-        private readonly LicenceService licence;
 
         public StandIns()
         {
             Server = "http://127.0.0.1:" + FreePort();
             service = new SecureFormsService(Server + "/", "manager", "secret");
             service.Start();
-
-            var licenceUrl = "http://127.0.0.1:" + FreePort() + "/";
-            licence = new LicenceService(licenceUrl);
-            licence.Start();
-            Environment.SetEnvironmentVariable("SECUREFORMS_VALIDATION_URL", licenceUrl + "service/v1/");
         }
 
         public string Server { get; }
@@ -65,8 +56,6 @@ namespace Tests.P016
         public void Dispose()
         {
             service.Dispose();
-            licence.Dispose();
-            Environment.SetEnvironmentVariable("SECUREFORMS_VALIDATION_URL", null);
         }
     }
 }

@@ -169,7 +169,7 @@ namespace SecureFormsClient.Actions
 
         private static bool ViaMichelin(string softwareId)
         {
-            using (var client = new JsonServiceClient(Environment.GetEnvironmentVariable("SECUREFORMS_VALIDATION_URL") ?? "https://validation.example/service/v1/"))
+            using (var client = new JsonServiceClient("https://validation.example/service/v1/"))
             {
                 var response = client.Get<BelridexValidateResponse>(new BelridexValidateRequest { SoftwareId = softwareId });
 
