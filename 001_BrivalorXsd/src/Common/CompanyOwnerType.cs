@@ -11,7 +11,7 @@ namespace Brivalor.Xsd.Common
     /// <summary>
     /// Versioned implementation behind <see cref="CompanyOwnerType" />.
     /// </summary>
-    public interface ICompanyOwnerType : IEnvelope
+    public interface ICompanyOwnerType : IXMetaData, IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
     {
         string Firstname { get; set; }
         string Lastname { get; set; }

@@ -11,8 +11,12 @@ namespace Brivalor.Xsd.Common
     /// <summary>
     /// Versioned implementation behind <see cref="CompanyWorkingTimeType" />.
     /// </summary>
-    public interface ICompanyWorkingTimeType : IEnvelope
+    public interface ICompanyWorkingTimeType : IXMetaData, IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
     {
+        /// <summary>
+        /// Either the weekly hours, the weekly lessons, or both together through
+        /// WeeklyHoursAndLessons; each single value is nullable for that reason.
+        /// </summary>
         decimal? WeeklyHours { get; set; }
         WeeklyHoursAndLessonsType WeeklyHoursAndLessons { get; set; }
         decimal? WeeklyLessons { get; set; }

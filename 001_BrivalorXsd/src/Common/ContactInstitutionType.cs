@@ -11,7 +11,7 @@ namespace Brivalor.Xsd.Common
     /// <summary>
     /// Versioned implementation behind <see cref="ContactInstitutionType" />.
     /// </summary>
-    public interface IContactInstitutionType : IEnvelope
+    public interface IContactInstitutionType : IXMetaData, IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
     {
         string EmailAddress { get; set; }
         string MobilePhoneNumber { get; set; }

@@ -2,12 +2,12 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Brivalor.Xsd.Common;
+using Ixmevan.Xsd.Common;
 using Ixmevan.Xsd.OrganizationAuthenticationService;
 using Xml.Schema.Linq;
 using Alririo.Diagnostics;
 using System.IO;
-using Brivalor.Xsd.Common.V1;
+using Ixmevan.Xsd.Common.V1;
 
 namespace Ixmevan.Xsd.OrganizationAuthenticationService 
 
@@ -27,12 +27,12 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
 	    /// <summary>
 	    /// Content is the version-independent view over the versioned payload.
 	    /// </summary>
-	    Brivalor.Xsd.Common.CheckInteroperabilityType Content { get; }
+	    Ixmevan.Xsd.Common.CheckInteroperabilityType Content { get; }
 		decimal FirstOperand { get; set; }
 		string MonitoringID { get; set; }
 		decimal SecondOperand { get; set; }
 		System.DateTime SystemDateTime { get; set; }
 		string UmlautString { get; set; }
-		Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
+		Ixmevan.Xsd.Common.UserAgentType UserAgent { get; set; }
 	}
 }

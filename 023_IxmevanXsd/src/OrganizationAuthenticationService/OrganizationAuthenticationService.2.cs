@@ -1,5 +1,33 @@
 namespace Ixmevan.Xsd.OrganizationAuthenticationService
 {
+		/// <summary>
+		/// A connectivity check: the service adds and subtracts the two operands and echoes the
+		/// umlaut string, so encoding and decimal handling can be compared on both sides.
+		/// </summary>
+		public interface ICheckInteroperability : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
+		{
+			Brivalor.Xsd.Common.CheckInteroperabilityType Content { get; }
+			/// <summary>
+			/// Decimal keeps the operands exact, so the returned sum and difference can be compared
+			/// without rounding error, for example 1.1 plus 2.2 giving exactly 3.3.
+			/// </summary>
+			decimal FirstOperand { get; set; }
+			string MonitoringID { get; set; }
+			decimal SecondOperand { get; set; }
+			System.DateTime SystemDateTime { get; set; }
+			/// <summary>
+			/// This value must survive the round trip unchanged, which shows whether non-ASCII
+			/// characters are encoded correctly.
+			/// </summary>
+			string UmlautString { get; set; }
+			Brivalor.Xsd.Common.UserAgentType UserAgent { get; set; }
+			Xml.Schema.Linq.IXTyped Query { get; }
+			System.Xml.Linq.XElement Untyped { get; set; }
+			void Save(string xmlFile);
+			void Save(System.IO.TextWriter tw);
+			void Save(System.Xml.XmlWriter xmlWriter);
+			Xml.Schema.Linq.XTypedElement Clone();
+		}
 		
 		public interface ICheckInteroperabilityResponse : Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped, System.Xml.Serialization.IXmlSerializable, IEnvelope
 		{
