@@ -4,12 +4,6 @@ namespace Alririo.Epics {
 
 	using static System.Reactive.Linq.Observable;
 
-	using ObservableEx;
-
-	using Diagnostics.Debug;
-
-	using static Alririo.Diagnostics.Debugger;
-
 
 	/// <summary>
 	/// Entry points that wrap an epic in an EpicEnhancer; each traced variant uses EpicsTrace.On
