@@ -47,7 +47,7 @@ namespace Quanotra.Swissdec.Transmitter
 			var missing = this.requiredOptions.FirstOrDefault(option => !option.Seen);
 			if (missing != null)
 			{
-				throw new OptionException($"Missing required option '{missing.GetNames()[0]}'", missing.GetNames()[0], null);
+				throw new OptionException($"Missing required option '{missing.GetNames()[0]}'", null);
 			}
 			return unprocessed;
 		}

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Security.Cryptography;
 using System.Threading.Tasks;
 using Quanotra.Auth;
 using Quanotra.Auth.Events;
@@ -10,8 +9,8 @@ using Quanotra.Net.Utilities;
 namespace Auth.Example;
 
 /// <summary>
-/// Registers a user under the registration policy, logs in, issues a signed web token and reads
-/// its claims back, and runs the PKCE code flow; a wrong password or verifier is refused.
+/// Registers a user under the registration policy, logs in, reads the login's claims, and checks
+/// the PKCE challenges of a password reset; a wrong password, scope or challenge is refused.
 /// </summary>
 public static class Program
 {
@@ -52,40 +51,29 @@ public static class Program
             }
         }
 
-        // 3. Web token signed with the key whose public half is the WebKey, read back.
-        using var rsa = RSA.Create(2048);
-        var key = WebTokenSigner.GetWebKey(rsa, Guid.NewGuid());
-        var now = clock.Now;
-        var token = new WebToken("https://auth.example", "payroll", login.Identity.ToSubject(), now, now + TimeSpan.FromHours(1), now, Guid.NewGuid().ToString("N"), ClaimCollection.From(login.GetActiveClaims()));
-        var jwt = WebTokenSigner.Sign(token, key, rsa);
-        Console.WriteLine($"Issued {token.Algorithm} token with key {key.KeyId} ({key.KeyType}/{key.Use}): {jwt.Substring(0, 40)}...");
+        // 3. Claims: the persona's within the requested scope first, then the common ones; the
+        //    subject names the user and leads back to him.
+        Console.WriteLine($"Active claims: {string.Join(", ", login.GetActiveClaims())}; role {login.GetClaim("role")}, name {login.GetClaim("name")}");
+        var owner = await users.GetUserIdentity(login.Identity.ToSubject().FromSubject());
+        Console.WriteLine($"Subject {owner.ToSubject()} is {owner.GetCommonClaim("name")}");
+        var admin = await users.FindUserByLogin("alice", "admin", personaId: 1);
+        Console.WriteLine($"Login 'alice' for scope 'admin' with persona 1: {(admin == null ? "refused (no persona in that scope)" : "accepted")}");
 
-        var read = WebTokenSigner.Read(jwt, key, clock, out _);
-        var owner = await users.GetUserIdentity(read);
-        Console.WriteLine($"Read back: subject of {owner.GetCommonClaim("name")}, claims {string.Join(", ", read.Claims)}");
-
-        var tampered = jwt.Substring(0, jwt.IndexOf('.') + 1) + Base64UrlConverter.Encode("{\"sub\":\"uid.x\",\"role\":\"admin\"}") + jwt.Substring(jwt.LastIndexOf('.'));
-        WebTokenSigner.Read(tampered, key, clock, out var refusal);
-        Console.WriteLine($"Tampered token: refused ({refusal})");
-        clock.Advance(TimeSpan.FromHours(2));
-        WebTokenSigner.Read(jwt, key, clock, out refusal);
-        Console.WriteLine($"Same token two hours later: refused ({refusal})");
-
-        // 4. PKCE code flow: a code issued against a challenge resolves only with its verifier.
-        var flow = new AuthCodeFlow(clock, TimeSpan.FromMinutes(5));
-        var authResult = AuthorizationResult.Success(jwt, null, token.ExpirationTime);
-        var verifier = Pkce.CreateCodeVerifier(clock);
-
-        var code = await flow.CreateCode(authResult, verifier.Challenge);
-        var bad = await flow.ResolveCode(code, Pkce.CreateCodeVerifier(clock).Verifier);
-        Console.WriteLine($"Code flow ({verifier.Method}) with another verifier: refused ({bad.Error})");
-
-        code = await flow.CreateCode(authResult, verifier.Challenge);
-        var good = await flow.ResolveCode(code, verifier.Verifier);
-        Console.WriteLine($"Code flow with the right verifier: {(good.IsSuccess ? "accepted" : "refused")}, {good.TokenType} token returned: {good.AccessToken == jwt}");
+        // 4. Password reset: each new verifier's challenge is mailed, and earlier ones stay valid
+        //    for their hour.
+        var reset = PasswordResetPolicy.Create(clock);
+        var firstChallenge = reset.GetChallenge();
+        clock.Advance(TimeSpan.FromMinutes(30));
+        reset = reset.Add(Pkce.CreateCodeVerifier(clock));
+        var secondChallenge = reset.CodeVerifiers[1].Challenge;
+        Console.WriteLine($"Password reset ({reset.CodeVerifiers[0].Method} challenges): first {Verdict(reset.VerifyChallenge(clock, firstChallenge))}, second {Verdict(reset.VerifyChallenge(clock, secondChallenge))}, wrong {Verdict(reset.VerifyChallenge(clock, "not-the-challenge"))}");
+        clock.Advance(TimeSpan.FromMinutes(31));
+        Console.WriteLine($"61 minutes after the first (its hour over): first {Verdict(reset.VerifyChallenge(clock, firstChallenge))}, second {Verdict(reset.VerifyChallenge(clock, secondChallenge))}; the registration challenge now {Verdict(credential.Policy.VerifyChallenge(clock, requested.Challenge))}");
 
         return 0;
     }
+
+    private static string Verdict(bool accepted) => accepted ? "accepted" : "refused";
 
     private sealed class ManualClock(UnixSeconds now) : IUnixClock
     {

@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Text;
 using Quanotra.Bus;
 using Quanotra.Bus.Schemas;
 using Quanotra.Net.Utilities;
@@ -13,8 +13,8 @@ public sealed record OrderPlaced(string OrderId, decimal Amount);
 public sealed record OrderShipped(string OrderId, string Carrier);
 
 /// <summary>
-/// Wraps messages in envelopes with their schema id and version, serializes them with the
-/// envelope serializer and reads them back, then filters timed envelopes by topic.
+/// Wraps messages in envelopes and timed envelopes, names their schema subject, id and version,
+/// refuses bad topic names and schema ids, and filters timed envelopes by topic and message type.
 /// </summary>
 public static class Program
 {
@@ -22,46 +22,61 @@ public static class Program
     {
         var clock = new FixedClock(new UnixSeconds(DateTime.UtcNow));
 
-        var registry = new SchemaRegistry();
-        var v1 = registry.Register("order-placed", """{"type":"object","properties":{"orderId":{"type":"string"}}}""");
-        var v2 = registry.Register("order-placed", """{"type":"object","properties":{"orderId":{"type":"string"},"amount":{"type":"number"}}}""");
-        registry.Register("order-shipped", """{"type":"object","properties":{"orderId":{"type":"string"},"carrier":{"type":"string"}}}""");
-        Console.WriteLine($"Registry: 'order-placed' has versions {v1.Number} (schema id {v1.Id}) and {v2.Number} (schema id {v2.Id})");
+        // 1. Envelope: the message, its id, its type and the schema subject that type declares.
+        var placed = BusEnvelope.Create(new OrderPlaced("A-17", 250.50m), new MessageId(1));
+        var type = placed.GetMessageType();
+        Console.WriteLine($"Envelope {placed.MessageId}: {((IBusEnvelope)placed).Message}, type {type.GetCleanTypeName()}, schema subject '{type.GetSubject()}'");
+        Console.WriteLine($"As OrderPlaced: amount {placed.AsType<OrderPlaced>().Message.Amount}; as OrderShipped: {Try(() => placed.AsType<OrderShipped>())}");
+        Console.WriteLine($"Equal to a copy with the same id: {placed == BusEnvelope.Create(new OrderPlaced("A-17", 250.50m), new MessageId(1))}, with id 2: {placed == placed.WithMessageId(new MessageId(2))}");
 
-        var serializer = new BusEnvelopeSerializer(registry, new BusTypeResolver(typeof(OrderPlaced), typeof(OrderShipped)));
+        // 2. Schema ids and versions of the envelope's subject.
+        var v1 = Version(41, type.GetSubject(), """{"orderId":"string"}""", 1);
+        var v2 = Version(42, type.GetSubject(), """{"orderId":"string","amount":"number"}""", 2);
+        Console.WriteLine($"Subject '{v2.Subject}': version {v1.Number} schema id {v1.Id}, version {v2.Number} schema id {v2.Id}; equal: {v1.Equals(v2)}, renumbered version 2 equal: {v2.Equals(v2.WithNumber(3))}");
+        Console.WriteLine($"Schema id 0: {(SchemaId.TryParse(0, out _) ? "accepted" : "refused")}, \"42\" parses to version 2's id: {SchemaId.Parse("42") == v2.Id}");
 
-        // 1. Envelope, serialized with its schema id and version, and read back.
-        var timed = BusEnvelope.CreateTimed(new OrderPlaced("A-17", 250.50m), clock, new MessageId(1));
-        serializer.TryToData(timed, out var data);
-        var version = registry.ResolveVersions(data.Subject).Single(v => v.Id == data.SchemaId);
-        Console.WriteLine($"Serialized: subject '{data.Subject}', schema id {data.SchemaId} (version {version.Number}), message id {data.MessageId}: {data.Json}");
+        // 3. Topics: lowercase letters, digits and '-' only.
+        foreach (var name in new[] { "orders", "Orders", "order_lines" })
+        {
+            Console.WriteLine($"Topic '{name}': {(BusTopic.TryParse(name, out var topic) ? $"accepted ({topic})" : "refused")}");
+        }
 
-        serializer.TryFromData(data, out var back);
-        var message = back.Envelope.AsType<OrderPlaced>().Message;
-        Console.WriteLine($"Read back: {message} at {back.Time}, equal to the original: {back == timed}");
-
-        // 2. The same data stamped with version 1's schema id is refused.
-        var stale = new BusEnvelopeData(data.Time, v1.Id, data.MessageId, data.Subject, data.Json.Replace($"\"schemaId\":{v2.Id}", $"\"schemaId\":{v1.Id}"));
-        Console.WriteLine($"Read back under schema id {v1.Id} (version {v1.Number}): {(serializer.TryFromData(stale, out _) ? "accepted" : "refused")}");
-
-        // 3. Timed envelopes filtered by topic.
+        // 4. Timed envelopes filtered by topic and message type.
         var orders = new BusTopic("orders");
         var shipping = new BusTopic("shipping");
         var stream = new[]
         {
             (Topic: orders, Envelope: BusEnvelope.CreateTimed(new OrderPlaced("A-18", 12m), clock, new MessageId(2))),
             (Topic: shipping, Envelope: BusEnvelope.CreateTimed(new OrderShipped("A-17", "post"), clock, new MessageId(3))),
-            (Topic: orders, Envelope: BusEnvelope.CreateTimed(new OrderPlaced("A-19", 99m), clock, new MessageId(4))),
+            (Topic: orders, Envelope: BusEnvelope.CreateTimed(new OrderShipped("A-18", "post"), clock, new MessageId(4))),
+            (Topic: orders, Envelope: BusEnvelope.CreateTimed(new OrderPlaced("A-19", 99m), clock, new MessageId(5))),
         };
-        BusEventFilteringPredicate onlyOrders = (topic, envelope) => topic == orders ? BusEventFiltering.Forward : BusEventFiltering.Skip;
+        BusEventFilteringPredicate placedOrders = (topic, envelope) =>
+            topic == orders && envelope.Envelope.IsCompatibleWith(BusMessageType.Resolve<OrderPlaced>()) ? BusEventFiltering.Forward : BusEventFiltering.Skip;
 
         foreach (var (topic, envelope) in stream)
         {
-            var verdict = onlyOrders(topic, envelope);
-            Console.WriteLine($"Filter on topic '{orders}': message {envelope.Envelope.MessageId} on '{topic}' -> {verdict}");
+            Console.WriteLine($"Filter OrderPlaced on '{orders}': message {envelope.Envelope.MessageId} ({envelope.Envelope.GetMessageType().GetCleanTypeName()}) on '{topic}' at {envelope.Time} -> {placedOrders(topic, envelope)}");
         }
 
         return 0;
+    }
+
+    private static SchemaVersion Version(int id, string subject, string source, int number)
+    {
+        return new SchemaVersion(new SchemaId(id), subject, Encoding.UTF8.GetBytes(source), Sha256.ComputeHash(source).ToHex(), number);
+    }
+
+    private static string Try(Func<object> action)
+    {
+        try
+        {
+            return $"accepted ({action()})";
+        }
+        catch (InvalidCastException)
+        {
+            return "refused";
+        }
     }
 
     private sealed class FixedClock(UnixSeconds now) : IUnixClock

@@ -6,12 +6,9 @@ namespace NDesk.Options
 {
     public class OptionException : Exception
     {
-        public OptionException(string message, string optionName, Exception innerException)
+        public OptionException(string message, Exception innerException)
             : base(message, innerException)
         {
-            OptionName = optionName;
         }
-
-        public string OptionName { get; }
     }
 }

@@ -15,7 +15,7 @@ namespace NDesk.Options
             }
             catch (Mono.Options.OptionException e)
             {
-                throw new OptionException(e.Message, e.OptionName, e);
+                throw new OptionException(e.Message, e);
             }
         }
     }

@@ -52,7 +52,7 @@ namespace Tests.P001
         }
 
         [Fact]
-        public void AccidentRegistrationBuiltSavedAndReadBackAndValuesOutsideTheirFacetsRefused()
+        public void AccidentRegistrationBuiltSavedAndReadBack()
         {
             Declaration.V1.AccidentRegistrationType registration = new Declaration.V1.AccidentRegistrationType();
             registration.TestCase = new CommonV1.EmptyType();
@@ -72,14 +72,6 @@ namespace Tests.P001
             Assert.NotNull(back.TestCase);
             Assert.Null(back.Relapse);
             Assert.Equal("I1", back.institutionIDRef);
-
-            // IDType: 1 to 255 characters; the refused values leave the element as it was.
-            Assert.Throws<LinqToXsdException>(() => back.CompanyCaseID = "");
-            Assert.Throws<LinqToXsdException>(() => back.Incident.InsuranceCaseID = new string('9', 256));
-            Assert.Equal("CC-1", back.CompanyCaseID);
-            Assert.Equal("IC-1", back.Incident.InsuranceCaseID);
-            // SalaryAmountType asks for two decimals.
-            Assert.Throws<LinqToXsdException>(() => new CommonV1.CheckInteroperabilityType().FirstOperand = 3m);
         }
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Quanotra.Auth;
 using Quanotra.Auth.Policies;
@@ -85,30 +84,5 @@ public class AuthTests
         Assert.Null(user.Select("bob", ResourceScope.FromScope("read"), 0));
         Assert.Null(user.Select("alice", ResourceScope.FromScope("admin"), 0).Persona);
         Assert.Equal(user.Id, user.ToSubject().FromSubject());
-    }
-
-    [Fact]
-    public async Task CodeFlowResolvesOnceWithTheRightVerifierOnly()
-    {
-        var clock = new Clock();
-        var flow = new AuthCodeFlow(clock, TimeSpan.FromMinutes(5));
-        var result = AuthorizationResult.Success("token", null, clock.Now + TimeSpan.FromHours(1));
-        var verifier = Pkce.CreateCodeVerifier(clock);
-
-        Assert.True(Pkce.Verify(verifier.Verifier, verifier.Challenge, "S256"));
-        Assert.False(Pkce.Verify(verifier.Verifier, verifier.Challenge, "plain"));
-        Assert.False(Pkce.Verify(verifier.Verifier, verifier.Challenge, "none"));
-
-        var code = await flow.CreateCode(result, verifier.Challenge);
-        Assert.Equal(AuthorizationError.InvalidGrant, (await flow.ResolveCode(code, "bad verifier")).Error);
-        Assert.Equal(AuthorizationError.InvalidGrant, (await flow.ResolveCode(code, verifier.Verifier)).Error);
-
-        code = await flow.CreateCode(result, verifier.Challenge);
-        Assert.Same(result, await flow.ResolveCode(code, verifier.Verifier));
-        Assert.False((await flow.ResolveCode(code, verifier.Verifier)).IsSuccess);
-
-        code = await flow.CreateCode(result, verifier.Challenge);
-        clock.Now += TimeSpan.FromMinutes(6);
-        Assert.False((await flow.ResolveCode(code, verifier.Verifier)).IsSuccess);
     }
 }

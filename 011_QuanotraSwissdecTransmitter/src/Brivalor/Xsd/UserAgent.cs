@@ -3,26 +3,26 @@ using Brivalor.Xsd.Common;
 
 namespace Brivalor.Xsd
 {
-    /// <summary>
-    /// The BRIVALOR UserAgentType as IUserAgent (read live from the message).
-    /// </summary>
-    public class UserAgent : IUserAgent
-    {
-        private readonly UserAgentType value;
+	/// <summary>
+	/// The BRIVALOR UserAgentType as IUserAgent (read live from the message).
+	/// </summary>
+	public class UserAgent : IUserAgent
+	{
+		private readonly UserAgentType value;
 
-        public UserAgent(UserAgentType value)
-        {
-            this.value = value;
-        }
+		public UserAgent(UserAgentType value)
+		{
+			this.value = value;
+		}
 
-        public string Producer => value.Producer;
+		public string Producer => value.Producer;
 
-        public string Name => value.Name;
+		public string Name => value.Name;
 
-        public string Version => value.Version;
+		public string Version => value.Version;
 
-        public decimal StandardVersion => value.StandardVersion;
+		public decimal StandardVersion => value.StandardVersion;
 
-        public string Certificate => value.Certificate;
-    }
+		public string Certificate => value.Certificate;
+	}
 }

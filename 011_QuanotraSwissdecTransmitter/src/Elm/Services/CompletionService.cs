@@ -42,7 +42,7 @@ namespace Elm.Services
 				{
 					return session;
 				}
-				session = new Session (loginInfo);
+				session = new Session ();
 				this.sessions.Add (completion.Url, session);
 			}
 			this.log ($"Completion release session opened: {completion.Url}");
@@ -151,13 +151,6 @@ namespace Elm.Services
 
 		private sealed class Session : ICompletionSession
 		{
-			public Session(ICompletionLoginInfo loginInfo)
-			{
-				LoginInfo = loginInfo;
-			}
-
-			public ICompletionLoginInfo LoginInfo { get; }
-
 			public IObservable<Unit> Active => this.active.AsObservable ();
 
 			public IObservable<Unit> Idle => this.idle.AsObservable ();
