@@ -38,9 +38,16 @@ namespace Elm.Storage
         {
             var docNameInfos = buildInfo.DocumentNameInfos;
 
-            // SingleOrDefault throws if more than one Eav/Response/Xml document is listed; that
+            // A single Test-kind document decides the case; no response file is read in that
+            // branch.
+            if ((docNameInfos != null) && docNameInfos.Any (info => info.RequestKind == RequestKind.Test))
+            {
+                return Configuration.Test;
+            }
+
+            // SingleOrDefault throws if more than one Send/Response/Xml document is listed; that
             // exception is not caught here and reaches the caller.
-            var responseInfo = docNameInfos?.Where (info => info.RequestKind == RequestKind.Eav && info.MessageKind == MessageKind.Response && info.DocumentKind == DocumentKind.Xml).SingleOrDefault ();
+            var responseInfo = docNameInfos?.Where (info => info.RequestKind == RequestKind.Send && info.MessageKind == MessageKind.Response && info.DocumentKind == DocumentKind.Xml).SingleOrDefault ();
 
             if (responseInfo != null)
             {
@@ -258,11 +265,34 @@ namespace Elm.Storage
                 }
 
                 /// <summary>
-                /// Before Rev5 the step was clamped for some institutions, which the receiver ids
-                /// no longer name (DomainId holds only the domain); the step is kept as stored.
+                /// For versions before Rev5, clamps the stored step for the listed receiver
+                /// domains. ZasAHV, ZasACC and ZasVD, and any unlisted domain, keep their step
+                /// unchanged.
                 /// </summary>
                 static ReceiverStepKind FixReceiverStep(ElmVersion version, ReceiverId receiverId, ReceiverStepKind receiverStep)
                 {
+                    if (version < ElmVersion.Rev5)
+                    {
+                        switch (receiverId.DomainId.Kind)
+                        {
+                            case SdTag.ZasAHV:
+                            case SdTag.ZasACC:
+                            case SdTag.ZasVD :
+                                break;
+                            
+                            case SdTag.EskUVG:
+                            case SdTag.EskAHV:
+                            
+                            case SdTag.SvaNE:
+                            case SdTag.SvaFR:
+                            case SdTag.SvaBL:
+                                return Fix (x => x > ReceiverStepKind.GetResult, receiverStep, ReceiverStepKind.GetStatus);
+
+                            case SdTag.SvaSO:
+                                return Fix (x => x > ReceiverStepKind.GetErrorMessage, receiverStep, ReceiverStepKind.GetStatus);
+                        }
+                    }
+
                     return receiverStep;
                 }
 
@@ -447,7 +477,7 @@ namespace Elm.Storage
             private static ParsingInfo Parse(Storage::IStoreNodeLocation caseLocation, List<Element> existingElements)
             {
                 ElmVersion?       manifestVersion     = null;
-                DomainId?         manifestDomainId    = null;
+                DomainId          manifestDomainId    = null;
                 DateTimeOffset?         manifestStartTime   = null;
                 ReceiverStepKind? manifestReceiverStep= null;
                 string            manifestReferenceName = null;
@@ -720,7 +750,7 @@ namespace Elm.Storage
 
                     // The case state comes from the combined receiver steps, and any receiver
                     // error marks it as faulted.
-                    var caseState     = steps.Values.CoerceCaseState (CaseStateKind.Unknown, anyReceiverHasError: receiverManifests.Any (rm => rm.Error != null));
+                    var caseState     = steps.Values.CoerceCaseState (CaseStateKind.Unknown, fault: receiverManifests.Any (rm => rm.Error != null));
                     var rev2 = new Rev2 (caseGuid, creationDate, settings, caseState, receiverManifests);
 
                     rev2.Save (manifestLocation);

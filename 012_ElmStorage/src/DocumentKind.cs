@@ -4,14 +4,19 @@ namespace Elm.Storage
 {
 	/// <summary>
 	/// The documents of a message: the plain XML message and the signed SOAP envelope it travelled
-	/// in; the tag is the end of the document name.
+	/// in; the tag is the end of the document name. The other names the code gives a document
+	/// follow it.
 	/// </summary>
 	public enum DocumentKind
 	{
 		[RTag (".xml")]
 		Xml,
+		Request = Xml,
+		Document = Xml,
+		Input = Xml,
 
 		[RTag (".soap.xml")]
 		Soap,
+		Signed = Soap,
 	}
 }

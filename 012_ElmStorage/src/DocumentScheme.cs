@@ -68,22 +68,23 @@ namespace Elm.Storage
             }
 
             /// <summary>
-            /// Initial (EAV, EIV) and first status documents get a fixed name. Status and result
-            /// documents get the next free indexed name, which sets index. Ticks is never set here.
-            /// Any other kind throws.
+            /// Send (EAV) documents get a fixed name like the initial (EIV) ones.
+            /// Initial and assertion documents get a fixed name. Invoice and notification documents
+            /// get the next free indexed name, which sets index. Ticks is never set here. Any other
+            /// kind throws.
             /// </summary>
             protected override IStoreLeafLocation NextLocation(IStoreNodeLocation parentLocation, RequestKind requestKind, MessageKind messageKind, DocumentKind documentKind, StoreReceiverId specificReceiverId, ref int index, ref long ticks)
             {
                 switch (requestKind)
                 {
                     case RequestKind.Eav:
-                    case RequestKind.Eiv:
+                    case RequestKind.Initial:
                         return parentLocation.CreateSubleaf(Name(requestKind, messageKind, documentKind));
-                    case RequestKind.All:
+                    case RequestKind.Assertion:
                         return parentLocation.CreateSubleaf(Name(requestKind, messageKind, documentKind));
-                    case RequestKind.GetStatus:
+                    case RequestKind.Invoice:
                         return parentLocation.CreateIndexedSubleaf(out index, Prefix(requestKind), Suffix(messageKind, documentKind), false);
-                    case RequestKind.GetResult:
+                    case RequestKind.Notification:
                         return parentLocation.CreateIndexedSubleaf(out index, Prefix(requestKind), Suffix(messageKind, documentKind, specificReceiverId), false);
                     default:
                         throw new NotImplementedException();
@@ -238,7 +239,7 @@ namespace Elm.Storage
                 // the initial SOAP request.
                 if (string.IsNullOrEmpty(stepKind))
                 {
-                    return DocumentNameInfo.Create(this, RequestKind.Eiv, MessageKind.Request, DocumentKind.Soap, null, null, null, name);
+                    return DocumentNameInfo.Create(this, RequestKind.Initial, MessageKind.Request, DocumentKind.Soap, null, null, null, name);
                 }
                 else
                 {
@@ -324,21 +325,21 @@ namespace Elm.Storage
 
         private static bool IsEivDocument(RequestKind requestKind, MessageKind messageKind, DocumentKind documentKind)
         {
-            return (requestKind == RequestKind.Eiv) && (messageKind == MessageKind.Request) && (documentKind == DocumentKind.Soap);
+            return (requestKind == RequestKind.Initial) && (messageKind == MessageKind.Request) && (documentKind == DocumentKind.Soap);
         }
 
         private static bool IsExportDocument(DocumentNameInfo info)
         {
-            return info.RequestKind == RequestKind.Eiv;
+            return info.RequestKind == RequestKind.Initial;
         }
 
         private static IEnumerable<DocumentNameInfo> FixEiv(IEnumerable<DocumentNameInfo> documentNameInfos)
         {
             // If the set contains any export document, every info is rewritten as an initial
             // request. The other fields are left as they are.
-            if (!documentNameInfos.All(info => info.RequestKind == RequestKind.Eiv))
+            if (!documentNameInfos.All(info => info.RequestKind == RequestKind.Initial))
             {
-                var infos = documentNameInfos.Select(info => info.With(RequestKind.Eiv, null, null, null)).ToArray();
+                var infos = documentNameInfos.Select(info => info.With(RequestKind.Initial, null, null, null)).ToArray();
                 return infos;
             }
             return documentNameInfos;

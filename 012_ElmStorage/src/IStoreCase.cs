@@ -45,7 +45,10 @@ namespace Elm.Storage
 
 		IDocument GetDocument(DocumentId documentId);
 
-		IDocument AddDocument(RequestKind requestKind, MessageKind messageKind, DocumentKind documentKind, StoreReceiverId specificReceiverId = null, int? requestIndex = null, bool force = false);
+		/// <summary>
+		/// Without kinds, the document is the XML request of an EIV export.
+		/// </summary>
+		IDocument AddDocument(RequestKind requestKind = RequestKind.Eiv, MessageKind messageKind = MessageKind.Request, DocumentKind documentKind = DocumentKind.Xml, StoreReceiverId specificReceiverId = null, int? requestIndex = null, bool force = false);
 
 		IStoreCase MoveTo(DrawerKind destinationDrawerKind);
 

@@ -142,15 +142,16 @@ namespace Elm.Storage
 		/// <summary>
 		/// The state of a case from the steps of its receivers: Error when a receiver has an error,
 		/// Done when every receiver is completed, otherwise Running once it has receivers. A frozen
-		/// state (Done, Error) is kept.
+		/// state (Done, Error) is kept. fault is another name of anyReceiverHasError; either flag
+		/// marks an error.
 		/// </summary>
-		public static CaseStateKind CoerceCaseState(this IEnumerable<ReceiverStepKind> self, CaseStateKind caseState, bool anyReceiverHasError)
+		public static CaseStateKind CoerceCaseState(this IEnumerable<ReceiverStepKind> self, CaseStateKind caseState, bool anyReceiverHasError = false, bool fault = false)
 		{
 			if (caseState.IsFreezed ())
 			{
 				return caseState;
 			}
-			if (anyReceiverHasError)
+			if (anyReceiverHasError || fault)
 			{
 				return CaseStateKind.Error;
 			}

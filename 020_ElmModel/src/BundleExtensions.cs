@@ -50,19 +50,19 @@ namespace Elm.Model
 			// Returns the first match in SelfAndPreviousBundles order, or null when no status
 			// bundle exists.
 			return self.SelfAndPreviousBundles
-				.Where(bundle => bundle.RequestKind == RequestKind.GetStatus)
+				.Where(bundle => bundle.RequestKind == RequestKind.Status)
 				.FirstOrDefault();
 		}
 		public static IBundle GetLatestResultBundle(this IBundle self)
 		{
 			return self.SelfAndPreviousBundles
-				.Where(bundle => bundle.RequestKind == RequestKind.GetResult)
+				.Where(bundle => bundle.RequestKind == RequestKind.Results)
 				.FirstOrDefault();
 		}
 		public static IResponseBundle GetLatestStatusResponseBundle(this IBundle self)
 		{
 			return self.SelfAndPreviousBundles.OfType<IResponseBundle>()
-				.Where(bundle => bundle.RequestKind == RequestKind.GetStatus)
+				.Where(bundle => bundle.RequestKind == RequestKind.Status)
 				.FirstOrDefault();
 		}
 		#endregion

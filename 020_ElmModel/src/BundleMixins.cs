@@ -262,7 +262,7 @@ namespace Elm.Model
       if (storeBundles.Any())
         return storeBundles.ToLinks().LoadBundles(monitor, cancellationToken).LatestOfEachStep();
       else
-        return EnumerableEx.Return(RequestBundle.Create(storeCase.Id, storeCase.Manifest.Data));
+        return RequestBundle.Create(storeCase.Id, storeCase.Manifest.Data).Return();
     }
 
     private static IEnumerable<IBundle> LoadBundles(this IEnumerable<BundleLink> bundleLinks, IBundleMonitor monitor, CancellationToken cancellationToken)
@@ -450,7 +450,7 @@ namespace Elm.Model
       if (receiverId == null)
         return self.InitialRequest?.ReceiverReferences.Select(r => r.ReferenceId) ?? Enumerable.Empty<ReceiverId>();
 
-      return EnumerableEx.Return(receiverId);
+      return receiverId.Return();
     }
 
     private static IEnumerable<CaseReceiver> GetCaseReceivers(this IBundle bundle, IStoreCase storeCase, IEnumerable<IReceiverInstance> instances, IDictionary<ReceiverId, AccountingPeriod> periods, IEnumerable<CaseReceiver> sendReceivers)
@@ -470,7 +470,7 @@ namespace Elm.Model
               var resultReceiver = request.GetSpecificReceiverInstance(instances);
               // The receiver must have an accounting period entry, or the dictionary lookup
               // throws.
-              return EnumerableEx.Return(new CaseReceiver(bundle, storeCase, resultReceiver, null, periods[resultReceiver.ReferenceId])).ToArray();
+              return new CaseReceiver(bundle, storeCase, resultReceiver, null, periods[resultReceiver.ReferenceId]).Return().ToArray();
           }
           break;
         case IResponseBundle responseBundle:
@@ -483,7 +483,7 @@ namespace Elm.Model
             case GetResultResponse response:
               var resultReceiver = response.GetSpecificReceiverInstance(instances, () => bundle.Request);
               var institution = response.SalaryResult.Status.Institution;
-              return EnumerableEx.Return(new CaseReceiver(bundle, storeCase, resultReceiver, institution, periods[resultReceiver.ReferenceId])).ToArray();
+              return new CaseReceiver(bundle, storeCase, resultReceiver, institution, periods[resultReceiver.ReferenceId]).Return().ToArray();
           }
           break;
       }

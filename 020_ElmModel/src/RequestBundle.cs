@@ -74,7 +74,7 @@ namespace Elm.Model
 		{
 			return new RequestBundle
 			(
-				caseId.CreateBundleId (RequestKind.All, null, null),
+				caseId.CreateBundleId (RequestKind.ReceiverLogIn, null, null),
 				manifestData,
 				(IResponseBundle) null,
 				true
@@ -99,7 +99,7 @@ namespace Elm.Model
 			// requestFactory, so in practice it must not be null.
 			RequestKind all =
 				requestFactory == null
-				? RequestKind.All
+				? RequestKind.ReceiverLogIn
 				: requestFactory.RequestKind;
 
 			// The step index comes from the previous bundle's kind and index, or from nulls when

@@ -49,12 +49,12 @@ namespace Elm.Model
 		IStoreCase SaveBundle(IStore store, CancellationToken cancellationToken)
 		{
 			cancellationToken.ThrowIfCancellationRequested();
-			var requestDocument = store.GetCase(this.BundleId.CaseId).AddDocument(this.BundleId.RequestKind, MessageKind.Request, DocumentKind.Xml);
+			var requestDocument = store.GetCase(this.BundleId.CaseId).AddDocument();
 
 			cancellationToken.ThrowIfCancellationRequested();
-			// The signed XML is stored as a separate document with the Soap kind, next to the
+			// The signed XML is stored as a separate document with the Signed kind, next to the
 			// request document just added.
-			var responseDocument = requestDocument.Case.AddDocument(this.BundleId.RequestKind, MessageKind.Request, DocumentKind.Soap);
+			var responseDocument = requestDocument.Case.AddDocument(documentKind: DocumentKind.Signed);
 			responseDocument.Save(this.SignedRequest.SignedDocument, DocumentSettings.Signed);
 
 			return responseDocument.Case;

@@ -156,7 +156,7 @@ namespace Elm.Model
                 cancellationToken.ThrowIfCancellationRequested();
 
                 reqDocument = store.GetCase(bundleId.CaseId)
-                                   .AddDocument(requestKind, MessageKind.Request, DocumentKind.Xml, receiverId, index, this.overridePrevious);
+                                   .AddDocument(requestKind, MessageKind.Send, DocumentKind.Xml, receiverId, index, this.overridePrevious);
 
                 reqDocument.Save(this.SignedRequest.Document, DocumentSettings.Unsigned);
 
@@ -168,17 +168,17 @@ namespace Elm.Model
                 }
 
                 cancellationToken.ThrowIfCancellationRequested();
-                signedReqDocument = reqDocument.Case.AddDocument(requestKind, MessageKind.Request, DocumentKind.Soap, receiverId, index);
+                signedReqDocument = reqDocument.Case.AddDocument(requestKind, MessageKind.Send, DocumentKind.Signed, receiverId, index);
                 signedReqDocument.Save(this.SignedRequest.SignedDocument, DocumentSettings.Signed);
                 saveDocumentIds.Add(signedReqDocument.Id);
 
                 cancellationToken.ThrowIfCancellationRequested();
-                resDocument = signedReqDocument.Case.AddDocument(requestKind, MessageKind.Response, DocumentKind.Xml, receiverId, index);
+                resDocument = signedReqDocument.Case.AddDocument(requestKind, MessageKind.Reply, DocumentKind.Xml, receiverId, index);
                 resDocument.Save(this.SignedResponse.Document, DocumentSettings.Unsigned);
                 saveDocumentIds.Add(resDocument.Id);
 
                 cancellationToken.ThrowIfCancellationRequested();
-                signedResDocument = resDocument.Case.AddDocument(requestKind, MessageKind.Response, DocumentKind.Soap, receiverId, index);
+                signedResDocument = resDocument.Case.AddDocument(requestKind, MessageKind.Reply, DocumentKind.Signed, receiverId, index);
                 signedResDocument.Save(this.SignedResponse.SignedDocument, DocumentSettings.Signed);
                 saveDocumentIds.Add(signedResDocument.Id);
 
@@ -209,7 +209,7 @@ namespace Elm.Model
 
         /// <summary>
         /// Every receiver gets its new step and has its fault cleared; polling state and error are
-        /// then applied, except in the Eav/Skipped case below.
+        /// then applied, except in the Transmit/Skipped case below.
         /// </summary>
         private IReceiverManifestData UpdateReceiverManifest(ICaseManifest manifest, ReceiverId referenceId, ReceiverStepKind stepKind, PollingState pollingState)
         {
@@ -217,11 +217,11 @@ namespace Elm.Model
             IReceiverManifestData receiverManifest = oldReceiverManifest.SetStepKind(stepKind)
                                                                         .SetFault(null);
             ReceiverStateKind stateKind = this.Response.GetReceiverStateKind(referenceId);
-            if (this.RequestKind == RequestKind.Eav &&
+            if (this.RequestKind == RequestKind.Transmit &&
                 stateKind == ReceiverStateKind.Skipped &&
                 manifest.GetReceiverManifest(referenceId).StepKind >= stepKind)
             {
-                // NB: in case of an Eav/Skipped response, we skip to the next receiver step BEFORE updating the manifest
+                // NB: in case of a Transmit/Skipped response, we skip to the next receiver step BEFORE updating the manifest
                 //     Do not mark the manifest with the exception in this case, so that we never get into the impossible
                 //     situation where a Calculate step finishes before the next step has been determined. This guarantees
                 //     that following a skipped response, the case will be considered completed.

@@ -1,4 +1,3 @@
-using System;
 using Elm.Data;
 
 namespace Elm
@@ -27,48 +26,6 @@ namespace Elm
                             return false;
                     }
                 }
-            }
-
-            /// <summary>
-            /// The domain's name as the ELM messages spell its elements, e.g. "AHV-AVS".
-            /// </summary>
-            public string ShortName
-            {
-                get
-                {
-                    switch (self)
-                    {
-                        case DomainId.AhvAvs: return "AHV-AVS";
-                        case DomainId.FakCaf: return "FAK-CAF";
-                        case DomainId.UvgLaa: return "UVG-LAA";
-                        case DomainId.UvgzLaac: return "UVGZ-LAAC";
-                        case DomainId.KtgAmc: return "KTG-AMC";
-                        case DomainId.BvgLpp: return "BVG-LPP";
-                        default: return self.ToString();
-                    }
-                }
-            }
-
-            /// <summary>
-            /// The domain named by text: its short name or its enum name, ignoring case; null for
-            /// any other text.
-            /// </summary>
-            public static DomainId? TryParse(string value)
-            {
-                if (string.IsNullOrWhiteSpace(value))
-                {
-                    return null;
-                }
-                value = value.Trim();
-                foreach (DomainId domainId in Enum.GetValues(typeof(DomainId)))
-                {
-                    if (string.Equals(domainId.ShortName, value, StringComparison.OrdinalIgnoreCase)
-                        || string.Equals(domainId.ToString(), value, StringComparison.OrdinalIgnoreCase))
-                    {
-                        return domainId;
-                    }
-                }
-                return null;
             }
         }
 

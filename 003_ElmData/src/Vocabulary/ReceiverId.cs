@@ -51,7 +51,7 @@ namespace Elm
                 return Unknown;
             }
             var instanceName = match.Groups["instance"].Success ? match.Groups["instance"].Value : null;
-            return new ReceiverId(domainId.Value, instanceName);
+            return new ReceiverId(domainId, instanceName);
         }
 
         /// <summary>

@@ -260,5 +260,17 @@ namespace Elm.Data
         [ElmName("CodeDescription", null)] CodeDescription,
         [ElmName("BVG-LPP-Code", null)] Code,
         [ElmName("Description", null)] Description,
+
+        // The institutions that cases before Rev5 were sent to, as revision 1 manifests name them
+        // (DomainId.Kind); no element of these versions.
+        ZasAHV,
+        ZasACC,
+        ZasVD,
+        EskUVG,
+        EskAHV,
+        SvaNE,
+        SvaFR,
+        SvaBL,
+        SvaSO,
     }
 }

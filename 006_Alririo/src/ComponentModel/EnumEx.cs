@@ -6,6 +6,9 @@ namespace Alririo.ComponentModel
 {
     public static class EnumEx
     {
-        public static IEnumerable<TEnum> GetValues<TEnum>() where TEnum : struct => Enum.GetValues(typeof(TEnum)).Cast<TEnum>();
+        /// <summary>
+        /// Each value once, also where several names stand for it.
+        /// </summary>
+        public static IEnumerable<TEnum> GetValues<TEnum>() where TEnum : struct => Enum.GetValues(typeof(TEnum)).Cast<TEnum>().Distinct();
     }
 }

@@ -268,7 +268,7 @@ namespace Elm.Storage.Files
         {
             // Returns null if there is no start bundle, or if the loaded request is not a
             // SendRequest.
-            return GetBundleState(Id.Configuration.IsElmEiv() ? RequestKind.Eiv : RequestKind.Eav, null, null).LoadRequest() as SendRequest;
+            return GetBundleState(RequestKind.Start, null, null).LoadRequest() as SendRequest;
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ namespace Elm.Storage.Files
             	return this;
             }
             var query = from bundle in this
-                        where bundle.Id.RequestKind == RequestKind.GetResult
+                        where bundle.Id.RequestKind == RequestKind.MonthQuery
                         select (Response: bundle.LoadResponseNoThrow() as GetResultResponse, Bundle: bundle);
             // The initial request is loaded only if a matching response needs it, and at most
             // once.

@@ -25,8 +25,8 @@ namespace Elm.Model.Memos
 			this.RequestId   = context.RequestId;
 			this.RequestDate = context.TransmissionDate;
 
-			var message      = dataBundle.GetMessage (MessageKind.Request);
-			var document     = message.GetDocument (DocumentKind.Xml);
+			var message      = dataBundle.GetMessage (MessageKind.GetResultRequestData);
+			var document     = message.GetDocument (DocumentKind.Request);
 
 			// FileName comes from the request document's id, which must be present in the stored
 			// message.

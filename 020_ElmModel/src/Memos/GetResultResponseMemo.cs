@@ -22,7 +22,7 @@ namespace Elm.Model.Memos
       protected GetResultResponseMemo(IStoreBundle dataBundle, IResponseBundle responseBundle) {
          var inputDataDocument = dataBundle
                                 .GetMessage(MessageKind.Request)
-                                .GetDocument(DocumentKind.Xml);
+                                .GetDocument(DocumentKind.Input);
          FileName = inputDataDocument.Id.Name;
 
          // The cast assumes the response is a GetResultResponse; any other type yields null here

@@ -77,7 +77,7 @@ namespace Elm.Model.Memos
             RequestDate = requestContext.TransmissionDate;
             // The stored request document supplies the file name shown for the request.
             var document = dataBundle.GetMessage(MessageKind.Request)
-                .GetDocument(DocumentKind.Xml);
+                .GetDocument(DocumentKind.Request);
             FileName = document.Id.Name;
         }
 
@@ -107,8 +107,10 @@ namespace Elm.Model.Memos
 
         public GetStatusResponseMemo(IStoreBundle dataBundle, IResponseBundle responseBundle)
         {
+            // Reads the response message but picks its document of the request kind.
+            // DocumentKind.Request is another name of DocumentKind.Xml, the plain XML document.
             var responseDocument = dataBundle.GetMessage(MessageKind.Response)
-                .GetDocument(DocumentKind.Xml);
+                .GetDocument(DocumentKind.Request);
             FileName = responseDocument.Id.Name;
 
             var m_sdcGetStatusResponse = ((GetStatusResponse)responseBundle.Response);

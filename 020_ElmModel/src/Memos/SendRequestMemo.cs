@@ -28,7 +28,7 @@ namespace Elm.Model.Memos
             this.RequestDate = requestContext.TransmissionDate;
             // Needs the stored bundle to hold a request message with a document, otherwise this
             // chain throws.
-            var requestBundleDocument = dataBundle.GetMessage(MessageKind.Request).GetDocument(DocumentKind.Xml);
+            var requestBundleDocument = dataBundle.GetMessage(MessageKind.Request).GetDocument(DocumentKind.Document);
             this.FileName = requestBundleDocument.Id.Name;
         }
 

@@ -28,7 +28,7 @@ namespace Elm.Model.Memos
         {
             // Reads the response message's document of the stored bundle. A missing message or
             // document throws.
-            var requestBundleDocument = dataBundle.GetMessage(MessageKind.Response).GetDocument(DocumentKind.Xml);
+            var requestBundleDocument = dataBundle.GetMessage(MessageKind.Response).GetDocument(DocumentKind.Document);
             this.FileName = requestBundleDocument.Id.Name;
             // Cast with as, so a response of another type makes the next line throw.
             this.response = sendBundle.Response as SendResponse;

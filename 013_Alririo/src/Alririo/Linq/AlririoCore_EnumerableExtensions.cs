@@ -8,6 +8,12 @@ namespace Alririo.Linq
     public static class AlririoCore_EnumerableExtensions
     {
         /// <summary>
+        /// A sequence of the one item.
+        /// </summary>
+        public static IEnumerable<T> Return<T>(this T self)
+            => EnumerableEx.Return(self);
+
+        /// <summary>
         /// The items that are not null.
         /// </summary>
         public static IEnumerable<T> NonNull<T>(this IEnumerable<T> self)
