@@ -8,6 +8,7 @@ namespace Elm
     {
         Unknown,
         None,
+        NotSpecified = None,
         Created,
         Send,
         ReadyForPost,
@@ -24,7 +25,5 @@ namespace Elm
         Deactivate,
         ManualCompletion,
         CompleteReceiver,
-
-        NotSpecified = None,
     }
 }
