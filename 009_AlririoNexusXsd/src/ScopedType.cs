@@ -62,11 +62,15 @@ namespace Alririo.Nexus.Xsd
             var simplifiedTypeName = string.Join(scope.Separator, scopes.Select(item => item.Name));
 
             // Usings shorten the name only when the kept path starts at a namespace; a path
-            // starting at a type is already relative.
+            // starting at a type is already relative. A using brings in the types of its namespace,
+            // not the namespaces below it, which a nested class of the context may hide, so a name
+            // that would still start at a namespace keeps the path the walk kept.
             if (scopes[0] is INamespace)
             {
                 var usings = Source.TypeManager.MergeUsings(localUsings);
-                simplifiedTypeName = TypeNameHelper.RemoveUsings(simplifiedTypeName, usings);
+                var shortened = TypeNameHelper.RemoveUsings(simplifiedTypeName, usings);
+                if (shortened.Split('.').Length <= scopes.Count(item => !(item is INamespace)))
+                    simplifiedTypeName = shortened;
             }
 
             return simplifiedTypeName;

@@ -60,6 +60,16 @@ namespace Tests.P009
         }
 
         [Fact]
+        public void NestedVersionClassKeepsTheVersionNamespaceInReach()
+        {
+            // Both versions use Sample.Salutation, so Tests.P009.Sample is one of their usings; inside the
+            // nested class V1 a letter typed V1.Person would name that class, not the namespace.
+            var code = Codex.Create(V1, V2).Generate();
+            Assert.Contains("private readonly Sample.V1.Person letter;", code);
+            Assert.Contains("private readonly Sample.V2.Person letter;", code);
+        }
+
+        [Fact]
         public void MemberOfOneVersionIsStubbedInTheOther()
         {
             // Default handling: the facade has the member, the version without it gets a plain

@@ -7,6 +7,12 @@ namespace Tests.P009.Core
     }
 }
 
+namespace Tests.P009.Sample
+{
+    /// <summary>A type of the namespace above the versions, used by both: their usings name that namespace.</summary>
+    public enum Salutation { None, Mr, Ms }
+}
+
 namespace Tests.P009.Sample.V1
 {
     // A class named like the outside interface, met before the members that use the interface.
@@ -20,6 +26,7 @@ namespace Tests.P009.Sample.V1
         public int Age { get; set; }
         public Flag Retired { get; set; }
         public Core.IManager Manager { get; set; }
+        public Salutation Title { get; set; }
     }
 
     /// <summary>An empty class, used as a flag.</summary>
@@ -40,6 +47,7 @@ namespace Tests.P009.Sample.V2
         public string Email { get; set; }
         public Flag Retired { get; set; }
         public Core.IManager Manager { get; set; }
+        public Salutation Title { get; set; }
     }
 
     public class Flag
