@@ -53,47 +53,41 @@ namespace Alririo.Nexus.Xsd
                     bool rmfound = rsource.TryGetTypeModel(rbareType, out EnumModel? validRModel);
 
                     // Non-short-circuit & is harmless because both lookups have already run above.
-                    if (lmfound & rmfound)
+                    if (lmfound & rmfound && validLModel!.Group == validRModel!.Group)
                     {
+                        var entityMatches = EValueMatch.From(((EnumGroup)validRModel.Group).EValueMatches);
+                        // Each side gets its own converter, from its type to the other's, using
+                        // the same value matches.
+                        lparam = lparam with { Converter = GetConverter(matchContext, lparam, rparam, entityMatches) };
+                        rparam = rparam with { Converter = GetConverter(matchContext, rparam, lparam, entityMatches) };
 
-                        EnumGroup lgroup = (EnumGroup)validLModel!.Group;
-                        EnumGroup rgroup = (EnumGroup)validRModel!.Group;
-
-                        // Converters are built only when both enum models belong to the same
-                        // group; otherwise the pair is returned as is.
-                        if (lgroup == rgroup)
+                        retval = retval with
                         {
-                            var entityMatches = EValueMatch.From(rgroup.EValueMatches);
-                            // Each side gets its own converter, from its type to the other's,
-                            // using the same value matches.
-                            lparam = lparam with { Converter = GetConverter(matchContext, lparam, rparam, entityMatches) };
-                            rparam = rparam with { Converter = GetConverter(matchContext, rparam, lparam, entityMatches) };
-
-                            retval = retval with
-                            {
-                                Left = lparam,
-                                Right = rparam,
-                                Updated = true
-                            };
-                        }
-
+                            Left = lparam,
+                            Right = rparam,
+                            Updated = true
+                        };
                     }
                     else if (rmfound)
                     {
-                        // With only the right model found, only the right side gets a converter,
-                        // and only when the left member is a stub or has a version mismatch.
-                        if (lmember.IsStub || lmember.VersionMismatch())
+                        // The right model found, the left enum of another group or of none (a core
+                        // enum, outside the versions): as when the left is no enum, a stub or
+                        // mismatched left member converts the right side only; otherwise both
+                        // sides get converters from the right group's matches.
+                        var entityMatches = EValueMatch.From(((EnumGroup)validRModel!.Group).EValueMatches);
+                        if (!(lmember.IsStub || lmember.VersionMismatch()))
                         {
-                            var entityMatches = EValueMatch.From(((EnumGroup)validRModel!.Group).EValueMatches);
-
-                            rparam = rparam with { Converter = GetConverter(matchContext, rparam, lparam, entityMatches) };
-
-                            retval = retval with
-                            {
-                                Right = rparam,
-                                Updated = true
-                            };
+                            lparam = lparam with { Converter = GetConverter(matchContext, lparam, rparam, entityMatches) };
                         }
+
+                        rparam = rparam with { Converter = GetConverter(matchContext, rparam, lparam, entityMatches) };
+
+                        retval = retval with
+                        {
+                            Left = lparam,
+                            Right = rparam,
+                            Updated = true
+                        };
                     }
                     else if (lmfound)
                     {

@@ -19,9 +19,9 @@ namespace Alririo.Nexus.Xsd
             var tc = (IParamGenerator) codeContext;
             string type2Concrete = tc.ElementTypeName.TrimEnd('?');
 
-            // When Type1 is a core type, only string is supported, and it is parsed
-            // case-insensitively into the element enum.
-            if (this.Type1.IsCore)
+            // When Type1 is a core type other than an enum, only string is supported, and it is
+            // parsed case-insensitively into the element enum; a core enum is cast by name below.
+            if (this.Type1.IsCore && !this.Type1.IsEnum)
             {
                 if (this.Type1.RawType == typeof(string))
                 {
@@ -79,7 +79,7 @@ namespace Alririo.Nexus.Xsd
             var tc = (IParamGenerator) codeContext;
             string type2Concrete = tc.ElementTypeName.TrimEnd('?');
 
-            if (this.Type1.IsCore)
+            if (this.Type1.IsCore && !this.Type1.IsEnum)
             {
                 if (this.Type1.RawType == typeof(string))
                 {

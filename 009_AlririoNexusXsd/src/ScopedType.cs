@@ -64,12 +64,17 @@ namespace Alririo.Nexus.Xsd
             // Usings shorten the name only when the kept path starts at a namespace; a path
             // starting at a type is already relative. A using brings in the types of its namespace,
             // not the namespaces below it, which a nested class of the context may hide, so a name
-            // that would still start at a namespace keeps the path the walk kept.
+            // that would still start at a namespace keeps the path the walk kept. Another type or
+            // namespace of that name in a namespace around the context hides the using's type, so
+            // such a name keeps it too.
             if (scopes[0] is INamespace)
             {
                 var usings = Source.TypeManager.MergeUsings(localUsings);
                 var shortened = TypeNameHelper.RemoveUsings(simplifiedTypeName, usings);
-                if (shortened.Split('.').Length <= scopes.Count(item => !(item is INamespace)))
+                var kept = shortened.Split('.');
+                if (kept.Length <= scopes.Count(item => !(item is INamespace))
+                    && contextScope.GetAncestors().OfType<INamespace>().All(item => item.TryGetChildByName(kept[0]) is not { } hiding
+                        || hiding.Path == scopes[scopes.Length - kept.Length].Path))
                     simplifiedTypeName = shortened;
             }
 

@@ -70,6 +70,17 @@ namespace Tests.P009
         }
 
         [Fact]
+        public void EnumOutsideTheVersionsIsCastToTheFacadeEnum()
+        {
+            // V1's language is an enum outside the versions, V2's an enum of its own: each version casts
+            // its enum to the facade's LanguageCode, which hides Core.LanguageCode in the facade's namespace.
+            var code = Codex.Create(V1, V2).Generate();
+            Assert.Contains("get => EnumConverter.Cast<Core.LanguageCode, LanguageCode>.Instance.Convert(this.letter.Language);", code);
+            Assert.Contains("this.letter.Language = EnumConverter.Cast<LanguageCode, Core.LanguageCode>.Instance.Convert(value);", code);
+            Assert.Contains("get => EnumConverter.Cast<Sample.V2.LanguageCode, LanguageCode>.Instance.Convert(this.letter.Language);", code);
+        }
+
+        [Fact]
         public void MemberOfOneVersionIsStubbedInTheOther()
         {
             // Default handling: the facade has the member, the version without it gets a plain

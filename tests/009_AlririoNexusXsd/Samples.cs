@@ -5,6 +5,9 @@ namespace Tests.P009.Core
     public interface IManager
     {
     }
+
+    /// <summary>An enum outside the versions, used by V1 where V2 has its own enum of that name.</summary>
+    public enum LanguageCode { de, fr }
 }
 
 namespace Tests.P009.Sample
@@ -27,6 +30,7 @@ namespace Tests.P009.Sample.V1
         public Flag Retired { get; set; }
         public Core.IManager Manager { get; set; }
         public Salutation Title { get; set; }
+        public Core.LanguageCode Language { get; set; }
     }
 
     /// <summary>An empty class, used as a flag.</summary>
@@ -48,7 +52,10 @@ namespace Tests.P009.Sample.V2
         public Flag Retired { get; set; }
         public Core.IManager Manager { get; set; }
         public Salutation Title { get; set; }
+        public LanguageCode Language { get; set; }
     }
+
+    public enum LanguageCode { de, fr }
 
     public class Flag
     {
