@@ -5,6 +5,15 @@ namespace Tests.P009.Core
     public interface IManager
     {
     }
+
+    /// <summary>An enum outside the versions, used by V1 where V2 has its own enum of that name.</summary>
+    public enum LanguageCode { de, fr }
+}
+
+namespace Tests.P009.Sample
+{
+    /// <summary>A type of the namespace above the versions, used by both: their usings name that namespace.</summary>
+    public enum Salutation { None, Mr, Ms }
 }
 
 namespace Tests.P009.Sample.V1
@@ -20,6 +29,8 @@ namespace Tests.P009.Sample.V1
         public int Age { get; set; }
         public Flag Retired { get; set; }
         public Core.IManager Manager { get; set; }
+        public Salutation Title { get; set; }
+        public Core.LanguageCode Language { get; set; }
     }
 
     /// <summary>An empty class, used as a flag.</summary>
@@ -40,7 +51,11 @@ namespace Tests.P009.Sample.V2
         public string Email { get; set; }
         public Flag Retired { get; set; }
         public Core.IManager Manager { get; set; }
+        public Salutation Title { get; set; }
+        public LanguageCode Language { get; set; }
     }
+
+    public enum LanguageCode { de, fr }
 
     public class Flag
     {
