@@ -29,10 +29,10 @@ namespace Tests.P012
 
 		IStoreNodeLocation Folder(string name) => new StoreNodeLocation (Path.Combine (this.root, name));
 
-		IStore NewCabinetWithOneCase(string name, out CaseId caseId)
+		IStore NewCabinetWithOneCase(string name, out CaseId caseId, CaseSettings settings = null)
 		{
-			var store = FileStore.Create (this.Folder (name), Settings);
-			var initialBundle = store.CreateActiveCase (Settings, Declaration ());
+			var store = FileStore.Create (this.Folder (name), settings ?? Settings);
+			var initialBundle = store.CreateActiveCase (settings ?? Settings, Declaration ());
 			caseId = initialBundle.Id.CaseId;
 			return initialBundle.Store.EnsureCaseLinksInitialized ();
 		}
@@ -124,6 +124,26 @@ namespace Tests.P012
 			Assert.True (Assert.Single (refused.Cases ()).Manifest.IsFaulted ());
 			Assert.Empty (refused.FaultFreeCases ());
 			Assert.Equal (DrawerKind.Faulted, Assert.Single (refused.Stow ().Cases ()).CurrentDrawerKind ());
+		}
+
+		[Fact]
+		public void ManifestOfACaseThatRanIsRebuiltWithEachReceiverAtTheStepOfItsLastDocument()
+		{
+			// A case sent to a distributor (Elm5 exports its declaration instead).
+			var store = this.NewCabinetWithOneCase ("cabinet", out var caseId, new CaseSettings (Configuration.Debug, 5.0m, null, null));
+			var manifestPath = store.GetCase (caseId).Manifest.Location.FullName;
+
+			// The stand-in distributor's status response names both receivers, then each has a result response.
+			foreach (var document in Directory.GetFiles (Path.Combine (AppContext.BaseDirectory, "012_ElmStorage", "ran")))
+			{
+				File.Copy (document, Path.Combine (Path.GetDirectoryName (manifestPath), Path.GetFileName (document)));
+			}
+			File.Delete (manifestPath);
+
+			var rebuilt = Assert.Single (FileStore.Load (this.Folder ("cabinet"), Settings).Cases ()).Manifest;
+			Assert.False (rebuilt.IsFaulted ());
+			// A FAK-CAF success holds no result to fetch, so that receiver goes on asking for its status.
+			Assert.Equal (new[] { "AHV-AVS[AK1] GetTransmission", "FAK-CAF[FK1] GetStatus" }, rebuilt.ReceiverManifests ().Select (r => r.Id + " " + r.StepKind).OrderBy (x => x));
 		}
 	}
 }
