@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Collections.Immutable;
-using System.Linq;
+using Alririo.Linq;
 
 namespace Elm
 {
@@ -10,6 +10,6 @@ namespace Elm
         /// The steps keyed by receiver id; a receiver listed more than once keeps its last step.
         /// </summary>
         public static ImmutableDictionary<ReceiverId, ReceiverStepKind> ToImmutableDictionary(this IEnumerable<ReceiverStep> self)
-            => ImmutableDictionary<ReceiverId, ReceiverStepKind>.Empty.SetItems (self.Select (step => new KeyValuePair<ReceiverId, ReceiverStepKind> (step.ReceiverId, step.Kind)));
+            => ImmutableDictionary<ReceiverId, ReceiverStepKind>.Empty.SetItems (self.ToKeyValuePair (step => step.ReceiverId, step => step.Kind));
     }
 }
