@@ -26,7 +26,7 @@ namespace Tests.P011
         private readonly DistributorService distributor;
         private IncidentOperations incidents;
         private readonly SdProcess sd = new SdProcess();
-        private readonly int consumerPort = FreePort();
+        private int consumerPort = FreePort();
 
         public SdBrivalorTests()
         {
@@ -49,6 +49,13 @@ namespace Tests.P011
         {
             var cabinet = Path.Combine(folder, "cab1");
             var (exitCode, output) = sd.Run("brivalor", "open", cabinet, "-b", "cab1", "-p", "debug", "--port", consumerPort.ToString());
+            // The consumer port probed free may be taken before sd listens on it: then it takes another.
+            for (var attempt = 1; attempt < 5 && output.Contains("Address already in use"); attempt++)
+            {
+                consumerPort = FreePort();
+                incidents.ConsumerAddress = new Uri($"http://127.0.0.1:{consumerPort}/consumer");
+                (exitCode, output) = sd.Run("brivalor", "open", cabinet, "-b", "cab1", "-p", "debug", "--port", consumerPort.ToString());
+            }
             Assert.Equal(0, exitCode);
             Assert.Contains($"BRIVALOR cabinet 'cab1' opened: {cabinet}", output);
 

@@ -5,6 +5,7 @@ using System.Security.Cryptography.X509Certificates;
 using System.Text.Json;
 using System.Threading;
 using System.Xml.Linq;
+using Alririo.IO;
 using Distributor;
 using Quanotra.Swissdec;
 using SixLabors.ImageSharp;
@@ -67,7 +68,7 @@ namespace Tests.P011
             Assert.Equal(new[] { "AHV-AVS[AK1]", "AHV-AVS[AK2]" }, job.Receivers.Select(r => r.ToString()));
             Assert.True(job.StatusPolls >= 3);
             Assert.All(job.Receivers, r => Assert.True(r.ResultPolls >= 1));
-            var manifest = JsonDocument.Parse(File.ReadAllText(Assert.Single(CaseFiles("cab")))).RootElement;
+            var manifest = JsonDocument.Parse(ConcurrentFile.ReadAllText(Assert.Single(CaseFiles("cab")))).RootElement;
             Assert.Equal("Done", manifest.GetProperty("CaseState").GetString());
             Assert.All(manifest.GetProperty("Receivers").EnumerateArray(), r => Assert.Equal("CompleteReceiver", r.GetProperty("Step").GetString()));
 
@@ -120,7 +121,7 @@ namespace Tests.P011
 
             // With --ri manual the results wait to be integrated.
             var manifestFile = Assert.Single(CaseFiles("cab"));
-            string[] Steps() => JsonDocument.Parse(File.ReadAllText(manifestFile)).RootElement.GetProperty("Receivers").EnumerateArray()
+            string[] Steps() => JsonDocument.Parse(ConcurrentFile.ReadAllText(manifestFile)).RootElement.GetProperty("Receivers").EnumerateArray()
                 .Select(r => r.GetProperty("Step").GetString()).ToArray();
             WaitUntil(() => Steps().All(step => step == "GetTransmission"));
 
@@ -149,7 +150,7 @@ namespace Tests.P011
             Assert.Equal(0, exitCode);
             Assert.Contains("stowed: 2 case(s)", output);
 
-            var guid = JsonDocument.Parse(File.ReadAllText(CaseFiles("cab")[0])).RootElement.GetProperty("CaseGuid").GetString();
+            var guid = JsonDocument.Parse(ConcurrentFile.ReadAllText(CaseFiles("cab")[0])).RootElement.GetProperty("CaseGuid").GetString();
             (exitCode, output) = sd.Run("elm", "delete", "-b", "cab", guid);
             Assert.Equal(0, exitCode);
             Assert.Contains($"case {guid} deleted", output);
