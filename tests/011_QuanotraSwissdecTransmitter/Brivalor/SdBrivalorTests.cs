@@ -28,12 +28,14 @@ namespace Tests.P011
         private readonly SdProcess sd = new SdProcess();
         private int consumerPort = FreePort();
 
+        private Uri ConsumerAddress => new Uri($"http://127.0.0.1:{consumerPort}/consumer");
+
         public SdBrivalorTests()
         {
             distributor = LocalDistributor.Start(folder, sd, service =>
             {
                 incidents = IncidentOperations.Of(service);
-                incidents.ConsumerAddress = new Uri($"http://127.0.0.1:{consumerPort}/consumer");
+                incidents.ConsumerAddress = ConsumerAddress;
             });
         }
 
@@ -48,13 +50,14 @@ namespace Tests.P011
         public void OpenDeclareIncidentUiAndClose()
         {
             var cabinet = Path.Combine(folder, "cab1");
-            var (exitCode, output) = sd.Run("brivalor", "open", cabinet, "-b", "cab1", "-p", "debug", "--port", consumerPort.ToString());
+            (int, string) Open() => sd.Run("brivalor", "open", cabinet, "-b", "cab1", "-p", "debug", "--port", consumerPort.ToString());
+            var (exitCode, output) = Open();
             // The consumer port probed free may be taken before sd listens on it: then it takes another.
             for (var attempt = 1; attempt < 5 && output.Contains("Address already in use"); attempt++)
             {
                 consumerPort = FreePort();
-                incidents.ConsumerAddress = new Uri($"http://127.0.0.1:{consumerPort}/consumer");
-                (exitCode, output) = sd.Run("brivalor", "open", cabinet, "-b", "cab1", "-p", "debug", "--port", consumerPort.ToString());
+                incidents.ConsumerAddress = ConsumerAddress;
+                (exitCode, output) = Open();
             }
             Assert.Equal(0, exitCode);
             Assert.Contains($"BRIVALOR cabinet 'cab1' opened: {cabinet}", output);
