@@ -98,6 +98,9 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
+        
         public static explicit operator TableBLineType(System.Xml.Linq.XElement xe)
         {
             // The conversion binds the element through the service-level type manager, not one
@@ -397,6 +400,23 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             localElementDictionary = new Dictionary<XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+                        new NamedContentModelEntity(XName.Get("SharePlanDescription", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("ExpiryDateBeforeReleaseBlockingPeriod", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("NumberOfOwnershipsUnlockedOrReturned", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("MarketValueAtTimeOfUnlockingOrRestitution", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("MarketValueFormula", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("Formula", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("RestitutionPrice", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("AcquisitionDateOfShare", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("OriginalExpiryDateBlockingPeriod", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("DurationOfRemainingBlockingPeriod", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("ReductionAssetPercentage", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("ReducedMarketValue", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("MonetaryValuesAdvantagesPerShare", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("MonetaryValuesAdvantagesTotal", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("CurrencyRate", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                        new NamedContentModelEntity(XName.Get("TaxableIncomeOrFiscaleDeduction", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))});
         }
 
         private static void BuildElementDictionary()
@@ -425,11 +445,9 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            // TableBLineType returns the default content model rather than a sequence as
-            // FormularCType does, so SetElement here does not place new children by schema
-            // position. Setting properties out of schema order can therefore produce a document
-            // whose element order fails validation against the sequence in the summary.
-            return ContentModelEntity.Default;
+            // TableBLineType returns a sequence content model as FormularCType does, so
+            // SetElement places new children by schema position.
+            return contentModel;
         }
     }
     
