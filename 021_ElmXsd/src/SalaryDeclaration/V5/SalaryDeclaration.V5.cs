@@ -402,11 +402,21 @@ namespace Elm.Xsd.SalaryDeclaration.V5
     }
 
     /// <summary>
-    /// This adds nothing to the base type. It has no dictionary or content model of its own, so the
-    /// base class statics are not shared through IXMetaData here.
+    /// This adds nothing to the base type. It has no dictionary of its own, and its content model
+    /// repeats the base type's four-element sequence.
     /// </summary>
     public class AHVAVSCustomerIdentificationConsumerType : global::Elm.Xsd.SalaryDeclaration.V5.AHVAVSCustomerIdentificationBaseType, global::Xml.Schema.Linq.IXMetaData
     {
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static readonly global::Xml.Schema.Linq.ContentModelEntity contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(
+                    new global::Xml.Schema.Linq.ContentModelEntity[] {
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AK-CC-BranchNumber", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AK-CC-CustomerNumber", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("AK-CC-SubNumber", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Comment", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))
+                            }
+                    );
+
         public static explicit operator AHVAVSCustomerIdentificationConsumerType(global::System.Xml.Linq.XElement xe)
         {
             return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<AHVAVSCustomerIdentificationConsumerType>(xe, global::Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance);
@@ -454,13 +464,12 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         }
 
         /// <summary>
-        /// This returns the library's default content model, not the base class's sequence. Child
-        /// placement for this type therefore does not follow the four-element order declared in the
-        /// base class.
+        /// This returns the same sequence as the base class. Child placement for this type
+        /// therefore follows the four-element order declared in the base class.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 
