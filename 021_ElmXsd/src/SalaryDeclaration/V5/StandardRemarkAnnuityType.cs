@@ -59,7 +59,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Earlier;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
