@@ -370,9 +370,8 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             get
             {
-                // The type definition belongs to the inline schema set handled by this type
-                // manager.
-                return Xml.Schema.Linq.SchemaOrigin.InlineSchema;
+                // The type definition is a schema fragment handled by this type manager.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
