@@ -222,9 +222,8 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Reports the type as coming from an earlier schema rather than a later
-                // redefinition.
-                return Xml.Schema.Linq.SchemaOrigin.Earlier;
+                // Reports the type as coming from a schema fragment, as generated types do.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
