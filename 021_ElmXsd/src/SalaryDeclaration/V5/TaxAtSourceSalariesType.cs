@@ -82,7 +82,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.CodeGen;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
