@@ -50,7 +50,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 {
                     ElmVersion.V4,
                     ((System.Func<System.Xml.Linq.XElement, WorkOrCompensatoryType>)((xe) => {
-                        return new WorkOrCompensatoryType(((object)((Elm.Xsd.SalaryDeclaration.V5.WorkOrCompensatoryType)(xe))));
+                        return new WorkOrCompensatoryType(((object)((Elm.Xsd.SalaryDeclaration.V4.WorkOrCompensatoryType)(xe))));
                     }))}};
         
         /// <summary>
