@@ -19,7 +19,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		
 		public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, TaxAtSourceSalariesType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, TaxAtSourceSalariesType>> {
 			{ ElmVersion.V5, new System.Func< System.Xml.Linq.XElement, TaxAtSourceSalariesType>(xe => new TaxAtSourceSalariesType((Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceSalariesType)xe)) }
-			, { ElmVersion.V4, new System.Func< System.Xml.Linq.XElement, TaxAtSourceSalariesType>(xe => new TaxAtSourceSalariesType((Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceSalariesType)xe)) }
+			, { ElmVersion.V4, new System.Func< System.Xml.Linq.XElement, TaxAtSourceSalariesType>(xe => new TaxAtSourceSalariesType((Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceSalariesType)xe)) }
 		};
 		
 		public TaxAtSourceSalariesType() : this(ElmVersions.Default)
