@@ -20,7 +20,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// </summary>
         public static readonly global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, AHVAVSSalaryResultType>> CastXElement = new global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, AHVAVSSalaryResultType>>() {
             {ElmVersion.V5, xe => new AHVAVSSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSSalaryResultType)xe)},
-            {ElmVersion.V4, xe => new AHVAVSSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.AHVAVSSalaryResultType)xe)},
+            {ElmVersion.V4, xe => new AHVAVSSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.AHVAVSSalaryResultType)xe)},
         };
 
         /// <summary>
