@@ -39,7 +39,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public static readonly Dictionary<ElmVersion, System.Func<XElement, AddresseeContextType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, AddresseeContextType>>
         {
             { ElmVersion.V5, xe => new AddresseeContextType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)xe) },
-            { ElmVersion.V4, xe => new AddresseeContextType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeContextType)xe) },
+            { ElmVersion.V4, xe => new AddresseeContextType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.AddresseeContextType)xe) },
         };
 
         /// <summary>
