@@ -40,7 +40,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                         ((Func<XElement, AddresseeType>)((XElement xe) => new AddresseeType((object)((Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeType)(xe)))))},
                     {
                         ElmVersion.V4,
-                        ((Func<XElement, AddresseeType>)((XElement xe) => new AddresseeType((object)((Elm.Xsd.SalaryDeclarationContainer.V5.AddresseeType)(xe)))))}};
+                        ((Func<XElement, AddresseeType>)((XElement xe) => new AddresseeType((object)((Elm.Xsd.SalaryDeclarationContainer.V4.AddresseeType)(xe)))))}};
         
         /// <summary>
         /// Starts an empty declaration in the default schema version.
