@@ -50,7 +50,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public static readonly Dictionary<ElmVersion, Func<XElement, BVGLPPSalaryResultType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, BVGLPPSalaryResultType>>
         {
             { ElmVersion.V5, xe => new BVGLPPSalaryResultType((object)(SalaryDeclarationContainer.V5.BVGLPPSalaryResultType)xe) },
-            { ElmVersion.V4, xe => new BVGLPPSalaryResultType((object)(SalaryDeclarationContainer.V5.BVGLPPSalaryResultType)xe) }
+            { ElmVersion.V4, xe => new BVGLPPSalaryResultType((object)(SalaryDeclarationContainer.V4.BVGLPPSalaryResultType)xe) }
         };
 
 
