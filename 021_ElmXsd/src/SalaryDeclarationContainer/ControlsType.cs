@@ -20,7 +20,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             new Dictionary<ElmVersion, Func<XElement, ControlsType>>()
             {
                 { ElmVersion.V5, xe => new ControlsType((object)(global::Elm.Xsd.SalaryDeclarationContainer.V5.ControlsType) xe) },
-                { ElmVersion.V4, xe => new ControlsType((object)(global::Elm.Xsd.SalaryDeclarationContainer.V5.ControlsType) xe) },
+                { ElmVersion.V4, xe => new ControlsType((object)(global::Elm.Xsd.SalaryDeclarationContainer.V4.ControlsType) xe) },
             };
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
