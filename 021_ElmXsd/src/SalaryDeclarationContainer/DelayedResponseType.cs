@@ -19,7 +19,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, DelayedResponseType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, DelayedResponseType>>{
                     {ElmVersion.V5, (xe) => new DelayedResponseType((System.Object)(global::Elm.Xsd.SalaryDeclarationContainer.V5.DelayedResponseType)xe)},
-                    {ElmVersion.V4, (xe) => new DelayedResponseType((System.Object)(global::Elm.Xsd.SalaryDeclarationContainer.V5.DelayedResponseType)xe)}
+                    {ElmVersion.V4, (xe) => new DelayedResponseType((System.Object)(global::Elm.Xsd.SalaryDeclarationContainer.V4.DelayedResponseType)xe)}
                 };
 
         /// <summary>
