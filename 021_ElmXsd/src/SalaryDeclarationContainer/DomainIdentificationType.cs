@@ -28,7 +28,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public static readonly Dictionary<ElmVersion, Func<XElement, DomainIdentificationType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, DomainIdentificationType>>
         {
             { ElmVersion.V5,    xe => new DomainIdentificationType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.DomainIdentificationType)xe) },
-            { ElmVersion.V4,    xe => new DomainIdentificationType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.DomainIdentificationType)xe) },
+            { ElmVersion.V4,    xe => new DomainIdentificationType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.DomainIdentificationType)xe) },
         };
 
         /// <summary>
