@@ -36,7 +36,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, ErrorResponseType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, ErrorResponseType>> {
             { ElmVersion.V5, xe => new ErrorResponseType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)xe) },
-            { ElmVersion.V4, xe => new ErrorResponseType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.ErrorResponseType)xe) },
+            { ElmVersion.V4, xe => new ErrorResponseType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.ErrorResponseType)xe) },
         };
 
         /// <summary>
