@@ -32,7 +32,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         public static readonly Dictionary<ElmVersion, Func<XElement, FAKCAFSalaryResultType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, FAKCAFSalaryResultType>>()
         {
             [ElmVersion.V5] = xe => new FAKCAFSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.FAKCAFSalaryResultType)xe),
-            [ElmVersion.V4] = xe => new FAKCAFSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.FAKCAFSalaryResultType)xe),
+            [ElmVersion.V4] = xe => new FAKCAFSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.FAKCAFSalaryResultType)xe),
         };
         /// <summary>
         /// Throws KeyNotFoundException if the default version has no entry in CastXElement.
