@@ -38,7 +38,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public static readonly Dictionary<ElmVersion, Func<XElement, GetResultFromDeclareSalaryResponseType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, GetResultFromDeclareSalaryResponseType>>
         {
             { ElmVersion.V5, (xe) => new GetResultFromDeclareSalaryResponseType((Elm.Xsd.SalaryDeclarationContainer.V5.GetResultFromDeclareSalaryResponseType)xe) },
-            { ElmVersion.V4, (xe) => new GetResultFromDeclareSalaryResponseType((Elm.Xsd.SalaryDeclarationContainer.V5.GetResultFromDeclareSalaryResponseType)xe) },
+            { ElmVersion.V4, (xe) => new GetResultFromDeclareSalaryResponseType((Elm.Xsd.SalaryDeclarationContainer.V4.GetResultFromDeclareSalaryResponseType)xe) },
         };
 
         /// <summary>
