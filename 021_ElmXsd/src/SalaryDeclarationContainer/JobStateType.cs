@@ -40,7 +40,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             new Dictionary<ElmVersion, Func<XElement, JobStateType>>
             {
                 {ElmVersion.V5, xe => new JobStateType(((Elm.Xsd.SalaryDeclarationContainer.V5.JobStateType) xe))},
-                {ElmVersion.V4, xe => new JobStateType(((Elm.Xsd.SalaryDeclarationContainer.V5.JobStateType) xe))},
+                {ElmVersion.V4, xe => new JobStateType(((Elm.Xsd.SalaryDeclarationContainer.V4.JobStateType) xe))},
             };
 
         /// <summary>
