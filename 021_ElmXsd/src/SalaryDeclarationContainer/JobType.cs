@@ -24,7 +24,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public static readonly Dictionary<ElmVersion, Func<XElement, JobType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, JobType>>
         {
             [ElmVersion.V5] = xe => new JobType((Elm.Xsd.SalaryDeclarationContainer.V5.JobType)xe),
-            [ElmVersion.V4] = xe => new JobType((Elm.Xsd.SalaryDeclarationContainer.V5.JobType)xe),
+            [ElmVersion.V4] = xe => new JobType((Elm.Xsd.SalaryDeclarationContainer.V4.JobType)xe),
         };
 
         public static JobType Create(object value)
