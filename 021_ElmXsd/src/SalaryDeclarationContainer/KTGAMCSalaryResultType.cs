@@ -243,7 +243,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                     ((System.Func<XElement, KTGAMCSalaryResultType>)(xe => new KTGAMCSalaryResultType(((SalaryDeclarationContainer.V5.KTGAMCSalaryResultType)(xe)))))},
                 {
                     ElmVersion.V4, 
-                    ((System.Func<XElement, KTGAMCSalaryResultType>)(xe => new KTGAMCSalaryResultType(((SalaryDeclarationContainer.V5.KTGAMCSalaryResultType)(xe)))))}
+                    ((System.Func<XElement, KTGAMCSalaryResultType>)(xe => new KTGAMCSalaryResultType(((SalaryDeclarationContainer.V4.KTGAMCSalaryResultType)(xe)))))}
             };
         
         /// <summary>
