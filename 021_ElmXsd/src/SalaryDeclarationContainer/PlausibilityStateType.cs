@@ -53,7 +53,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		public static readonly Dictionary<ElmVersion, Func<XElement, PlausibilityStateType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, PlausibilityStateType>>
 		{
 			{ ElmVersion.V5, xe => new PlausibilityStateType( (object)(SalaryDeclarationContainer.V5.PlausibilityStateType) xe )},
-			{ ElmVersion.V4, xe => new PlausibilityStateType( (object)(SalaryDeclarationContainer.V5.PlausibilityStateType) xe )},
+			{ ElmVersion.V4, xe => new PlausibilityStateType( (object)(SalaryDeclarationContainer.V4.PlausibilityStateType) xe )},
 		};
 
 		public virtual bool ValidityPlausibilityChecking
