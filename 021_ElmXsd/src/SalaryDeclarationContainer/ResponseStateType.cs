@@ -98,7 +98,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public static readonly Dictionary<ElmVersion, Func<XElement, ResponseStateType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, ResponseStateType>>
         {
             { ElmVersion.V5, xe =>  new ResponseStateType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.ResponseStateType)xe) },
-            { ElmVersion.V4, xe =>  new ResponseStateType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.ResponseStateType)xe) },
+            { ElmVersion.V4, xe =>  new ResponseStateType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.ResponseStateType)xe) },
         };
 
 		public virtual Elm.Xsd.Common.ResponseCodeType Code
