@@ -55,13 +55,13 @@ public class ResultStateBaseType : global::Xml.Schema.Linq.XTypedElement, IResul
 		throw new System.ArgumentException("Invalid object type. Expected: SalaryDeclarationContainer.V5.ResultStateBaseType or SalaryDeclarationContainer.V4.ResultStateBaseType. Actual: '" + value.GetType().FullName + "'", "value");
 	
 	/// <summary>
-	/// Both entries parse the element as the V5 letter, so casting under V4 still produces a V5
-	/// strategy even though a V4 letter type exists.
+	/// Each entry parses the element as the letter of its own version and wraps it in the matching
+	/// strategy.
 	/// </summary>
 	public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, ResultStateBaseType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, ResultStateBaseType>>
 	{
 		{ ElmVersion.V5, xe => new ResultStateBaseType((SalaryDeclarationContainer.V5.ResultStateBaseType)xe) },
-		{ ElmVersion.V4, xe => new ResultStateBaseType((SalaryDeclarationContainer.V5.ResultStateBaseType)xe) },
+		{ ElmVersion.V4, xe => new ResultStateBaseType((SalaryDeclarationContainer.V4.ResultStateBaseType)xe) },
 	};
 	
 	/// <summary>
