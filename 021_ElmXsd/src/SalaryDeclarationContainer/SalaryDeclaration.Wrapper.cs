@@ -188,10 +188,10 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         public virtual ITaxStateSuccessType Success {get => ((ITaxWorkingStateType)strategy).Success; set => ((ITaxWorkingStateType)strategy).Success = value; }
         public virtual IErrorResponseType Error { get => ((ITaxWorkingStateType)strategy).Error; set => ((ITaxWorkingStateType)strategy).Error = value; }
         /// <summary>
-        /// This is not an override, unlike in the sibling wrappers, so calling Clone through an
-        /// XTypedElement reference runs the base implementation instead of this one.
+        /// This is an override, as in the sibling wrappers, so calling Clone through an
+        /// XTypedElement reference runs this implementation.
         /// </summary>
-        public XTypedElement Clone() => ((ITaxWorkingStateType)strategy).Clone();
+        public override XTypedElement Clone() => ((ITaxWorkingStateType)strategy).Clone();
         Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary => ((IXMetaData)strategy).LocalElementsDictionary;
         XName IXMetaData.SchemaName => ((IXMetaData)strategy).SchemaName;
         ILinqToXsdTypeManager IXMetaData.TypeManager => ((IXMetaData)strategy).TypeManager;
