@@ -29,7 +29,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		public static readonly Dictionary<ElmVersion, Func<XElement, SalaryDeclarationFaultType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, SalaryDeclarationFaultType>>
 		{
 			[ElmVersion.V5] = xe => new SalaryDeclarationFaultType((Elm.Xsd.SalaryDeclarationContainer.V5.SalaryDeclarationFaultType)xe),
-			[ElmVersion.V4] = xe => new SalaryDeclarationFaultType((Elm.Xsd.SalaryDeclarationContainer.V5.SalaryDeclarationFaultType)xe)
+			[ElmVersion.V4] = xe => new SalaryDeclarationFaultType((Elm.Xsd.SalaryDeclarationContainer.V4.SalaryDeclarationFaultType)xe)
 		};
 		/// <summary>
 		/// Gives the version object access to the base query support of this wrapper. The version
