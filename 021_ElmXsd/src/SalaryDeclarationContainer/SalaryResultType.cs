@@ -24,7 +24,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, SalaryResultType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, SalaryResultType>> {
             { ElmVersion.V5, xe => new SalaryResultType((Elm.Xsd.SalaryDeclarationContainer.V5.SalaryResultType)xe) } ,
-            { ElmVersion.V4, xe => new SalaryResultType((Elm.Xsd.SalaryDeclarationContainer.V5.SalaryResultType)xe) } ,
+            { ElmVersion.V4, xe => new SalaryResultType((Elm.Xsd.SalaryDeclarationContainer.V4.SalaryResultType)xe) } ,
         };
         /// <summary>
         /// A default version with no entry in CastXElement makes the dictionary lookup throw
