@@ -153,7 +153,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		/// </summary>
 		public static readonly Dictionary<ElmVersion, Func<XElement, StatisticSalaryResultType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, StatisticSalaryResultType>>
 				{ [ElmVersion.V5] = xe => new StatisticSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.StatisticSalaryResultType) xe),
-					[ElmVersion.V4] = xe => new StatisticSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.StatisticSalaryResultType) xe) };
+					[ElmVersion.V4] = xe => new StatisticSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.StatisticSalaryResultType) xe) };
 
 		IXTyped IStatisticSalaryResultType.Query => base.Query;
 
