@@ -27,7 +27,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             new Dictionary<ElmVersion, Func<XElement, SubstitutionType>>()
             {
                 { ElmVersion.V5, xe => new SubstitutionType((object)(SchemaV5.SubstitutionType)xe) },
-                { ElmVersion.V4, xe => new SubstitutionType((object)(SchemaV5.SubstitutionType)xe) },
+                { ElmVersion.V4, xe => new SubstitutionType((object)(SchemaV4.SubstitutionType)xe) },
             };
 
         /// <summary>
