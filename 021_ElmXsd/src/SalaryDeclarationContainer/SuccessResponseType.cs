@@ -40,7 +40,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             xe => new SuccessResponseType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.SuccessResponseType) xe)
         }, { 
             ElmVersion.V4, 
-            xe => new SuccessResponseType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.SuccessResponseType) xe)
+            xe => new SuccessResponseType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.SuccessResponseType) xe)
         }};
 
         /// <summary>
