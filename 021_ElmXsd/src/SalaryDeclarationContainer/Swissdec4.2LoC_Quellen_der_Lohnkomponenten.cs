@@ -14,7 +14,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// version needs an entry or the lookup throws KeyNotFoundException.
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, ResultType>> CastXElement =        new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, ResultType>>    {
-          {        ElmVersion.V5, xe => new ResultType((object)(SalaryDeclarationContainer.V5.ResultType)xe)},          {        ElmVersion.V4, xe => new ResultType((object)(SalaryDeclarationContainer.V5.ResultType)xe)},    };
+          {        ElmVersion.V5, xe => new ResultType((object)(SalaryDeclarationContainer.V5.ResultType)xe)},          {        ElmVersion.V4, xe => new ResultType((object)(SalaryDeclarationContainer.V4.ResultType)xe)},    };
 
         #pragma warning disable 1591
 
