@@ -30,13 +30,13 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         /// </summary>
         public static explicit operator TaxAtSourceSalaryResultType(System.Xml.Linq.XElement xe) { return CastXElement[ElmVersions.Default](xe); }
         /// <summary>
-        /// Keyed by version so a caller can pick the parse for a known version. Both entries parse
-        /// through the V5 letter type.
+        /// Keyed by version so a caller can pick the parse for a known version. Each entry parses
+        /// through its own version's letter type.
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, TaxAtSourceSalaryResultType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TaxAtSourceSalaryResultType>>
         {
             { ElmVersion.V5, xe => new TaxAtSourceSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.TaxAtSourceSalaryResultType)xe) },
-            { ElmVersion.V4, xe => new TaxAtSourceSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.TaxAtSourceSalaryResultType)xe) },
+            { ElmVersion.V4, xe => new TaxAtSourceSalaryResultType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.TaxAtSourceSalaryResultType)xe) },
         };
         /// <summary>
         /// Adapter over the V5 letter. Getters rewrap the element on each read, so two reads give
