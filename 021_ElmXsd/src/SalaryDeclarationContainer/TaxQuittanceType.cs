@@ -13,8 +13,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         private readonly ITaxQuittanceType strategy;
         
         /// <summary>
-        /// Maps a version to a parser from XElement. Both entries cast to the V5 schema type, so
-        /// the V4 key also yields a V5-backed wrapper.
+        /// Maps a version to a parser from XElement. Each entry casts to the schema type of its
+        /// own version.
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, TaxQuittanceType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, TaxQuittanceType>>() {
                 {
@@ -22,7 +22,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
                     ((System.Func<System.Xml.Linq.XElement, TaxQuittanceType>)(((xe) => new TaxQuittanceType(((object)((Elm.Xsd.SalaryDeclarationContainer.V5.TaxQuittanceType)(xe)))))))},
                 {
                     ElmVersion.V4,
-                    ((System.Func<System.Xml.Linq.XElement, TaxQuittanceType>)(((xe) => new TaxQuittanceType(((object)((Elm.Xsd.SalaryDeclarationContainer.V5.TaxQuittanceType)(xe)))))))}};
+                    ((System.Func<System.Xml.Linq.XElement, TaxQuittanceType>)(((xe) => new TaxQuittanceType(((object)((Elm.Xsd.SalaryDeclarationContainer.V4.TaxQuittanceType)(xe)))))))}};
 
         /// <summary>
         /// Null in gives null out. A non-null value must be a V5 or V4 receipt schema object, or
