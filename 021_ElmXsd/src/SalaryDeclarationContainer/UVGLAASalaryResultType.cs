@@ -157,7 +157,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 			        ElmVersion.V5, (xe) => new UVGLAASalaryResultType((object)(global::Elm.Xsd.SalaryDeclarationContainer.V5.UVGLAASalaryResultType)xe)
 		        },
 		        {
-			        ElmVersion.V4, (xe) => new UVGLAASalaryResultType((object)(global::Elm.Xsd.SalaryDeclarationContainer.V5.UVGLAASalaryResultType)xe)
+			        ElmVersion.V4, (xe) => new UVGLAASalaryResultType((object)(global::Elm.Xsd.SalaryDeclarationContainer.V4.UVGLAASalaryResultType)xe)
 		        }
         	};
 
