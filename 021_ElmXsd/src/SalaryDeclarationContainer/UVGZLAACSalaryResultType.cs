@@ -17,7 +17,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, UVGZLAACSalaryResultType>>
             {
                 {ElmVersion.V5, (xe) => new UVGZLAACSalaryResultType((Elm.Xsd.SalaryDeclarationContainer.V5.UVGZLAACSalaryResultType)xe)},
-                {ElmVersion.V4, (xe) => new UVGZLAACSalaryResultType((Elm.Xsd.SalaryDeclarationContainer.V5.UVGZLAACSalaryResultType)xe)},
+                {ElmVersion.V4, (xe) => new UVGZLAACSalaryResultType((Elm.Xsd.SalaryDeclarationContainer.V4.UVGZLAACSalaryResultType)xe)},
             };
         
         /// <summary>
