@@ -28,7 +28,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		    },
 			{
                 ElmVersion.V4,
-		        xe => new UserNotificationType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.UserNotificationType)xe)
+		        xe => new UserNotificationType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.UserNotificationType)xe)
 		    },
 		};
 
