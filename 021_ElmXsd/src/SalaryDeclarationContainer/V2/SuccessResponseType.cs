@@ -82,7 +82,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V2
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.XSD;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
