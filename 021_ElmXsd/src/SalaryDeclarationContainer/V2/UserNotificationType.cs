@@ -110,7 +110,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V2 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LinqToXsdSchema;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
