@@ -97,7 +97,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3
         {
             get
             {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
