@@ -11,6 +11,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
         
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
         /// The cast wraps an existing XElement through the shared type manager rather than copying
         /// it. Later changes through the wrapper act on that same element.
@@ -27,6 +30,13 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3
             // also throws on a duplicate name, so each child name may appear only once.
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(
+					new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ProtocolVersion", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclarationContainer")),
+					new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PacketID", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclarationContainer")),
+					new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("DeclarationID", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclarationContainer")),
+					new Xml.Schema.Linq.ChoiceContentModelEntity(
+						new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Explicit", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclarationContainer")),
+						new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Implicit", "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclarationContainer"))));
         }
         
         public PartialDeclarationType()
@@ -169,9 +179,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            // No explicit content model is supplied here, so the library's default ordering
-            // applies to this type's children.
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            // The sequence content model keeps this type's children in schema order.
+            return contentModel;
         }
         
         /// <summary>
