@@ -240,14 +240,21 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
             return Xml.Schema.Linq.XTypedServices.ToXTypedElement<SuccessResponseType>(xe, Elm.Xsd.SalaryDeclarationService.V4.LinqToXsdTypeManager.Instance);
         }
         
+        [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
-        /// Unlike the other types in this file, no contentModel field is built here.
-        /// GetContentModel returns ContentModelEntity.Default instead of a sequence listing the
-        /// four children.
+        /// As in the other types in this file, the contentModel field is built here as a sequence
+        /// listing the four children.
         /// </summary>
         static SuccessResponseType() {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ResponseState", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("CompletionAndResult", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Result", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer"))});
         }
         
         public SuccessResponseType() {
@@ -336,8 +343,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         }
         
         /// <summary>
-        /// The four entries map each child name to its typed wrapper. With a default content model,
-        /// this dictionary is the only per-class list of the children.
+        /// The four entries map each child name to its typed wrapper. Each name must also appear in
+        /// the static content model.
         /// </summary>
         private static void BuildElementDictionary() {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer"), typeof(AddresseeContextType));
@@ -347,12 +354,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         }
         
         /// <summary>
-        /// Returns the shared default entity rather than a sequence. Placement of AddresseeContext,
-        /// ResponseState, CompletionAndResult and Result does not rest on a model defined in this
-        /// class.
+        /// Returns the sequence built in the static constructor. Placement of AddresseeContext,
+        /// ResponseState, CompletionAndResult and Result rests on that model.
         /// </summary>
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
     
