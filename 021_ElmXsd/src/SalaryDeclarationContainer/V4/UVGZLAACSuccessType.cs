@@ -93,7 +93,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
         {
             get
             {
-                return SchemaOrigin.GeneralSchemaSet;
+                return SchemaOrigin.Fragment;
             }
         }
 
