@@ -61,7 +61,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
 		[System.Diagnostics.DebuggerBrowsableAttribute( System.Diagnostics.DebuggerBrowsableState.Never )]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return Xml.Schema.Linq.SchemaOrigin.Compiled;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		[System.Diagnostics.DebuggerBrowsableAttribute( System.Diagnostics.DebuggerBrowsableState.Never )]
