@@ -77,7 +77,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return global::Xml.Schema.Linq.SchemaOrigin.Type;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 
