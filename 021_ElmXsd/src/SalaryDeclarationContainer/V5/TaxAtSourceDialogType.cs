@@ -95,7 +95,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
              get { return XName.Get("TaxAtSourceDialogType", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer"); }
          }
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-         SchemaOrigin  IXMetaData.TypeOrigin { get { return SchemaOrigin.PosXmlSchemaProvider; } }
+         SchemaOrigin  IXMetaData.TypeOrigin { get { return SchemaOrigin.Fragment; } }
          [DebuggerBrowsable(DebuggerBrowsableState.Never)]
          ILinqToXsdTypeManager IXMetaData.TypeManager { get { return Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance;  } }
     
