@@ -90,7 +90,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.XsdToCs;;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
