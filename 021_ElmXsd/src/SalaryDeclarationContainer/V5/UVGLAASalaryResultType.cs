@@ -139,9 +139,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                // Marks the type as coming from an imported schema, not as a root element, which
+                // Marks the type as a schema fragment, not as a root element, which
                 // is why this class has no Load or Parse helpers.
-                return global::Xml.Schema.Linq.SchemaOrigin.ImportedSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
