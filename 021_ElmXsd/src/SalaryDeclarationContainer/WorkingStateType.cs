@@ -23,7 +23,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, WorkingStateType>> CastXElement =
             new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, WorkingStateType>> {
                 { ElmVersion.V5, xe => new WorkingStateType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.WorkingStateType)xe) },
-                { ElmVersion.V4, xe => new WorkingStateType((object)(Elm.Xsd.SalaryDeclarationContainer.V5.WorkingStateType)xe) } };
+                { ElmVersion.V4, xe => new WorkingStateType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.WorkingStateType)xe) } };
 
         /// <summary>
         /// ElmVersions.Default must be a key of CastXElement, or the dictionary indexer throws
