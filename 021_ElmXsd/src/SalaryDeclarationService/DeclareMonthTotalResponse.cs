@@ -81,7 +81,7 @@ namespace Elm.Xsd.SalaryDeclarationService
 				[ElmVersion.V5] =
 					(XElement xe) => new DeclareMonthTotalResponse((object) (Elm.Xsd.SalaryDeclarationService.V5.DeclareMonthTotalResponse) xe),
 				[ElmVersion.V4] =
-					(XElement xe) => new DeclareMonthTotalResponse((object) (Elm.Xsd.SalaryDeclarationService.V5.DeclareMonthTotalResponse) xe)
+					(XElement xe) => V4.Parse(xe.ToString())
 			};
 
 		public DeclareMonthTotalResponse() : this(ElmVersions.Default)
