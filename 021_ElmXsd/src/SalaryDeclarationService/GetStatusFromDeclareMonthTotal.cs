@@ -34,7 +34,7 @@ namespace Elm.Xsd.SalaryDeclarationService
         };
         public static readonly Dictionary<ElmVersion, Func<XElement, GetStatusFromDeclareMonthTotal>> CastXElement = new Dictionary<ElmVersion, Func<XElement, GetStatusFromDeclareMonthTotal>>() {
             {ElmVersion.V5, (xe) => new GetStatusFromDeclareMonthTotal((object)((Elm.Xsd.SalaryDeclarationService.V5.GetStatusFromDeclareMonthTotal)xe))},
-            {ElmVersion.V4, (xe) => new GetStatusFromDeclareMonthTotal((object)((Elm.Xsd.SalaryDeclarationService.V5.GetStatusFromDeclareMonthTotal)xe))},
+            {ElmVersion.V4, (xe) => (GetStatusFromDeclareMonthTotal.V4)xe},
         };
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
