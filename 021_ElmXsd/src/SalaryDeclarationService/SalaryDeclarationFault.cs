@@ -71,7 +71,7 @@ namespace Elm.Xsd.SalaryDeclarationService {
             {
                 ElmVersion.V4,
                 new System.Func<System.Xml.Linq.XElement, SalaryDeclarationFault>((System.Xml.Linq.XElement xe) => {
-                    return new SalaryDeclarationFault(((Elm.Xsd.SalaryDeclarationService.V5.SalaryDeclarationFault)(xe)));
+                    return new SalaryDeclarationFault(((Elm.Xsd.SalaryDeclarationService.V4.SalaryDeclarationFault)(xe)));
                 })}};
         
         /// <summary>
