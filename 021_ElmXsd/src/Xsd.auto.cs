@@ -139,7 +139,7 @@ namespace Elm.Xsd
 
 
         
-        public static readonly Dictionary<ElmVersion, Func<XElement, DeclarationCategoryDetailBaseType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, DeclarationCategoryDetailBaseType>>{   {ElmVersion.V5, xe => new DeclarationCategoryDetailBaseType((SalaryDeclaration.V5.DeclarationCategoryDetailBaseType)xe) },   {ElmVersion.V4, xe => new DeclarationCategoryDetailBaseType((SalaryDeclaration.V5.DeclarationCategoryDetailBaseType)xe) },   };
+        public static readonly Dictionary<ElmVersion, Func<XElement, DeclarationCategoryDetailBaseType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, DeclarationCategoryDetailBaseType>>{   {ElmVersion.V5, xe => new DeclarationCategoryDetailBaseType((SalaryDeclaration.V5.DeclarationCategoryDetailBaseType)xe) },   {ElmVersion.V4, xe => new DeclarationCategoryDetailBaseType((SalaryDeclaration.V4.DeclarationCategoryDetailBaseType)xe) },   };
     /// <summary>
     /// Strategy for the V5 schema. It forwards every member to the typed letter it holds.
     /// </summary>
