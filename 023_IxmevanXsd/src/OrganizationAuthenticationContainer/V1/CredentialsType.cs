@@ -104,7 +104,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.XSD;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
