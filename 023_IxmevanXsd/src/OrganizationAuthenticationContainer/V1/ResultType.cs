@@ -113,7 +113,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer.V1
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.XSD;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
