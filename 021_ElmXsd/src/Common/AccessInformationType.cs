@@ -27,7 +27,7 @@ namespace Elm.Xsd.Common
 			CastXElement = new Dictionary<ElmVersion, Func<XElement, AccessInformationType>>
 			{
 				{ ElmVersion.V5, xe => new AccessInformationType((object)(Elm.Xsd.Common.V5.AccessInformationType)xe)},
-				{ ElmVersion.V4, xe => new AccessInformationType((object)(Elm.Xsd.Common.V5.AccessInformationType)xe)},
+				{ ElmVersion.V4, xe => new AccessInformationType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.AccessInformationType)xe)},
 			}
 			;
 

@@ -54,7 +54,7 @@ namespace Elm.Xsd.Common
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, AddressType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, AddressType>> {
             {ElmVersion.V5, (XElement xe) => new AddressType((Common.V5.AddressType)xe)},
-            {ElmVersion.V4, (XElement xe) => new AddressType((Common.V5.AddressType)xe)
+            {ElmVersion.V4, (XElement xe) => new AddressType((Elm.Xsd.SalaryDeclaration.V4.AddressType)xe)
             },
         };
         /// <summary>

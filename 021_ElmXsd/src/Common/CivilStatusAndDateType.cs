@@ -37,7 +37,7 @@ namespace Elm.Xsd.Common
             new Dictionary<ElmVersion, Func<XElement, CivilStatusAndDateType>>()
             {
                 {ElmVersion.V5, xe => new CivilStatusAndDateType((object)(Elm.Xsd.Common.V5.CivilStatusAndDateType)xe)},
-                {ElmVersion.V4, xe => new CivilStatusAndDateType((object)(Elm.Xsd.Common.V5.CivilStatusAndDateType)xe)},
+                {ElmVersion.V4, xe => new CivilStatusAndDateType((object)(Elm.Xsd.SalaryDeclaration.V4.CivilStatusAndDateType)xe)},
             };
         
         /// <summary>

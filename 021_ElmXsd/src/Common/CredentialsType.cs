@@ -54,7 +54,7 @@ namespace Elm.Xsd.Common {
         public static readonly Dictionary<ElmVersion, Func<XElement, CredentialsType>> CastXElement =
             new Dictionary<ElmVersion, Func<XElement, CredentialsType>>() {
                 { ElmVersion.V5, (xe) => new CredentialsType((object)(Common.V5.CredentialsType)xe) },
-                { ElmVersion.V4, (xe) => new CredentialsType((object)(Common.V5.CredentialsType)xe) }
+                { ElmVersion.V4, (xe) => new CredentialsType((object)(SalaryDeclarationContainer.V4.CredentialsType)xe) }
             };
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -34,7 +34,7 @@ namespace Elm.Xsd.Common {
 		public static readonly Dictionary<__ElmVersion, Func<XElement, CompanyNameType>> CastXElement
 			= new Dictionary<__ElmVersion,Func<XElement, CompanyNameType>>{
 				{ ElmVersion.V5, xe => new CompanyNameType((object)(Common.V5.CompanyNameType)xe) },
-				{ ElmVersion.V4, xe => new CompanyNameType((object)(Common.V5.CompanyNameType)xe) },
+				{ ElmVersion.V4, xe => new CompanyNameType((object)(SalaryDeclaration.V4.CompanyNameType)xe) },
 			};
 	
 		public CompanyNameType() : this(Elm.Xsd.ElmVersions.Default) {}
@@ -253,7 +253,7 @@ namespace Elm.Xsd.Common {
 		public static readonly Dictionary<__ElmVersion, Func<XElement, CompanyOwnerType>> CastXElement
 			= new Dictionary<__ElmVersion,Func<XElement, CompanyOwnerType>>{
 				{ ElmVersion.V5, xe => new CompanyOwnerType((object)(Common.V5.CompanyOwnerType)xe) },
-				{ ElmVersion.V4, xe => new CompanyOwnerType((object)(Common.V5.CompanyOwnerType)xe) },
+				{ ElmVersion.V4, xe => new CompanyOwnerType((object)(SalaryDeclaration.V4.CompanyOwnerType)xe) },
 			};
 	
 		public CompanyOwnerType() : this(Elm.Xsd.ElmVersions.Default) {}

@@ -62,7 +62,7 @@ namespace Elm.Xsd.Common
         public readonly static Dictionary<ElmVersion, System.Func<XElement, EmptyType>> CastXElement = new Dictionary<ElmVersion, System.Func<XElement, EmptyType>>
         {
             { ElmVersion.V5, xe => new((Common.V5.EmptyType)xe) },
-            { ElmVersion.V4, xe => new((Common.V5.EmptyType)xe) },
+            { ElmVersion.V4, xe => new((SalaryDeclarationService.V4.EmptyType)xe) },
         };
 
         IXTyped IEmptyType.Query => this.Query;

@@ -59,7 +59,7 @@ namespace Elm.Xsd.Common
         public readonly static Dictionary<ElmVersion, System.Func<XElement, EmptyType_1>> CastXElement = new Dictionary<ElmVersion, System.Func<XElement, EmptyType_1>>
         {
             { ElmVersion.V5, xe => new((Common.V5.EmptyType)xe) },
-            { ElmVersion.V4, xe => new((Common.V5.EmptyType)xe) },
+            { ElmVersion.V4, xe => new((SalaryDeclaration.V4.EmptyType)xe) },
         };
 
         IXTyped IEmptyType_1.Query => this.Query;

@@ -102,7 +102,7 @@ namespace Elm.Xsd.Common
         public static readonly Dictionary<ElmVersion, Func<XElement, EmptyType_2>> CastXElement = new Dictionary<ElmVersion, Func<XElement, EmptyType_2>>
         {
             { ElmVersion.V5, xe => new EmptyType_2((object)(Elm.Xsd.Common.V5.EmptyType)xe) },
-            { ElmVersion.V4, xe => new EmptyType_2((object)(Elm.Xsd.Common.V5.EmptyType)xe) }
+            { ElmVersion.V4, xe => new EmptyType_2((object)(Elm.Xsd.SalaryDeclarationContainer.V4.EmptyType)xe) }
         };
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

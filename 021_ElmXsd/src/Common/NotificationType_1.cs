@@ -36,7 +36,7 @@ namespace Elm.Xsd.Common
             CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, NotificationType_1>>
             {
                 {ElmVersion.V5, xe => new NotificationType_1((Common.V5.NotificationType) xe)},
-                {ElmVersion.V4, xe => new NotificationType_1((Common.V5.NotificationType) xe)}
+                {ElmVersion.V4, xe => new NotificationType_1((SalaryDeclarationContainer.V4.NotificationType) xe)}
             };
 
         public static explicit operator NotificationType_1(System.Xml.Linq.XElement xe)

@@ -43,7 +43,7 @@ namespace Elm.Xsd.Common {
                 { ElmVersion.V5, // Common.V5.NotificationsType
                     (XElement xe) => new NotificationsType((global::Elm.Xsd.Common.V5.NotificationsType)xe)
                 },
-                { ElmVersion.V4, // Common.V5.NotificationsType
+                { ElmVersion.V4, // Elm.Xsd.SalaryDeclaration.V4.NotificationsType
                     (XElement xe) => new NotificationsType((global::Elm.Xsd.Common.V5.NotificationsType)xe)
                 },
             };

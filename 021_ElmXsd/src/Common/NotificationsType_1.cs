@@ -68,7 +68,7 @@ namespace Elm.Xsd.Common
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, NotificationsType_1>> CastXElement = new Dictionary<ElmVersion, Func<XElement, NotificationsType_1>>
         {
-            { ElmVersion.V5, (xe) => new NotificationsType_1((object)(global::Elm.Xsd.Common.V5.NotificationsType)xe) },{ ElmVersion.V4, (xe) => new NotificationsType_1((object)(global::Elm.Xsd.Common.V5.NotificationsType)xe) },
+            { ElmVersion.V5, (xe) => new NotificationsType_1((object)(global::Elm.Xsd.Common.V5.NotificationsType)xe) },{ ElmVersion.V4, (xe) => new NotificationsType_1((object)(Elm.Xsd.SalaryDeclarationContainer.V4.NotificationsType)xe) },
         };
 
         /// <summary>

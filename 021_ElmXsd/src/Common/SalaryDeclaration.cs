@@ -20,7 +20,7 @@ public class TimePeriodType: Xml.Schema.Linq.XTypedElement, ITimePeriodType, Xml
   /// </summary>
   public static readonly Dictionary<ElmVersion, Func<XElement, TimePeriodType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TimePeriodType>> {
     { ElmVersion.V5, xe => new TimePeriodType((object)(Common.V5.TimePeriodType)xe)},
-    { ElmVersion.V4, xe => new TimePeriodType((object)(Common.V5.TimePeriodType)xe)} };
+    { ElmVersion.V4, xe => new TimePeriodType((object)(SalaryDeclaration.V4.TimePeriodType)xe)} };
   
   /// <summary>
   /// Returns null for null input, so optional child elements pass through without a check at each

@@ -43,7 +43,7 @@ namespace Elm.Xsd.Common
 
 		public static readonly Dictionary<ElmVersion, Func<XElement, SocialInsuranceIdentificationType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, SocialInsuranceIdentificationType>> {
 			{ ElmVersion.V5, xe => new SocialInsuranceIdentificationType((object)(Elm.Xsd.Common.V5.SocialInsuranceIdentificationType)xe) },
-			{ ElmVersion.V4, xe => new SocialInsuranceIdentificationType((object)(Elm.Xsd.Common.V5.SocialInsuranceIdentificationType)xe) },
+			{ ElmVersion.V4, xe => new SocialInsuranceIdentificationType((object)(Elm.Xsd.SalaryDeclaration.V4.SocialInsuranceIdentificationType)xe) },
 		};
 
 		public SocialInsuranceIdentificationType() : this(ElmVersions.Default)

@@ -45,7 +45,7 @@ namespace Elm.Xsd.Common
             new Dictionary<ElmVersion, Func<XElement, WeeklyHoursAndLessonsType>>
             {
                 { ElmVersion.V5, xe => new WeeklyHoursAndLessonsType((object)(Common.V5.WeeklyHoursAndLessonsType)xe) },
-                { ElmVersion.V4, xe => new WeeklyHoursAndLessonsType((object)(Common.V5.WeeklyHoursAndLessonsType)xe) }};
+                { ElmVersion.V4, xe => new WeeklyHoursAndLessonsType((object)(SalaryDeclaration.V4.WeeklyHoursAndLessonsType)xe) }};
         /// <summary>
         /// Looks up the conversion for ElmVersions.Default, so a default version with no entry in
         /// CastXElement throws KeyNotFoundException.

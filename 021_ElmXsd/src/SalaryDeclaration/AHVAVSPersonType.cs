@@ -36,7 +36,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, AHVAVSPersonType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, AHVAVSPersonType>>
         {
             { ElmVersion.V5, xe => new AHVAVSPersonType((object)(global::Elm.Xsd.SalaryDeclaration.V5.AHVAVSPersonType)xe) },
-            { ElmVersion.V4, xe => new AHVAVSPersonType((object)(global::Elm.Xsd.SalaryDeclaration.V5.AHVAVSPersonType)xe) },
+            { ElmVersion.V4, xe => new AHVAVSPersonType((object)(global::Elm.Xsd.SalaryDeclaration.V4.AHVAVSPersonType)xe) },
         };
         
         /// <summary>

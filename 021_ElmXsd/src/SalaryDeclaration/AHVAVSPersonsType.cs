@@ -34,7 +34,7 @@ namespace Elm.Xsd.SalaryDeclaration
     
     public static readonly Dictionary<ElmVersion, Func<XElement, AHVAVSPersonsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, AHVAVSPersonsType>> {
       { ElmVersion.V5, xe => new AHVAVSPersonsType((object) (global::Elm.Xsd.SalaryDeclaration.V5.AHVAVSPersonsType) xe) },
-      { ElmVersion.V4, xe => new AHVAVSPersonsType((object) (global::Elm.Xsd.SalaryDeclaration.V5.AHVAVSPersonsType) xe) }
+      { ElmVersion.V4, xe => new AHVAVSPersonsType((object) (global::Elm.Xsd.SalaryDeclaration.V4.AHVAVSPersonsType) xe) }
     };
     
     public AHVAVSPersonsType() : this(ElmVersions.Default) { }

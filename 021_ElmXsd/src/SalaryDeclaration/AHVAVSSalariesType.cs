@@ -303,7 +303,7 @@ namespace Elm.Xsd.SalaryDeclaration
 			new Dictionary<ElmVersion, Func<XElement, AHVAVSSalariesType>>
 		{
 			{ ElmVersion.V5, xe => new AHVAVSSalariesType((SalaryDeclaration.V5.AHVAVSSalariesType) xe) },
-			{ ElmVersion.V4, xe => new AHVAVSSalariesType((SalaryDeclaration.V5.AHVAVSSalariesType) xe) },
+			{ ElmVersion.V4, xe => new AHVAVSSalariesType((SalaryDeclaration.V4.AHVAVSSalariesType) xe) },
 		};
 
 		IXTyped IAHVAVSSalariesType.Query => base.Query;

@@ -123,7 +123,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, AHVAVSSalaryType>> CastXElement = new()
         {
             {ElmVersion.V5, xe => new((object)(SalaryDeclaration.V5.AHVAVSSalaryType)xe) },
-            {ElmVersion.V4, xe => new((object)(SalaryDeclaration.V5.AHVAVSSalaryType)xe) }
+            {ElmVersion.V4, xe => new((object)(SalaryDeclaration.V4.AHVAVSSalaryType)xe) }
         };
 
         /// <summary>

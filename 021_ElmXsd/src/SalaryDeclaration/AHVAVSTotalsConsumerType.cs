@@ -38,7 +38,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, AHVAVSTotalsConsumerType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, AHVAVSTotalsConsumerType>>()
         {
             { ElmVersion.V5, (xe) => new AHVAVSTotalsConsumerType((Xsd.SalaryDeclaration.V5.AHVAVSTotalsConsumerType)xe) },
-            { ElmVersion.V4, (xe) => new AHVAVSTotalsConsumerType((Xsd.SalaryDeclaration.V5.AHVAVSTotalsConsumerType)xe) },
+            { ElmVersion.V4, (xe) => new AHVAVSTotalsConsumerType((Xsd.SalaryDeclaration.V4.AHVAVSTotalsConsumerType)xe) },
         };
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace Elm.Xsd.SalaryDeclaration
             new global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, AdditionalParticularsType>>
             {
             { ElmVersion.V5, xe => new AdditionalParticularsType((object)(global::Elm.Xsd.SalaryDeclaration.V5.AdditionalParticularsType)xe) },
-            { ElmVersion.V4, xe => new AdditionalParticularsType((object)(global::Elm.Xsd.SalaryDeclaration.V5.AdditionalParticularsType)xe) },
+            { ElmVersion.V4, xe => new AdditionalParticularsType((object)(global::Elm.Xsd.SalaryDeclaration.V4.AdditionalParticularsType)xe) },
         };
         
         /// <summary>

@@ -46,7 +46,7 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, BVGLPPContributionsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, BVGLPPContributionsType>>(){
                 {ElmVersion.V5, xe => new BVGLPPContributionsType((object)(Elm.Xsd.SalaryDeclaration.V5.BVGLPPContributionsType)xe)},
-                {ElmVersion.V4, xe => new BVGLPPContributionsType((object)(Elm.Xsd.SalaryDeclaration.V5.BVGLPPContributionsType)xe)}};
+                {ElmVersion.V4, xe => new BVGLPPContributionsType((object)(Elm.Xsd.SalaryDeclaration.V4.BVGLPPContributionsType)xe)}};
         
         /// <summary>
         /// Picks its handler from ElmVersions.Default, so the version of new empty instances

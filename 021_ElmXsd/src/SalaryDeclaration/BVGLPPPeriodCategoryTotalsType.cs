@@ -41,7 +41,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, BVGLPPPeriodCategoryTotalsType>> CastXElement = new global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, BVGLPPPeriodCategoryTotalsType>>
             {
                 { ElmVersion.V5, xe => new BVGLPPPeriodCategoryTotalsType((object)(Elm.Xsd.SalaryDeclaration.V5.BVGLPPPeriodCategoryTotalsType)xe) },
-                { ElmVersion.V4, xe => new BVGLPPPeriodCategoryTotalsType((object)(Elm.Xsd.SalaryDeclaration.V5.BVGLPPPeriodCategoryTotalsType)xe) }
+                { ElmVersion.V4, xe => new BVGLPPPeriodCategoryTotalsType((object)(Elm.Xsd.SalaryDeclaration.V4.BVGLPPPeriodCategoryTotalsType)xe) }
             };
         public BVGLPPPeriodCategoryTotalsType() : this(ElmVersions.Default) { }
         public BVGLPPPeriodCategoryTotalsType(ElmVersion version)

@@ -121,7 +121,7 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, BVGLPPPeriodTotalsConsumerType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, BVGLPPPeriodTotalsConsumerType>>() {
             {ElmVersion.V5, (System.Xml.Linq.XElement xe) => new BVGLPPPeriodTotalsConsumerType((object)(Elm.Xsd.SalaryDeclaration.V5.BVGLPPPeriodTotalsConsumerType)xe)},
-            {ElmVersion.V4, (System.Xml.Linq.XElement xe) => new BVGLPPPeriodTotalsConsumerType((object)(Elm.Xsd.SalaryDeclaration.V5.BVGLPPPeriodTotalsConsumerType)xe)}
+            {ElmVersion.V4, (System.Xml.Linq.XElement xe) => new BVGLPPPeriodTotalsConsumerType((object)(Elm.Xsd.SalaryDeclaration.V4.BVGLPPPeriodTotalsConsumerType)xe)}
         };
 
         /// <summary>

@@ -289,7 +289,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, BVGLPPSalariesType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, BVGLPPSalariesType>>
         {
             { ElmVersion.V5, xe => new BVGLPPSalariesType((object)(SalaryDeclaration.V5.BVGLPPSalariesType)xe) },
-            { ElmVersion.V4, xe => new BVGLPPSalariesType((object)(SalaryDeclaration.V5.BVGLPPSalariesType)xe) },
+            { ElmVersion.V4, xe => new BVGLPPSalariesType((object)(SalaryDeclaration.V4.BVGLPPSalariesType)xe) },
         };
 
         /// <summary>

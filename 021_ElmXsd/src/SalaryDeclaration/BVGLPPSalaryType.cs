@@ -36,7 +36,7 @@ namespace Elm.Xsd.SalaryDeclaration {
 
         public static readonly Dictionary<ElmVersion, Func<XElement, BVGLPPSalaryType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, BVGLPPSalaryType>> {
             { ElmVersion.V5, (XElement xe) => new BVGLPPSalaryType((Version.V5.BVGLPPSalaryType)xe) },
-            { ElmVersion.V4, (XElement xe) => new BVGLPPSalaryType((Version.V5.BVGLPPSalaryType)xe) }
+            { ElmVersion.V4, (XElement xe) => new BVGLPPSalaryType((Version.V4.BVGLPPSalaryType)xe) }
         };
 
         public BVGLPPSalaryType() : this(ElmVersions.Default) { }

@@ -22,7 +22,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, ChildType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, ChildType>>
         {
             { ElmVersion.V5, xe => new ChildType(((Elm.Xsd.SalaryDeclaration.V5.ChildType)xe)) },
-            { ElmVersion.V4, xe => new ChildType(((Elm.Xsd.SalaryDeclaration.V5.ChildType)xe)) },
+            { ElmVersion.V4, xe => new ChildType(((Elm.Xsd.SalaryDeclaration.V4.ChildType)xe)) },
         };
     
         /// <summary>

@@ -33,7 +33,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, ContributionsStaffType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, ContributionsStaffType>>
 			{
 				{ElmVersion.V5, xe => new ContributionsStaffType((object)(Elm.Xsd.SalaryDeclaration.V5.ContributionsStaffType)xe)},
-				{ElmVersion.V4, xe => new ContributionsStaffType((object)(Elm.Xsd.SalaryDeclaration.V5.ContributionsStaffType)xe)},
+				{ElmVersion.V4, xe => new ContributionsStaffType((object)(Elm.Xsd.SalaryDeclaration.V4.ContributionsStaffType)xe)},
 			};
 
 		public static explicit operator ContributionsStaffType(XElement xe)

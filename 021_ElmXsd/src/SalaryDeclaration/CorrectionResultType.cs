@@ -43,7 +43,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, CorrectionResultType>> CastXElement =
 			new(){
 				{ ElmVersion.V5, xe => new((object)(Elm.Xsd.SalaryDeclaration.V5.CorrectionResultType)xe) },
-				{ ElmVersion.V4, xe => new((object)(Elm.Xsd.SalaryDeclaration.V5.CorrectionResultType)xe) },
+				{ ElmVersion.V4, xe => new((object)(Elm.Xsd.SalaryDeclaration.V4.CorrectionResultType)xe) },
 			};
 		public virtual ReversalResultType Reversal {
 			get => strategy.Reversal;

@@ -26,7 +26,7 @@ namespace Elm.Xsd.SalaryDeclaration
             new Dictionary<ElmVersion, Func<XElement, CustomerIdentificationType>>
                 {
                     {ElmVersion.V5, xe => new CustomerIdentificationType((object) (SalaryDeclaration.V5.CustomerIdentificationType) xe)},
-                    {ElmVersion.V4, xe => new CustomerIdentificationType((object) (SalaryDeclaration.V5.CustomerIdentificationType) xe)}
+                    {ElmVersion.V4, xe => new CustomerIdentificationType((object) (SalaryDeclaration.V4.CustomerIdentificationType) xe)}
                 };
 
         /// <summary>

@@ -51,7 +51,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 { ElmVersion.V5, xe => new EffectiveType((object)(Elm.Xsd.SalaryDeclaration.V5.EffectiveType)xe)
                 }
-                ,{ ElmVersion.V4, xe => new EffectiveType((object)(Elm.Xsd.SalaryDeclaration.V5.EffectiveType)xe)
+                ,{ ElmVersion.V4, xe => new EffectiveType((object)(Elm.Xsd.SalaryDeclaration.V4.EffectiveType)xe)
                 }
             };
         

@@ -215,7 +215,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, TaxBVGLPPContributionType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TaxBVGLPPContributionType>>
         {
             { ElmVersion.V5, xe => new TaxBVGLPPContributionType((Elm.Xsd.SalaryDeclaration.V5.TaxBVGLPPContributionType)xe) },
-            { ElmVersion.V4, xe => new TaxBVGLPPContributionType((Elm.Xsd.SalaryDeclaration.V5.TaxBVGLPPContributionType)xe) }
+            { ElmVersion.V4, xe => new TaxBVGLPPContributionType((Elm.Xsd.SalaryDeclaration.V4.TaxBVGLPPContributionType)xe) }
         };
 
         IXTyped ITaxBVGLPPContributionType.Query => base.Query;

@@ -229,7 +229,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 ElmVersion.V5, xe => new AddressRowsType((Elm.Xsd.SalaryDeclaration.V5.AddressRowsType)xe)
             },
             {
-                ElmVersion.V4, xe => new AddressRowsType((Elm.Xsd.SalaryDeclaration.V5.AddressRowsType)xe)
+                ElmVersion.V4, xe => new AddressRowsType((Elm.Xsd.SalaryDeclaration.V4.AddressRowsType)xe)
             },
         };
 

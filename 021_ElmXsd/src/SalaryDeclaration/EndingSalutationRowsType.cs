@@ -49,7 +49,7 @@ namespace Elm.Xsd.SalaryDeclaration
             {
                 { ElmVersion.V5, xe => new EndingSalutationRowsType((object)(Elm.Xsd.SalaryDeclaration.V5.EndingSalutationRowsType)xe)
                 }
-                ,{ ElmVersion.V4, xe => new EndingSalutationRowsType((object)(Elm.Xsd.SalaryDeclaration.V5.EndingSalutationRowsType)xe)
+                ,{ ElmVersion.V4, xe => new EndingSalutationRowsType((object)(Elm.Xsd.SalaryDeclaration.V4.EndingSalutationRowsType)xe)
                 }
             };
         

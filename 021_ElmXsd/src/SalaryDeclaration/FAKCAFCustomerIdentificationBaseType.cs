@@ -73,7 +73,7 @@ namespace Elm.Xsd.SalaryDeclaration {
     /// </summary>
     public static readonly Dictionary<ElmVersion, Func<XElement, FAKCAFCustomerIdentificationBaseType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, FAKCAFCustomerIdentificationBaseType>> {
       { ElmVersion.V5, xe  => new FAKCAFCustomerIdentificationBaseType((object)(Elm.Xsd.SalaryDeclaration.V5.FAKCAFCustomerIdentificationBaseType)   xe) },
-      { ElmVersion.V4, xe  => new FAKCAFCustomerIdentificationBaseType((object)(Elm.Xsd.SalaryDeclaration.V5.FAKCAFCustomerIdentificationBaseType)   xe) },
+      { ElmVersion.V4, xe  => new FAKCAFCustomerIdentificationBaseType((object)(Elm.Xsd.SalaryDeclaration.V4.FAKCAFCustomerIdentificationBaseType)   xe) },
     };
     IXTyped IFAKCAFCustomerIdentificationBaseType.Query => base.Query;
     

@@ -203,7 +203,7 @@ namespace Elm.Xsd.SalaryDeclaration
         /// are looked up by ElmVersion, so a version missing here cannot be cast by key.
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, FAKCAFFamilyIncomeSupplementDetailType>> CastXElement = 
-            new System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, FAKCAFFamilyIncomeSupplementDetailType>>{{ElmVersion.V5, xe => new FAKCAFFamilyIncomeSupplementDetailType((object)(SalaryDeclaration.V5.FAKCAFFamilyIncomeSupplementDetailType)xe)}, {ElmVersion.V4, xe => new FAKCAFFamilyIncomeSupplementDetailType((object)(SalaryDeclaration.V5.FAKCAFFamilyIncomeSupplementDetailType)xe)}};
+            new System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, FAKCAFFamilyIncomeSupplementDetailType>>{{ElmVersion.V5, xe => new FAKCAFFamilyIncomeSupplementDetailType((object)(SalaryDeclaration.V5.FAKCAFFamilyIncomeSupplementDetailType)xe)}, {ElmVersion.V4, xe => new FAKCAFFamilyIncomeSupplementDetailType((object)(SalaryDeclaration.V4.FAKCAFFamilyIncomeSupplementDetailType)xe)}};
         #pragma warning restore 1591
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, FamilyIncomePerChildType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, FamilyIncomePerChildType>> 
         {
             { ElmVersion.V5, xe => new FamilyIncomePerChildType((object)(Elm.Xsd.SalaryDeclaration.V5.FamilyIncomePerChildType)xe) },
-            { ElmVersion.V4, xe => new FamilyIncomePerChildType((object)(Elm.Xsd.SalaryDeclaration.V5.FamilyIncomePerChildType)xe) },
+            { ElmVersion.V4, xe => new FamilyIncomePerChildType((object)(Elm.Xsd.SalaryDeclaration.V4.FamilyIncomePerChildType)xe) },
         };
         public static explicit operator FamilyIncomePerChildType(XElement xe) => CastXElement[ElmVersions.Default](xe);
         public FamilyIncomePerChildType() : this(ElmVersions.Default) { }

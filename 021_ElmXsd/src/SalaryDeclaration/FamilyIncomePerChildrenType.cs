@@ -24,7 +24,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, FamilyIncomePerChildrenType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, FamilyIncomePerChildrenType>>
         {
             {ElmVersion.V5, xe => new FamilyIncomePerChildrenType((object)(Elm.Xsd.SalaryDeclaration.V5.FamilyIncomePerChildrenType)xe)},
-            {ElmVersion.V4, xe => new FamilyIncomePerChildrenType((object)(Elm.Xsd.SalaryDeclaration.V5.FamilyIncomePerChildrenType)xe)}
+            {ElmVersion.V4, xe => new FamilyIncomePerChildrenType((object)(Elm.Xsd.SalaryDeclaration.V4.FamilyIncomePerChildrenType)xe)}
         };
 
         public static explicit operator FamilyIncomePerChildrenType(System.Xml.Linq.XElement xe)

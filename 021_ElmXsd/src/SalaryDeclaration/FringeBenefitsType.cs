@@ -214,7 +214,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, FringeBenefitsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, FringeBenefitsType>>()
         {
             { ElmVersion.V5,  (XElement xe) => new FringeBenefitsType((object)(Elm.Xsd.SalaryDeclaration.V5.FringeBenefitsType)xe) },
-            { ElmVersion.V4,  (XElement xe) => new FringeBenefitsType((object)(Elm.Xsd.SalaryDeclaration.V5.FringeBenefitsType)xe) },
+            { ElmVersion.V4,  (XElement xe) => new FringeBenefitsType((object)(Elm.Xsd.SalaryDeclaration.V4.FringeBenefitsType)xe) },
         };
         /// <summary>
         /// Always uses the default version's entry, so the element is read with that schema

@@ -46,7 +46,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, System.Func<global::System.Xml.Linq.XElement, GenericCategoryTotalType>> CastXElement = new System.Collections.Generic.Dictionary<global::Elm.Xsd.ElmVersion, System.Func<global::System.Xml.Linq.XElement, GenericCategoryTotalType>>
 		{
 			{global::Elm.Xsd.ElmVersion.V5, xe => new global::Elm.Xsd.SalaryDeclaration.GenericCategoryTotalType((object)(global::Elm.Xsd.SalaryDeclaration.V5.GenericCategoryTotalType)xe)},
-			{global::Elm.Xsd.ElmVersion.V4, xe => new global::Elm.Xsd.SalaryDeclaration.GenericCategoryTotalType((object)(global::Elm.Xsd.SalaryDeclaration.V5.GenericCategoryTotalType)xe)}
+			{global::Elm.Xsd.ElmVersion.V4, xe => new global::Elm.Xsd.SalaryDeclaration.GenericCategoryTotalType((object)(global::Elm.Xsd.SalaryDeclaration.V4.GenericCategoryTotalType)xe)}
 		};
 		
 		/// <summary>

@@ -43,7 +43,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, KindOfResidenceType>> CastXElement =
             new Dictionary<ElmVersion, Func<XElement, KindOfResidenceType>>{
                 { ElmVersion.V5, xe => new KindOfResidenceType((object) (Xsd.SalaryDeclaration.V5.KindOfResidenceType) xe) },
-                { ElmVersion.V4, xe => new KindOfResidenceType((object) (Xsd.SalaryDeclaration.V5.KindOfResidenceType) xe) },
+                { ElmVersion.V4, xe => new KindOfResidenceType((object) (Xsd.SalaryDeclaration.V4.KindOfResidenceType) xe) },
             };
         public KindOfResidenceType() : this(ElmVersions.Default) {
         }

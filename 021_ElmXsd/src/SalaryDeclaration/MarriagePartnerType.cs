@@ -51,7 +51,7 @@ namespace Elm.Xsd.SalaryDeclaration
 	    public static readonly Dictionary<ElmVersion, Func<XElement, MarriagePartnerType>> CastXElement = 
 	        new Dictionary<ElmVersion, Func<XElement, MarriagePartnerType>> {
                 { ElmVersion.V5, xe => new MarriagePartnerType((Xsd.SalaryDeclaration.V5.MarriagePartnerType)xe) },
-                { ElmVersion.V4, xe => new MarriagePartnerType((Xsd.SalaryDeclaration.V5.MarriagePartnerType)xe) },
+                { ElmVersion.V4, xe => new MarriagePartnerType((Xsd.SalaryDeclaration.V4.MarriagePartnerType)xe) },
             };
 		/// <summary>
 		/// Always uses ElmVersions.Default, whatever the version of the element. If that version is

@@ -802,7 +802,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, PersonType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, PersonType>>()
 		{
 			{ElmVersion.V5, xe=>new PersonType( (object) (Elm.Xsd.SalaryDeclaration.V5.PersonType) xe)}
-			,{ElmVersion.V4, xe=>new PersonType( (object) (Elm.Xsd.SalaryDeclaration.V5.PersonType) xe)}
+			,{ElmVersion.V4, xe=>new PersonType( (object) (Elm.Xsd.SalaryDeclaration.V4.PersonType) xe)}
 		};
 
 		#region -- Construction --

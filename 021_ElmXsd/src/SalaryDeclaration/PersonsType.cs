@@ -18,7 +18,7 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, PersonsType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, PersonsType>> {
             { ElmVersion.V5, xe => new PersonsType((object)((Elm.Xsd.SalaryDeclaration.V5.PersonsType) xe)) },
-            { ElmVersion.V4, xe => new PersonsType((object)((Elm.Xsd.SalaryDeclaration.V5.PersonsType) xe)) }};
+            { ElmVersion.V4, xe => new PersonsType((object)((Elm.Xsd.SalaryDeclaration.V4.PersonsType) xe)) }};
         
         /// <summary>
         /// Null in gives null out, so an absent persons element maps to a null wrapper instead of

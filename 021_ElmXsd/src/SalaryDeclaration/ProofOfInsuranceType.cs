@@ -199,7 +199,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, ProofOfInsuranceType>> CastXElement = new global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, ProofOfInsuranceType>>
         {
             { ElmVersion.V5, (xe => new ProofOfInsuranceType((object)(SalaryDeclaration.V5.ProofOfInsuranceType)xe)) },
-            { ElmVersion.V4, (xe => new ProofOfInsuranceType((object)(SalaryDeclaration.V5.ProofOfInsuranceType)xe)) }
+            { ElmVersion.V4, (xe => new ProofOfInsuranceType((object)(SalaryDeclaration.V4.ProofOfInsuranceType)xe)) }
         };
         #endregion
 

@@ -32,7 +32,7 @@ namespace Elm.Xsd.SalaryDeclaration
             = new Dictionary<ElmVersion, System.Func<XElement, RequestIdentificationBaseType>>
             {
                 { ElmVersion.V5, xe => new RequestIdentificationBaseType((object)((global::Elm.Xsd.SalaryDeclaration.V5.RequestIdentificationBaseType) xe)) },
-                { ElmVersion.V4, xe => new RequestIdentificationBaseType((object)((global::Elm.Xsd.SalaryDeclaration.V5.RequestIdentificationBaseType) xe)) }
+                { ElmVersion.V4, xe => new RequestIdentificationBaseType((object)((global::Elm.Xsd.SalaryDeclaration.V4.RequestIdentificationBaseType) xe)) }
             };
 
         /// <summary>

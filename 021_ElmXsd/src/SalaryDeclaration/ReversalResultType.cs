@@ -22,7 +22,7 @@ namespace Elm.Xsd.SalaryDeclaration
     public static readonly Dictionary<ElmVersion, Func<XElement, ReversalResultType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, ReversalResultType>>
     {
       { ElmVersion.V5, xe => new ReversalResultType((Elm.Xsd.SalaryDeclaration.V5.ReversalResultType)xe) },
-      { ElmVersion.V4, xe => new ReversalResultType((Elm.Xsd.SalaryDeclaration.V5.ReversalResultType)xe) },
+      { ElmVersion.V4, xe => new ReversalResultType((Elm.Xsd.SalaryDeclaration.V4.ReversalResultType)xe) },
     };
 
     /// <summary>

@@ -218,7 +218,7 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, ContactType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, ContactType>>() {
             { ElmVersion.V5, xe => new ContactType((object)(global::Elm.Xsd.SalaryDeclaration.V5.ContactType)xe) },
-            { ElmVersion.V4, xe => new ContactType((object)(global::Elm.Xsd.SalaryDeclaration.V5.ContactType)xe) },
+            { ElmVersion.V4, xe => new ContactType((object)(global::Elm.Xsd.SalaryDeclaration.V4.ContactType)xe) },
         };
         public ContactType() : this(ElmVersions.Default) { }
         /// <summary>

@@ -67,7 +67,7 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         public static readonly global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, UVGLAATotalsConsumerType>> CastXElement = new global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement, UVGLAATotalsConsumerType>> { 
             { ElmVersion.V5, xe => new UVGLAATotalsConsumerType((object)(global::Elm.Xsd.SalaryDeclaration.V5.UVGLAATotalsConsumerType)xe) }, 
-            { ElmVersion.V4, xe => new UVGLAATotalsConsumerType((object)(global::Elm.Xsd.SalaryDeclaration.V5.UVGLAATotalsConsumerType)xe) }, };
+            { ElmVersion.V4, xe => new UVGLAATotalsConsumerType((object)(global::Elm.Xsd.SalaryDeclaration.V4.UVGLAATotalsConsumerType)xe) }, };
 
         public virtual UVGLAABranchTotalsType UVGLAABranchTotals
         {

@@ -25,7 +25,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, SalaryDeclarationType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, SalaryDeclarationType>>
         {
             {ElmVersion.V5, x => new SalaryDeclarationType((object)(SalaryDeclaration.V5.SalaryDeclarationType) x)},
-            {ElmVersion.V4, x => new SalaryDeclarationType((object)(SalaryDeclaration.V5.SalaryDeclarationType) x)},
+            {ElmVersion.V4, x => new SalaryDeclarationType((object)(SalaryDeclaration.V4.SalaryDeclarationType) x)},
         };
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -254,7 +254,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, SortSumOptionalType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, SortSumOptionalType>>
 		{
 			{ElmVersion.V5, xe => new SortSumOptionalType((object)(SalaryDeclaration.V5.SortSumOptionalType)xe)},
-			{ElmVersion.V4, xe => new SortSumOptionalType((object)(SalaryDeclaration.V5.SortSumOptionalType)xe)},
+			{ElmVersion.V4, xe => new SortSumOptionalType((object)(SalaryDeclaration.V4.SortSumOptionalType)xe)},
 		};
 
 		/// <summary>

@@ -245,7 +245,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, SortSumType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, SortSumType>>
 		{
 			{ElmVersion.V5, xe => new SortSumType((object)(SalaryDeclaration.V5.SortSumType)xe)},
-			{ElmVersion.V4, xe => new SortSumType((object)(SalaryDeclaration.V5.SortSumType)xe)},
+			{ElmVersion.V4, xe => new SortSumType((object)(SalaryDeclaration.V4.SortSumType)xe)},
 		};
 
 		/// <summary>

@@ -104,7 +104,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, TaxAtSourcePersonsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TaxAtSourcePersonsType>>
         {
             { ElmVersion.V5, xe => new TaxAtSourcePersonsType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxAtSourcePersonsType)xe) },
-            { ElmVersion.V4, xe => new TaxAtSourcePersonsType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxAtSourcePersonsType)xe) },
+            { ElmVersion.V4, xe => new TaxAtSourcePersonsType((object)(Elm.Xsd.SalaryDeclaration.V4.TaxAtSourcePersonsType)xe) },
         };
     }
 }

@@ -19,7 +19,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, System.Func<XElement, TaxAtSourceSummaryType>> CastXElement = new Dictionary<ElmVersion, System.Func<XElement, TaxAtSourceSummaryType>>
 		{
 			{ ElmVersion.V5, xe => new V5((Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceSummaryType)xe) },
-			{ ElmVersion.V4, xe => new V5((Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceSummaryType)xe) },
+			{ ElmVersion.V4, xe => new V4((Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceSummaryType)xe) },
 		};
 
 		/// <summary>

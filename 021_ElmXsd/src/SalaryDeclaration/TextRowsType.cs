@@ -27,7 +27,7 @@ namespace Elm.Xsd.SalaryDeclaration {
 		public static readonly Dictionary<ElmVersion, Func<XElement, TextRowsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TextRowsType>>
 		{
 			{ElmVersion.V5, xe => new TextRowsType((object) (Elm.Xsd.SalaryDeclaration.V5.TextRowsType) xe)},
-			{ElmVersion.V4, xe => new TextRowsType((object) (Elm.Xsd.SalaryDeclaration.V5.TextRowsType) xe)},
+			{ElmVersion.V4, xe => new TextRowsType((object) (Elm.Xsd.SalaryDeclaration.V4.TextRowsType) xe)},
 		};
 
         /// <summary>

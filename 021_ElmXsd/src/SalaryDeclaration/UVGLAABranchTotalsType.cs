@@ -33,7 +33,7 @@ namespace Elm.Xsd.SalaryDeclaration
 	    public static readonly Dictionary<ElmVersion, Func<XElement, UVGLAABranchTotalsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, UVGLAABranchTotalsType>>
 	    {
 		    { ElmVersion.V5, x => new UVGLAABranchTotalsType((Elm.Xsd.SalaryDeclaration.V5.UVGLAABranchTotalsType)x) },
-		    { ElmVersion.V4, x => new UVGLAABranchTotalsType((Elm.Xsd.SalaryDeclaration.V5.UVGLAABranchTotalsType)x) }
+		    { ElmVersion.V4, x => new UVGLAABranchTotalsType((Elm.Xsd.SalaryDeclaration.V4.UVGLAABranchTotalsType)x) }
 	    };
 
         /// <summary>

@@ -53,7 +53,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement,UVGLAAGenericTotalType>> CastXElement = new Dictionary<ElmVersion, Func<XElement,UVGLAAGenericTotalType>>
 		{
 			{ ElmVersion.V5, (xe)=>new UVGLAAGenericTotalType((object)(Elm.Xsd.SalaryDeclaration.V5.UVGLAAGenericTotalType)xe) },
-			{ ElmVersion.V4, (xe)=>new UVGLAAGenericTotalType((object)(Elm.Xsd.SalaryDeclaration.V5.UVGLAAGenericTotalType)xe) },
+			{ ElmVersion.V4, (xe)=>new UVGLAAGenericTotalType((object)(Elm.Xsd.SalaryDeclaration.V4.UVGLAAGenericTotalType)xe) },
 		};
 		
 		public UVGLAAGenericTotalType() : this(ElmVersions.Default) {  }

@@ -31,7 +31,7 @@ namespace Elm.Xsd.SalaryDeclaration
             new Dictionary<ElmVersion, Func<XElement, UVGLAASalariesType>>()
             {
                 { ElmVersion.V5, xe => new UVGLAASalariesType((object) (Elm.Xsd.SalaryDeclaration.V5.UVGLAASalariesType) xe) },
-                { ElmVersion.V4, xe => new UVGLAASalariesType((object) (Elm.Xsd.SalaryDeclaration.V5.UVGLAASalariesType) xe) },
+                { ElmVersion.V4, xe => new UVGLAASalariesType((object) (Elm.Xsd.SalaryDeclaration.V4.UVGLAASalariesType) xe) },
             };
 
         /// <summary>

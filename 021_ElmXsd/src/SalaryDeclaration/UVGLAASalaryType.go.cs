@@ -31,7 +31,7 @@ namespace Elm.Xsd.SalaryDeclaration
         /// Casts <see cref="XElement"/> to <see cref="UVGLAASalaryType"/>
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, UVGLAASalaryType>> CastXElement =
-            new Dictionary<ElmVersion, Func<XElement, UVGLAASalaryType>>{{ElmVersion.V5, xe => new UVGLAASalaryType((Elm.Xsd.SalaryDeclaration.V5.UVGLAASalaryType)xe)},{ElmVersion.V4, xe => new UVGLAASalaryType((Elm.Xsd.SalaryDeclaration.V5.UVGLAASalaryType)xe)}};
+            new Dictionary<ElmVersion, Func<XElement, UVGLAASalaryType>>{{ElmVersion.V5, xe => new UVGLAASalaryType((Elm.Xsd.SalaryDeclaration.V5.UVGLAASalaryType)xe)},{ElmVersion.V4, xe => new UVGLAASalaryType((Elm.Xsd.SalaryDeclaration.V4.UVGLAASalaryType)xe)}};
 
         /// <summary>
         /// Casts <see cref="XElement"/> to <see cref="UVGLAASalaryType"/>
