@@ -97,5 +97,22 @@ namespace Tests.P021
             Assert.Equal(now.LocalDateTime, request.SystemDateTime);
             Validate(XDocument.Parse(request.Untyped.ToString()));
         }
+
+        [Fact]
+        public void V4Elements_CastThroughTheV4Entry_AreReadAsV4()
+        {
+            // With ElmVersions.Default at V4 (a V4 document was loaded), the explicit casts take these entries.
+            XNamespace container = "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer";
+            XNamespace declaration = "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration";
+            var context = Elm.Xsd.SalaryDeclarationContainer.AddresseeContextType.CastXElement[ElmVersion.V4](
+                new XElement(container + "AddresseeContext", new XElement(container + "InstitutionName", "AHV Bern")));
+            Assert.Equal(ElmVersion.V4, ((IEnvelope)context).Version);
+            Assert.Equal("AHV Bern", context.InstitutionName);
+
+            var company = Elm.Xsd.Common.CompanyNameType.CastXElement[ElmVersion.V4](
+                new XElement(declaration + "Name", new XElement(declaration + "HR-RC-Name", "Muster AG")));
+            Assert.Equal(ElmVersion.V4, ((IEnvelope)company).Version);
+            Assert.Equal("Muster AG", company.HRRCName);
+        }
     }
 }
