@@ -14,8 +14,8 @@ namespace Elm.Xsd.Common {
 public class TimePeriodType: Xml.Schema.Linq.XTypedElement, ITimePeriodType, Xml.Schema.Linq.IXMetaData, IEnvelope {
   
   /// <summary>
-  /// Maps a schema version to a converter from a raw element. Both entries parse as the V5 schema
-  /// type, so an element cast under V4 still yields a V5 strategy. A version with no entry throws
+  /// Maps a schema version to a converter from a raw element. Each entry parses as the schema type
+  /// of its own version. A version with no entry throws
   /// KeyNotFoundException from the explicit operator below.
   /// </summary>
   public static readonly Dictionary<ElmVersion, Func<XElement, TimePeriodType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TimePeriodType>> {

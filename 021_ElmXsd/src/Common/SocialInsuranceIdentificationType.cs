@@ -36,8 +36,8 @@ namespace Elm.Xsd.Common
 		// Convert from a container class
 		public static explicit operator SocialInsuranceIdentificationType(XElement xe)
 		{
-			// Conversion follows the default version, but both CastXElement entries parse as the
-			// V5 schema type; a default with no entry throws KeyNotFoundException.
+			// Conversion follows the default version; a default with no entry throws
+			// KeyNotFoundException.
 			return CastXElement[ElmVersions.Default](xe);
 		}
 

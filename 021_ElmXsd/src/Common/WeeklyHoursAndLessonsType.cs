@@ -38,8 +38,8 @@ namespace Elm.Xsd.Common
 
         /// <summary>
         /// Maps a schema version to the conversion used when casting an XElement to this wrapper.
-        /// Both entries parse the element as the V5 type, so the resulting strategy is V5 even when
-        /// the V4 key is chosen.
+        /// Each entry parses the element as the type of its own version and wraps it in the matching
+        /// strategy.
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, WeeklyHoursAndLessonsType>> CastXElement =
             new Dictionary<ElmVersion, Func<XElement, WeeklyHoursAndLessonsType>>

@@ -221,7 +221,7 @@ namespace Elm.Xsd.SalaryDeclaration
         }
 
         /// <summary>
-        /// Both entries cast through the V5 type, so the V4 key also produces a V5-backed facade.
+        /// Each entry casts through the type of its own version, so the V4 key produces a V4-backed facade.
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, AddressRowsType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, AddressRowsType>>
         {

@@ -795,9 +795,9 @@ namespace Elm.Xsd.SalaryDeclaration
 		}
 
 		/// <summary>
-		/// Maps a schema version to a factory that types a raw XElement as PersonType. Both entries
-		/// cast through the V5 generated type, so an element cast with either key is wrapped by the
-		/// V5 strategy.
+		/// Maps a schema version to a factory that types a raw XElement as PersonType. Each entry
+		/// casts through the generated type of its own version and is wrapped by that version's
+		/// strategy.
 		/// </summary>
 		public static readonly Dictionary<ElmVersion, Func<XElement, PersonType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, PersonType>>()
 		{

@@ -12,8 +12,8 @@ namespace Elm.Xsd.SalaryDeclaration {
         private readonly IPersonsType strategy;
         
         /// <summary>
-        /// Both entries parse with the V5 schema type, so the explicit XElement cast never produces
-        /// a V4-backed PersonsType, even when V4 is the default. A missing key for the default
+        /// Each entry parses with the schema type of its own version, so the explicit XElement cast
+        /// produces a V4-backed PersonsType when V4 is the default. A missing key for the default
         /// version throws KeyNotFoundException.
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, PersonsType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, PersonsType>> {

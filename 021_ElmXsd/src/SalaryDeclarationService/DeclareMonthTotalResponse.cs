@@ -81,7 +81,7 @@ namespace Elm.Xsd.SalaryDeclarationService
 				[ElmVersion.V5] =
 					(XElement xe) => new DeclareMonthTotalResponse((object) (Elm.Xsd.SalaryDeclarationService.V5.DeclareMonthTotalResponse) xe),
 				[ElmVersion.V4] =
-					(XElement xe) => V4.Parse(xe.ToString())
+					(XElement xe) => (V4)xe
 			};
 
 		public DeclareMonthTotalResponse() : this(ElmVersions.Default)

@@ -100,7 +100,7 @@ namespace Elm.Xsd.SalaryDeclarationService
                 xe => new GetResultFromDeclareMonthTotal((object)(Elm.Xsd.SalaryDeclarationService.V5.GetResultFromDeclareMonthTotal)xe) },
 
             { ElmVersion.V4,
-                xe => new GetResultFromDeclareMonthTotal((IGetResultFromDeclareMonthTotal)(V4)xe) },
+                xe => (V4)xe },
         };
 
         #endregion
