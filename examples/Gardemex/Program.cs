@@ -10,7 +10,7 @@ using Quanotra.GardemexToolkit;
 namespace Gardemex.Example
 {
     /// <summary>
-    /// Example of 018 (job 21), run under Mono once the host stand-in is installed next to it
+    /// Example of 018, run under Mono once the host stand-in is installed next to it
     /// (GardemexHost.exe /install &lt;this folder&gt;): defines the context without a window, reads
     /// the host's install info from the registry, makes a Compta document in a Gestion PE folder and
     /// lists its accounts and period, writes a journal of two entries, writes and reads back the
