@@ -40,8 +40,8 @@ namespace Tests.P016
         [Fact]
         public void GenerateManagerKey_WritesAnAesKey()
         {
-            Assert.Equal(0, Run("-generatemanagerkey", "-resultfile:" + F("k.txt")));
-            Assert.Equal(16, Convert.FromBase64String(File.ReadAllText(F("k.txt")).Trim()).Length);
+            Assert.Equal(0, Run("-generatemanagerkey", "-resultfile:" + TestPath("k.txt")));
+            Assert.Equal(16, Convert.FromBase64String(File.ReadAllText(TestPath("k.txt")).Trim()).Length);
         }
 
         [Fact]
@@ -49,34 +49,34 @@ namespace Tests.P016
         {
             Assert.Equal(-1, Run());
             Assert.Equal(0, Run("-unknown"));
-            Assert.Equal(500, Run("-status", "-resultfile:" + F("s.json")));
+            Assert.Equal(500, Run("-status", "-resultfile:" + TestPath("s.json")));
             Assert.Contains("Argument -server: is missing", output);
-            Assert.False(File.Exists(F("s.json")));
+            Assert.False(File.Exists(TestPath("s.json")));
         }
 
         [Fact]
         public void Status_ReportsTheServiceAndTheApiKey()
         {
             var apiKey = standIns.NewApiKey();
-            Assert.Equal(0, Run("-status", "-server:" + standIns.Server, "-apikey:" + apiKey, "-resultfile:" + F("s.json")));
-            var status = ReadUnicode(F("s.json")).FromJson<ServiceStatusResponse>();
+            Assert.Equal(0, Run("-status", "-server:" + standIns.Server, "-apikey:" + apiKey, "-resultfile:" + TestPath("s.json")));
+            var status = ReadUnicode(TestPath("s.json")).FromJson<ServiceStatusResponse>();
             Assert.True(status.ServiceAvailable);
             Assert.True(status.ApiKeyValid);
 
             // No service there: the status file is still written, marked unavailable.
-            Assert.Equal(500, Run("-status", "-server:http://127.0.0.1:" + StandIns.FreePort(), "-resultfile:" + F("down.json")));
-            Assert.False(ReadUnicode(F("down.json")).FromJson<ServiceStatusResponse>().ServiceAvailable);
+            Assert.Equal(500, Run("-status", "-server:http://127.0.0.1:" + StandIns.FreePort(), "-resultfile:" + TestPath("down.json")));
+            Assert.False(ReadUnicode(TestPath("down.json")).FromJson<ServiceStatusResponse>().ServiceAvailable);
         }
 
         [Fact]
         public void Connect_SignsInThenFailsAtTheLicenceCheck()
         {
             // Signed in, the licence check's service can't be reached from here: refused.
-            Assert.Equal(500, Run("-connect", "-server:" + standIns.Server, "-username:manager", "-password:secret", "-softwareid:SFC-1", "-resultfile:" + F("key.txt")));
+            Assert.Equal(500, Run("-connect", "-server:" + standIns.Server, "-username:manager", "-password:secret", "-softwareid:SFC-1", "-resultfile:" + TestPath("key.txt")));
             Assert.Contains("ViaMichelin", output);
-            Assert.False(File.Exists(F("key.txt")));
+            Assert.False(File.Exists(TestPath("key.txt")));
 
-            Assert.Equal(500, Run("-connect", "-server:" + standIns.Server, "-username:manager", "-password:wrong", "-softwareid:SFC-1", "-resultfile:" + F("key.txt")));
+            Assert.Equal(500, Run("-connect", "-server:" + standIns.Server, "-username:manager", "-password:wrong", "-softwareid:SFC-1", "-resultfile:" + TestPath("key.txt")));
             Assert.Contains("401", output);
         }
 
@@ -85,9 +85,9 @@ namespace Tests.P016
         {
             var apiKey = standIns.NewApiKey();
             var formData = FormData("fd.json");
-            Assert.Equal(0, Sync(apiKey, formData, F("links.json")));
+            Assert.Equal(0, Sync(apiKey, formData, TestPath("links.json")));
             Assert.False(File.Exists(formData));
-            var links = ReadUnicode(F("links.json")).FromJson<List<EmployeeAccessData>>();
+            var links = ReadUnicode(TestPath("links.json")).FromJson<List<EmployeeAccessData>>();
             Assert.Equal(new[] { "1001", "1002" }, links.Select(l => l.EmployeeId));
             Assert.All(links, l =>
             {
@@ -105,16 +105,16 @@ namespace Tests.P016
                 employees.RemoveAt(1);
             };
             formData = FormData("fd.json", changes);
-            Assert.Equal(0, Sync(apiKey, formData, F("links2.json")));
+            Assert.Equal(0, Sync(apiKey, formData, TestPath("links2.json")));
             var log = File.ReadAllText(formData + ".sync.log");
             Assert.Contains("0 total employees to export", log);
             Assert.Contains("Employee 1001 added to update pack", log);
             Assert.Contains("1 employees to delete", log);
-            Assert.False(File.Exists(F("links2.json")));
+            Assert.False(File.Exists(TestPath("links2.json")));
 
             // The same data again: the payload's MD5 matches the service's, nothing is sent.
             formData = FormData("fd.json", changes);
-            Assert.Equal(0, Sync(apiKey, formData, F("links2.json")));
+            Assert.Equal(0, Sync(apiKey, formData, TestPath("links2.json")));
             Assert.Contains("Identical payload detected for employee 1001", File.ReadAllText(formData + ".sync.log"));
         }
 
@@ -122,11 +122,11 @@ namespace Tests.P016
         public void Add_ExportsOnlyNewEmployees()
         {
             var apiKey = standIns.NewApiKey();
-            Assert.Equal(0, Sync(apiKey, FormData("fd.json"), F("links.json")));
+            Assert.Equal(0, Sync(apiKey, FormData("fd.json"), TestPath("links.json")));
 
             var formData = FormData("add.json", employees => Get(employees[1], "33FKL1EN5").value = "1003");
-            Assert.Equal(0, Run("-add", "-server:" + standIns.Server, "-apikey:" + apiKey, "-managerkey:" + managerKey, "-formdata:" + formData, "-resultfile:" + F("added.json")));
-            Assert.Equal(new[] { "1003" }, ReadUnicode(F("added.json")).FromJson<List<EmployeeAccessData>>().Select(l => l.EmployeeId));
+            Assert.Equal(0, Run("-add", "-server:" + standIns.Server, "-apikey:" + apiKey, "-managerkey:" + managerKey, "-formdata:" + formData, "-resultfile:" + TestPath("added.json")));
+            Assert.Equal(new[] { "1003" }, ReadUnicode(TestPath("added.json")).FromJson<List<EmployeeAccessData>>().Select(l => l.EmployeeId));
             Assert.False(File.Exists(formData));
         }
 
@@ -137,7 +137,7 @@ namespace Tests.P016
             var apiKey = standIns.NewApiKey();
             var formData = FormData("fd.json");
             var client = new ProcessStartInfo("dotnet") { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true };
-            foreach (var arg in new[] { Path.Combine(AppContext.BaseDirectory, "SecureFormsClient.dll"), "-add", "-dry-run-only", "-server:" + standIns.Server, "-apikey:" + apiKey, "-managerkey:" + managerKey, "-formdata:" + formData, "-resultfile:" + F("links.json") })
+            foreach (var arg in new[] { Path.Combine(AppContext.BaseDirectory, "SecureFormsClient.dll"), "-add", "-dry-run-only", "-server:" + standIns.Server, "-apikey:" + apiKey, "-managerkey:" + managerKey, "-formdata:" + formData, "-resultfile:" + TestPath("links.json") })
             {
                 client.ArgumentList.Add(arg);
             }
@@ -149,19 +149,19 @@ namespace Tests.P016
             }
 
             Assert.True(File.Exists(formData));
-            Assert.Equal(2, File.ReadAllText(F("employees-pack.json")).FromJson<List<EmployeeSecureData>>().Count);
-            Assert.Equal("[]", ReadUnicode(F("links.json")));
-            Assert.Equal(0, Run("-getemployeelist", "-server:" + standIns.Server, "-apikey:" + apiKey, "-resultfile:" + F("list.json")));
-            Assert.Equal("[]", ReadUnicode(F("list.json")));
+            Assert.Equal(2, File.ReadAllText(TestPath("employees-pack.json")).FromJson<List<EmployeeSecureData>>().Count);
+            Assert.Equal("[]", ReadUnicode(TestPath("links.json")));
+            Assert.Equal(0, Run("-getemployeelist", "-server:" + standIns.Server, "-apikey:" + apiKey, "-resultfile:" + TestPath("list.json")));
+            Assert.Equal("[]", ReadUnicode(TestPath("list.json")));
         }
 
         [Fact]
         public void Import_WritesOneDecryptedFilePerEmployee()
         {
             var apiKey = standIns.NewApiKey();
-            Assert.Equal(0, Sync(apiKey, FormData("fd.json"), F("links.json")));
+            Assert.Equal(0, Sync(apiKey, FormData("fd.json"), TestPath("links.json")));
 
-            var resultDir = Directory.CreateDirectory(F("out")).FullName;
+            var resultDir = Directory.CreateDirectory(TestPath("out")).FullName;
             Assert.Equal(0, Run("-import", "-server:" + standIns.Server, "-apikey:" + apiKey, "-managerkey:" + managerKey, "-resultdir:" + resultDir));
             Assert.Equal(new[] { "1001.import", "1002.import", "import.log" }, Directory.GetFiles(resultDir).Select(Path.GetFileName).OrderBy(n => n));
             var fields = ReadUnicode(Path.Combine(resultDir, "1001.import")).FromJson<Field[]>();
@@ -179,11 +179,11 @@ namespace Tests.P016
         public void GetEmployeeList_WritesTheMandatesEmployeeIds()
         {
             var apiKey = standIns.NewApiKey();
-            Assert.Equal(0, Sync(apiKey, FormData("fd.json"), F("links.json")));
+            Assert.Equal(0, Sync(apiKey, FormData("fd.json"), TestPath("links.json")));
 
-            Assert.Equal(0, Run("-getemployeelist", "-server:" + standIns.Server, "-apikey:" + apiKey, "-resultfile:" + F("list.json")));
-            Assert.Equal("[\"1001\",\"1002\"]", ReadUnicode(F("list.json")));
-            Assert.Equal(500, Run("-getemployeelist", "-server:" + standIns.Server, "-apikey:unknown", "-resultfile:" + F("list.json")));
+            Assert.Equal(0, Run("-getemployeelist", "-server:" + standIns.Server, "-apikey:" + apiKey, "-resultfile:" + TestPath("list.json")));
+            Assert.Equal("[\"1001\",\"1002\"]", ReadUnicode(TestPath("list.json")));
+            Assert.Equal(500, Run("-getemployeelist", "-server:" + standIns.Server, "-apikey:unknown", "-resultfile:" + TestPath("list.json")));
         }
 
         [Fact]
@@ -201,18 +201,18 @@ namespace Tests.P016
         public void SendEmail_DeliversToTheSmtpServerAndDeletesTheEmailFile()
         {
             var port = StandIns.FreePort();
-            var mailDir = F("maildir");
+            var mailDir = TestPath("maildir");
             var start = new ProcessStartInfo("aiosmtpd", $"-n -l 127.0.0.1:{port} -c aiosmtpd.handlers.Mailbox {mailDir}") { UseShellExecute = false };
             using (var smtp = Process.Start(start))
             {
                 try
                 {
                     WaitForPort(port);
-                    File.WriteAllText(F("server.json"), "{\"Host\":\"127.0.0.1\",\"Port\":" + port + "}", Encoding.Unicode);
-                    File.WriteAllText(F("email.json"), "{\"from\":\"paie@example.test\",\"to\":\"anna@example.test\",\"subject\":\"Formulaire salaire\",\"content\":\"Bonjour\"}", Encoding.Unicode);
+                    File.WriteAllText(TestPath("server.json"), "{\"Host\":\"127.0.0.1\",\"Port\":" + port + "}", Encoding.Unicode);
+                    File.WriteAllText(TestPath("email.json"), "{\"from\":\"paie@example.test\",\"to\":\"anna@example.test\",\"subject\":\"Formulaire salaire\",\"content\":\"Bonjour\"}", Encoding.Unicode);
 
-                    Assert.Equal(0, Run("-sendemail", "-serverfile:" + F("server.json"), "-emailfile:" + F("email.json")));
-                    Assert.False(File.Exists(F("email.json")));
+                    Assert.Equal(0, Run("-sendemail", "-serverfile:" + TestPath("server.json"), "-emailfile:" + TestPath("email.json")));
+                    Assert.False(File.Exists(TestPath("email.json")));
                     var mail = File.ReadAllText(Directory.GetFiles(Path.Combine(mailDir, "new")).Single());
                     Assert.Contains("To: anna@example.test", mail);
                     Assert.Contains("Subject: Formulaire salaire", mail);
@@ -246,7 +246,7 @@ namespace Tests.P016
             return Run("-sync", "-server:" + standIns.Server, "-apikey:" + apiKey, "-managerkey:" + managerKey, "-formdata:" + formData, "-resultfile:" + resultFile);
         }
 
-        private string F(string name)
+        private string TestPath(string name)
         {
             return Path.Combine(dir, name);
         }
@@ -267,8 +267,8 @@ namespace Tests.P016
             var employees = data.employees.ToList();
             edit?.Invoke(employees);
             data.employees = employees.ToArray();
-            File.WriteAllText(F(name), data.ToJson(), Encoding.Unicode);
-            return F(name);
+            File.WriteAllText(TestPath(name), data.ToJson(), Encoding.Unicode);
+            return TestPath(name);
         }
 
         private static Field Get(Employee employee, string id)
