@@ -26,7 +26,7 @@ namespace Tests.P013
         [Fact]
         public void BranchAndBound_FindsTheCheapestAssignment()
         {
-            // Both matrices once came out above the optimum (15 for 12, 20 for 17).
+            // Two matrices with a known optimum.
             Assert.Equal(12, Solve(new[,] { { 9, 6, 8 }, { 6, 9, 5 }, { 6, 1, 0 } }));
             Assert.Equal(17, Solve(new[,] { { 8, 3, 7, 7 }, { 5, 0, 3, 3 }, { 8, 0, 7, 9 }, { 8, 3, 8, 6 } }));
 
