@@ -555,11 +555,11 @@ namespace SecureFormsClient.Actions
             var employeeIv = KeyGen.GenerateIv();
             // The master key is encrypted as its Base64 text, not as raw bytes. Readers must
             // Base64-decode after decrypting, as Import and UpdateEmployees do.
-            var encrypitedKey = AES.Encrypt(Convert.ToBase64String(masterKey), employeeKey, employeeIv);
+            var encryptedKey = AES.Encrypt(Convert.ToBase64String(masterKey), employeeKey, employeeIv);
 
             var result = new EncryptedKey
             {
-                Key = encrypitedKey,
+                Key = encryptedKey,
                 Iv = employeeIv,
                 Role = "Employee"
             };
@@ -570,11 +570,11 @@ namespace SecureFormsClient.Actions
         public static EncryptedKey GetEncryptedMasterKeyForManager(byte[] masterKey, byte[] managerKey)
         {
             var managerIv = KeyGen.GenerateIv();
-            var encrypitedKey = AES.Encrypt(Convert.ToBase64String(masterKey), managerKey, managerIv);
+            var encryptedKey = AES.Encrypt(Convert.ToBase64String(masterKey), managerKey, managerIv);
 
             var result = new EncryptedKey
             {
-                Key = encrypitedKey,
+                Key = encryptedKey,
                 Iv = managerIv,
                 Role = "Manager"
             };
