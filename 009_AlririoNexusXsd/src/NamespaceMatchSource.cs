@@ -91,8 +91,7 @@ namespace Alririo.Nexus.Xsd
 
             var tm = new TypeManager(mapper);          
 
-            var ramespace = new DomNamespace(tm, mappingProduct);
-            return ramespace;
+            return new DomNamespace(tm, mappingProduct);
         }
     }
 }
