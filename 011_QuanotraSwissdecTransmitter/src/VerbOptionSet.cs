@@ -2,11 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using Mono.Options;
 using NDesk.Options;
-
-using OptionSet = NDesk.Options.OptionSet;
-using OptionException = NDesk.Options.OptionException;
 
 namespace Quanotra.Swissdec.Transmitter
 {
