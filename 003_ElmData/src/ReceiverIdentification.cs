@@ -36,8 +36,7 @@ namespace Elm.Data
             {
                 // The explicit XElement-to-string conversion yields null when the element is
                 // absent.
-                var x = (string)Element(SdTag.key);
-                return x;
+                return (string)Element(SdTag.key);
             }
             private set { SetValue(SdTag.key, value); }
         }
@@ -46,8 +45,7 @@ namespace Elm.Data
         {
             get
             {
-                var x = (string)Element(SdTag.password);
-                return x;
+                return (string)Element(SdTag.password);
             }
             private set { SetValue(SdTag.password, value); }
         }

@@ -184,9 +184,7 @@ namespace Elm.Storage
                         }
 
                         var requestFileName = (caseLocation.GetSubleaf (associatedRequest.DocumentName) as Storage::IStoreLocation).FullName;
-                        var _request        = ElmXmlTypeConverter.Instance.Deserialize<GetResultRequest> (requestFileName);
-
-                        return _request;
+                        return ElmXmlTypeConverter.Instance.Deserialize<GetResultRequest> (requestFileName);
                     }
 
                     var receiverInstance = resultResponse.GetSpecificReceiverInstance (instances, resultRequest);

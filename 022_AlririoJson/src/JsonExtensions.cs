@@ -121,7 +121,7 @@ namespace Alririo.Json
         /// </summary>
         public JsonDomainSettings Clone()
         {
-            var x = new JsonDomainSettings(SerializationBinder, this.jobjResolvers, TypePropertyName)
+            return new JsonDomainSettings(SerializationBinder, this.jobjResolvers, TypePropertyName)
             {
                 CheckAdditionalContent = CheckAdditionalContent,
                 ConstructorHandling = ConstructorHandling,
@@ -152,8 +152,6 @@ namespace Alririo.Json
                 TypeNameAssemblyFormatHandling = TypeNameAssemblyFormatHandling,
                 TypeNameHandling = TypeNameHandling,
             };
-
-            return x;
         }
 
         private static readonly Regex RegexTypePropertyName = new Regex(Regex.Escape(DefaultQuotedTypePropertyName), RegexOptions.Compiled | RegexOptions.CultureInvariant);

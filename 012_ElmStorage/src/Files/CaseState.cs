@@ -505,8 +505,7 @@ namespace Elm.Storage.Files
             bundle = bundle.UpdateMessageState(message);
             // This is applied to result1 because the bundle may only exist in the new state.
             // Applying it to this instance would fail the key lookup.
-            var result2 = result1.UpdateBundleState(bundle);
-            return result2;
+            return result1.UpdateBundleState(bundle);
         }
 
 

@@ -28,8 +28,7 @@ namespace Elm.Storage.Files
                 var nameInfo = scheme.Parse (documentName);
                 var documentId = caseId.CreateDocumentId (nameInfo);
                 var info = new DocumentInfo (documentId, scheme);
-                var doc = new DocumentState (info);
-                return doc;
+                return new DocumentState (info);
             }
 
             return null;

@@ -162,8 +162,7 @@ namespace Alririo.Maths
 		{
 			public static Node CreateRoot(int jobCount)
 			{
-				var node = new Node(jobCount);
-				return node;
+				return new Node(jobCount);
 			}
 
 			public Node(Node parent, int worker, int job, bool[] assigned, int pathCost, int cost)
