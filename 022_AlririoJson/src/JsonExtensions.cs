@@ -257,7 +257,7 @@ namespace Alririo.Json
 
             // With no types left after filtering, no binder is set and type markers stay off.
             var result = new JsonDomainSettings(
-                (ISerializationBinder)(types.Any() ? new JsonTypeNameBinder(new TypeResolver(types, options)) : null),
+                types.Any() ? new JsonTypeNameBinder(new TypeResolver(types, options)) : null,
                 jObjectResolvers,
                 typePropertyName)
             {
