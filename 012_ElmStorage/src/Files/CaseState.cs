@@ -280,8 +280,8 @@ namespace Elm.Storage.Files
             StoreReceiverId     specificReceiverId)
         {
             var  allBundles     = GetBundleStates(requestKind, specificReceiverId, null);
-            var groupsByBidder  = allBundles.GroupBy(s => s.Id.SpecificReceiverId);
-            var result          = groupsByBidder.Select(receiverGroup => receiverGroup.LastOrDefault());
+            var groupsByReceiver = allBundles.GroupBy(s => s.Id.SpecificReceiverId);
+            var result          = groupsByReceiver.Select(receiverGroup => receiverGroup.LastOrDefault());
             return result;
         }
 
