@@ -12,8 +12,8 @@ namespace Brivalor.Xsd
 		public static readonly ITimestamper Instance = new BrivalorXsdTimestamper();
 
 		/// <summary>
-		/// Stores the local wall-clock time; only the ping and the interoperability check can be
-		/// stamped, anything else throws.
+		/// Stores the local wall-clock time in a ping, an interoperability check, or the request
+		/// context of an incident declaration or synchronisation; anything else throws.
 		/// </summary>
 		public object Stamp(object value, DateTimeOffset timestamp)
 		{
