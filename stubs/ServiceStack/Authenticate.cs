@@ -1,5 +1,6 @@
-// Stand-in for ServiceStack's Authenticate request DTO (ServiceStack.Client, not served by a
-// registry). It has no [Route], so the clients send it to /json/reply/Authenticate.
+// Stand-in for ServiceStack's Authenticate request DTO (ServiceStack.Client, whose served .NET
+// Framework build fails on net10.0). It has no [Route], so the clients send it to
+// /json/reply/Authenticate.
 namespace ServiceStack
 {
     public class Authenticate : IReturn<AuthenticateResponse>

@@ -1,7 +1,8 @@
-// Part of the ServiceStack client stand-in (ServiceStack.Client / ServiceStack.HttpClient are not
-// served by a registry): the HTTP exchange both JsonServiceClient and JsonHttpClient use. It sends
-// each request DTO to the route its [Route] names (else to /json/reply/{TypeName}), writes and
-// reads the JSON with ServiceStack.Text, and keeps the service's cookies (the session) across calls.
+// Part of the ServiceStack client stand-in (ServiceStack.HttpClient is not served by a registry,
+// and ServiceStack.Client's served .NET Framework build fails on net10.0): the HTTP exchange both
+// JsonServiceClient and JsonHttpClient use. It sends each request DTO to the route its [Route]
+// names (else to /json/reply/{TypeName}), writes and reads the JSON with ServiceStack.Text, and
+// keeps the service's cookies (the session) across calls.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

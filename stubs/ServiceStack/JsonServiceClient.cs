@@ -1,6 +1,7 @@
-// Stand-in for ServiceStack's JsonServiceClient (ServiceStack.Client, not served by a registry):
-// the members SecureFormsClient calls. Each request DTO goes to the route its [Route] names; the
-// JSON is ServiceStack.Text's; the cookies (the session) are kept across the calls of one client.
+// Stand-in for ServiceStack's JsonServiceClient (ServiceStack.Client, whose served .NET Framework
+// build fails on net10.0): the members SecureFormsClient calls. Each request DTO goes to the route
+// its [Route] names; the JSON is ServiceStack.Text's; the cookies (the session) are kept across the
+// calls of one client.
 using System;
 using System.Net.Http;
 

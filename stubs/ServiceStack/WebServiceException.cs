@@ -1,5 +1,6 @@
-// Stand-in for ServiceStack's WebServiceException (ServiceStack.Client, not served by a
-// registry): thrown by the service clients when the service answers with a non-2xx status.
+// Stand-in for ServiceStack's WebServiceException (ServiceStack.Client, whose served .NET Framework
+// build fails on net10.0): thrown by the service clients when the service answers with a non-2xx
+// status.
 using System;
 
 namespace ServiceStack
