@@ -135,11 +135,12 @@ namespace Elm.Services
 			Session session;
 			lock (this.sessions)
 			{
-				if (!this.sessions.TryGetValue (loginInfo.Completion.Url, out session))
+				// An ended session stays: a run that adds it after the release goes on at once.
+				if (!this.sessions.TryGetValue (loginInfo.Completion.Url, out session) || session.HasEnded)
 				{
 					return;
 				}
-				this.sessions.Remove (loginInfo.Completion.Url);
+				session.HasEnded = true;
 			}
 			this.log ($"Completion release session ended: {loginInfo.Completion.Url}");
 			session.End ();
@@ -154,6 +155,8 @@ namespace Elm.Services
 			public IObservable<Unit> Active => this.active.AsObservable ();
 
 			public IObservable<Unit> Idle => this.idle.AsObservable ();
+
+			public bool HasEnded { get; set; }
 
 			public void Start() => this.active.OnNext (Unit.Default);
 
