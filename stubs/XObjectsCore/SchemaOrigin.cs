@@ -29,7 +29,6 @@ namespace Xml.Schema.Linq
         Declaration = Fragment,
         Derivation = Fragment,
         Derived = Fragment,
-        Earlier = Fragment,
         EmbeddedResource = Fragment,
         ExistingSchema = Fragment,
         ExpandedWildcard = Fragment,
