@@ -102,7 +102,7 @@ namespace Brivalor.Xsd.Common.V1 {
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-            get { return Xml.Schema.Linq.SchemaOrigin.XsdInferred;}
+            get { return Xml.Schema.Linq.SchemaOrigin.Fragment;}
         }
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
