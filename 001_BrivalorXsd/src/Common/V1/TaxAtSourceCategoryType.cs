@@ -139,7 +139,7 @@ namespace Brivalor.Xsd.Common.V1
 		{
 			get
 			{
-				return SchemaOrigin.XmlSchema;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		
