@@ -155,7 +155,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         /// <returns>A <see cref="ESRType"/> that is a copy of the current <see cref="ESRType"/>.</returns>
         public override XTypedElement Clone() {
-            return this.strategy.Clone();
+            return new ESRType((object)this.strategy.Clone());
         }
 
         public override string ToString() {
