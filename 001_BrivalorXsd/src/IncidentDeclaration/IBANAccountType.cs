@@ -29,9 +29,9 @@ namespace Brivalor.Xsd.IncidentDeclaration
 		
 		public static explicit operator IBANAccountType(System.Xml.Linq.XElement xe)
 		{
-			// Typing the element as V1 and passing it as object routes it through the checked
-			// constructor.
-			return new IBANAccountType(((object)((Brivalor.Xsd.IncidentDeclaration.V1.IBANAccountType) xe)));
+			// Typing the element as V1 and passing it as object routes it through Create and the
+			// checked constructor.
+			return Create(((object)((Brivalor.Xsd.IncidentDeclaration.V1.IBANAccountType) xe)));
 		}
 		
 		public IBANAccountType() : 
