@@ -167,10 +167,10 @@ namespace Brivalor.Xsd.IncidentDeclaration {
         internal IncidentForCompanyClosedType(Brivalor.Xsd.Common.EmptyType Normal) {
             Brivalor.Xsd.Common.EmptyType emptyType = Normal;
             object value;
-            // A null Normal passes null to Create, which returns null, so the strategy is left
-            // null and every later member access throws NullReferenceException.
+            // A null Normal is taken as a new V1 element with Normal absent, so the Normal
+            // property reads false.
             if ((Normal == null)) {
-                value = null;
+                value = new Brivalor.Xsd.IncidentDeclaration.V1.IncidentForCompanyClosedType();
             }
             else {
                 // The version-independent empty element is unwrapped to its version-specific
