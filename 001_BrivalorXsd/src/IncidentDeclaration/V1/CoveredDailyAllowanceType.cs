@@ -91,6 +91,9 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         public virtual System.String Description {
             get {
                 global::System.Xml.Linq.XElement xe = this.GetElement(CoveredDailyAllowanceType.DescriptionXName);
+                if ((xe == null)) {
+                    return null;
+                }
                 return global::Xml.Schema.Linq.XTypedServices.ParseValue<System.String>(xe, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             // A null value takes the unvalidated path. Only real strings are checked against
