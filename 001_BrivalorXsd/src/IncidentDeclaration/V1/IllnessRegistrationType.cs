@@ -10,7 +10,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
     using Brivalor.Xsd.IncidentDeclarationService.V1;
 
     /// <summary>
-    /// Typed view of an illness registration; the element order follows the default content model,
+    /// Typed view of an illness registration; the element order follows a sequence content model,
     /// so children are kept in the order listed in BuildElementDictionary.
     /// </summary>
     public class IllnessRegistrationType:XTypedElement, IXMetaData 
@@ -48,6 +48,9 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         private static readonly XName xName;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static readonly ContentModelEntity contentModel;
+
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary;
 
         public static explicit operator IllnessRegistrationType(XElement xe) {
@@ -69,6 +72,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
             incidentCaseIDMapRefXName = XName.Get("incidentCaseIDMapRef", "");
             institutionIDRefXName = XName.Get("institutionIDRef", "");
             xName = XName.Get("IllnessRegistrationType", "http://www.swissdec.ch/schema/id/20180901/IncidentDeclaration");
+            contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(CompanyCaseIDXName), new ChoiceContentModelEntity(new NamedContentModelEntity(BeginIncapacitiesToWorkXName), new NamedContentModelEntity(DateOfBirthXName)), new NamedContentModelEntity(InsuranceCaseIDXName), new NamedContentModelEntity(InsuranceCodeXName), new NamedContentModelEntity(HRLanguageCodeXName), new NamedContentModelEntity(TestCaseXName));
             localElementDictionary = new Dictionary<XName, Type>();
             BuildElementDictionary();
         }
@@ -250,10 +254,10 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         }
 
         /// <summary>
-        /// No explicit model is built, so the library's default content model applies to this type.
+        /// A sequence model in schema order is returned, so children keep that order whatever the set order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 
