@@ -386,7 +386,11 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         
         public virtual string InvolvedObjects {
             get {
-                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(base.GetElement(InvolvedObjectsXName), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                global::System.Xml.Linq.XElement item = base.GetElement(InvolvedObjectsXName);
+                if ((item == null)) {
+                    return null;
+                }
+                return global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(item, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
             }
             set {
                 if ((value == null)) {
