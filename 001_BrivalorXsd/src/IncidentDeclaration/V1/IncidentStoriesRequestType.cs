@@ -543,7 +543,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
