@@ -26,6 +26,8 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
         
+        private static ContentModelEntity contentModel;
+        
         public static explicit operator InjuredPartOfBodyType(XElement xe) {
             return XTypedServices.ToXTypedElement<InjuredPartOfBodyType>(xe, Brivalor.Xsd.IncidentDeclarationService.V1.LinqToXsdTypeManager.Instance);
         }
@@ -50,7 +52,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -127,12 +129,12 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         
         static InjuredPartOfBodyType() {
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(PartOfBodyXName), new ChoiceContentModelEntity(new NamedContentModelEntity(TypeOfInjuryXName), new NamedContentModelEntity(OtherTypeOfInjuryXName)));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
-            // No explicit content model is given here, so the library default is used for element
-            // order.
-            return ContentModelEntity.Default;
+            // A sequence content model keeps the child elements in schema order.
+            return contentModel;
         }
     }
 }
