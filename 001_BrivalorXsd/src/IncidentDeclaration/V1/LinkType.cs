@@ -140,11 +140,12 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1
             localElementDictionary.Add(ExpiryDateXName, typeof(System.DateTime));
         }
         static private readonly XName xName = XName.Get("LinkType", "http://www.swissdec.ch/schema/id/20180901/IncidentDeclaration");
+        static private readonly ContentModelEntity contentModel = new SequenceContentModelEntity(new ChoiceContentModelEntity(new NamedContentModelEntity(UrlXName), new NamedContentModelEntity(WebServiceXName)), new NamedContentModelEntity(ExpiryDateXName));
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            // No sequence model is declared here, unlike the other types, so the child order for
-            // Url, WebService and ExpiryDate is left to the default handling.
-            return ContentModelEntity.Default;
+            // A sequence model is declared here (Url or WebService, then ExpiryDate), so the
+            // children are kept in schema order whatever order they are assigned in.
+            return contentModel;
         }
         #endregion
         #region [ Static Constructor ]
