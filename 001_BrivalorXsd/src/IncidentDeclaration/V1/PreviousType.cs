@@ -122,7 +122,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XSD;
+                return SchemaOrigin.Fragment;
             }
         }
         
