@@ -88,7 +88,7 @@ namespace Brivalor.Xsd.IncidentDeclaration.V1 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Schema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
