@@ -214,7 +214,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer.V1 {
             get {
                 // Returns a constant library enum value rather than anything read from this
                 // instance.
-                return Xml.Schema.Linq.SchemaOrigin.Swissdec;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
