@@ -149,8 +149,8 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer.V1 {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Reported as a local element, matching the other wrappers in this namespace.
-                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                // Reported as a schema type, like the other complex types of this namespace.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
          }
         
