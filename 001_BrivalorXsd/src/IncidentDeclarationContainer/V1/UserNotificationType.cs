@@ -156,7 +156,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer.V1 {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalElement;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
          }
         
