@@ -134,7 +134,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer.V1 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Swissdec;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
