@@ -20,14 +20,14 @@ namespace Elm.Data
 		public string BranchIdentifier => Element<string>(SdTag.BranchIdentifier);
 
 		/// <summary>
-		/// Unlike the other optional children, the female and male totals are wrapped without a
-		/// null check, so a missing element passes null to the constructor.
+		/// Like the other optional children, the female and male totals are null
+		/// when their element is missing.
 		/// </summary>
 		public UvgLaaGenericTotal FemaleTotals =>
-			new UvgLaaGenericTotal(Element(SdTag.FemaleTotals), Version);
+			Element(SdTag.FemaleTotals) is XElement female ? new UvgLaaGenericTotal(female, Version) : null;
 
 		public UvgLaaGenericTotal MaleTotals =>
-			new UvgLaaGenericTotal(Element(SdTag.MaleTotals), Version);
+			Element(SdTag.MaleTotals) is XElement male ? new UvgLaaGenericTotal(male, Version) : null;
 	}
 
 	public class UvgLaaBranchTotals :
