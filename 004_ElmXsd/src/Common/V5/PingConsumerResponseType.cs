@@ -31,14 +31,17 @@ namespace Elm.Xsd.Common.V5 {
 		private static Dictionary<XName, Type> localElementDictionary;
 		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
 		private static readonly XName xName;
+		[DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+		private static readonly ContentModelEntity contentModel;
         
 		/// <summary>
-		/// No content model is built here, unlike the other types, so GetContentModel falls back to
-		/// the library default.
+		/// The content model is built here, like the other types: the sequence of UserAgent,
+		/// Timestamp and a choice between the two maintenance alternatives.
 		/// </summary>
 		static PingConsumerResponseType() {
 			localElementDictionary = new System.Collections.Generic.Dictionary<XName, Type>();
 			BuildElementDictionary();
+			contentModel = new SequenceContentModelEntity(new NamedContentModelEntity(UserAgentXName), new NamedContentModelEntity(TimestampXName), new ChoiceContentModelEntity(new NamedContentModelEntity(PlannedMaintenanceXName), new NamedContentModelEntity(NoPlannedMaintenanceXName)));
 			xName = XName.Get("PingConsumerResponseType", "http://www.swissdec.ch/schema/common/20200220/Common");
         }
         
@@ -137,11 +140,11 @@ namespace Elm.Xsd.Common.V5 {
 		}
         
 		/// <summary>
-		/// With the default model the library does not impose the sequence order used by the other
-		/// types when children are set.
+		/// With this model the library imposes the sequence order used by the other types when
+		/// children are set.
 		/// </summary>
 		ContentModelEntity IXMetaData.GetContentModel() {
-			return ContentModelEntity.Default;
+			return contentModel;
 		}
 	}
 }
