@@ -43,7 +43,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2
         {
             get
             {
-                return SchemaOrigin.Xsd;
+                return SchemaOrigin.Fragment;
             }
         }
 
