@@ -77,7 +77,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.FromDesignTime;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
