@@ -94,7 +94,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.AnonymousType;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		
