@@ -7,14 +7,14 @@ namespace Elm.Xsd.SalaryDeclaration.V2
 {
     /// <summary>
     /// The activity rate is an integer percentage from 0 to 100 inclusive. The value 100m is the
-    /// maximum facet and decimal.One is the minimum facet, in the positions RestrictionFacets
+    /// maximum facet and decimal.Zero is the minimum facet, in the positions RestrictionFacets
     /// expects them.
     /// </summary>
     public sealed class ActivityRateType
     {
         private ActivityRateType() { }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer), new RestrictionFacets(RestrictionFlags.MinInclusive  | RestrictionFlags.MaxInclusive, null, 0, 0, null, 100m, 0, null, decimal.One, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Collapse ));
+        public static SimpleTypeValidator TypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.Integer), new RestrictionFacets(RestrictionFlags.MinInclusive  | RestrictionFlags.MaxInclusive, null, 0, 0, null, 100m, 0, null, decimal.Zero, 0, null, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Collapse ));
     }
 
     /// <summary>
