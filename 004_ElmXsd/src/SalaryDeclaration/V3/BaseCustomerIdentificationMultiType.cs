@@ -72,7 +72,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 		{
 			get
 			{
-				return SchemaOrigin.XmlSchemaSet;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		
@@ -138,8 +138,13 @@ namespace Elm.Xsd.SalaryDeclaration.V3
 			}
 			set
 			{
-				// No null branch here, so clearing ContractIdentity still goes through
-				// NotEmptyStringType validation.
+				// A null value bypasses NotEmptyStringType validation so the element can be
+				// removed or left unset; any non-null value must satisfy that restriction.
+				if ((value == null))
+				{
+					SetElement(ContractIdentityXName, value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String).Datatype);
+					return;
+				}
 				SetElementWithValidation(ContractIdentityXName, value, "ContractIdentity", NotEmptyStringType.TypeDefinition);
 			}
 		}
