@@ -198,9 +198,8 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
-            // Local origin marks this as a type declared in this schema rather than one imported
-            // from another.
-            get { return SchemaOrigin.Local; }
+            // Fragment origin marks this as a generated complex type rather than a global element.
+            get { return SchemaOrigin.Fragment; }
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -376,7 +375,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
-            get { return SchemaOrigin.Local; }
+            get { return SchemaOrigin.Fragment; }
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
