@@ -124,7 +124,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.UserDefined;
+                return SchemaOrigin.Fragment;
             }
         }
         
