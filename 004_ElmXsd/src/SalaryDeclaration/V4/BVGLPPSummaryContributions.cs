@@ -201,7 +201,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Derivation;
+                return SchemaOrigin.Fragment;
             }
         }
         
