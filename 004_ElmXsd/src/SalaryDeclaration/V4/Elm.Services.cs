@@ -1253,10 +1253,10 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
-            // Cast from a raw enum number, which marks this as a schema type origin for the
-            // library's metadata. Keep the value in step with the library's SchemaOrigin enum.
+            // The fragment origin marks this as a schema type for the library's metadata. Keep
+            // the value in step with the library's SchemaOrigin enum.
             get {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
