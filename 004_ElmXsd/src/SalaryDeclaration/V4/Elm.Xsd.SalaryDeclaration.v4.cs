@@ -447,9 +447,8 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         {
             get
             {
-                // The type is reported as coming from the service schema, matching the type
-                // manager returned below.
-                return SchemaOrigin.Service;
+                // The type is reported as a schema fragment, as for a generated complex type.
+                return SchemaOrigin.Fragment;
             }
         }
         
