@@ -76,6 +76,12 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
         /// This type's own schema name, reported through IXMetaData.SchemaName.
         /// </summary>
         private static readonly XName xName = XName.Get("FAK-CAF-CustomerIdentificationBaseType", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration");
+
+        /// <summary>
+        /// The branch number's local simple type: a string of exactly eight characters.
+        /// </summary>
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static readonly SimpleTypeValidator FAKCAFBranchNumberTypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.MinLength | RestrictionFlags.MaxLength, null, 0, 0, null, null, 8, null, null, 8, null, 0, XmlSchemaWhiteSpace.Preserve));
         
         /// <summary>
         /// This dictionary and the content model are static and filled once by the static
@@ -143,7 +149,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
             set {
 				// Validates before writing and throws on a value that does not fit the given type
 				// definition, so the element is left as it was.
-				SetElementWithValidation(FAKCAFBranchNumberXName, value, "FAKCAFBranchNumber", NotEmptyStringType.TypeDefinition);
+				SetElementWithValidation(FAKCAFBranchNumberXName, value, "FAKCAFBranchNumber", FAKCAFBranchNumberTypeDefinition);
             }
          }
 
