@@ -720,12 +720,23 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         }
         
         /// <summary>
-        /// This returns the default content model, so this metadata declares no element order,
-        /// unlike the sequence declared for BVGLPPSalaryType.
+        /// Sequence model, like the one declared for BVGLPPSalaryType. The XName fields it uses are
+        /// declared earlier so they are initialized first.
         /// </summary>
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                    new Xml.Schema.Linq.NamedContentModelEntity(DeclarationCategoryXName),
+                    new Xml.Schema.Linq.NamedContentModelEntity(AccountingTimeXName),
+                    new Xml.Schema.Linq.NamedContentModelEntity(BVGLPPCodeXName),
+                    new Xml.Schema.Linq.NamedContentModelEntity(BVGLPPPeriodBasisXName),
+                    new Xml.Schema.Linq.NamedContentModelEntity(BVGLPPPeriodContributorySalaryXName),
+                    new Xml.Schema.Linq.NamedContentModelEntity(EmployeePeriodContributionXName),
+                    new Xml.Schema.Linq.NamedContentModelEntity(EmployerPeriodContributionXName),
+                    new Xml.Schema.Linq.NamedContentModelEntity(ThirdPartyPeriodContributionXName)});
+        
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
