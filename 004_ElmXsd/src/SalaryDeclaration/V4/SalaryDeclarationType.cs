@@ -121,9 +121,9 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Inline marks this type as defined inside its element rather than as a global
-                // named type.
-                return Xml.Schema.Linq.SchemaOrigin.Inline;
+                // Fragment marks this type as a global named type rather than one defined inside
+                // its element.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
