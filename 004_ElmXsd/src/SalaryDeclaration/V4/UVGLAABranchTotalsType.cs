@@ -126,7 +126,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         {
             get
             {
-                return SchemaOrigin.Swissdec20130514;
+                return SchemaOrigin.Fragment;
             }
         }
     
