@@ -158,7 +158,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             get
             {
-                return SchemaOrigin.CSharp;
+                return SchemaOrigin.Fragment;
             }
         }
 
