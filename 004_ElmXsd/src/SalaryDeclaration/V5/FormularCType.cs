@@ -121,9 +121,9 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             get
             {
-                // This reports ChoiceType, yet GetContentModel returns a sequence. Element
+                // This reports Fragment, matching the sequence returned by GetContentModel. Element
                 // placement follows the sequence.
-                return Xml.Schema.Linq.SchemaOrigin.ChoiceType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
