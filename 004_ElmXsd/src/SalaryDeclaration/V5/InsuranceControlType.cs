@@ -39,9 +39,11 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         
         private static readonly global::System.Xml.Linq.XName xName;
 
+        private static readonly global::Xml.Schema.Linq.ContentModelEntity contentModel;
+
         /// <summary>
-        /// Only the dictionary is built here, with no content model. GetContentModel returns the
-        /// default, so the element order follows set order rather than a declared sequence.
+        /// The dictionary and the content model are built here. GetContentModel returns that model,
+        /// so the element order follows the declared sequence rather than set order.
         /// </summary>
         static InsuranceControlType() {
             NameXName = global::System.Xml.Linq.XName.Get("Name", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration");
@@ -51,6 +53,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
             xName = global::System.Xml.Linq.XName.Get("InsuranceControlType", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration");
             localElementDictionary = new global::System.Collections.Generic.Dictionary<XName,System.Type>();
             BuildElementDictionary();
+            contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.NamedContentModelEntity(NameXName), new global::Xml.Schema.Linq.NamedContentModelEntity(UIDBFSXName), new global::Xml.Schema.Linq.NamedContentModelEntity(ValidAsOfXName)), new global::Xml.Schema.Linq.NamedContentModelEntity(NoneWithReasonXName));
         }
         
         public InsuranceControlType() {
@@ -165,7 +168,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
