@@ -185,7 +185,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             get
             {
-                return SchemaOrigin.Swissdec_V2;
+                return SchemaOrigin.Fragment;
             }
         }
         
