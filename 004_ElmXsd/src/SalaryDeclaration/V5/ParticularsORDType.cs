@@ -188,7 +188,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             get
             {
-                return SchemaOrigin.CSharp;
+                return SchemaOrigin.Fragment;
             }
         }
 
