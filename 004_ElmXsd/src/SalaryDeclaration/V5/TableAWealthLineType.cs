@@ -429,9 +429,23 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            // The default content model is returned, with no explicit sequence. Unlike
-            // FormularBType, this type declares no element order here.
-            return ContentModelEntity.Default;
+            // The content model is an explicit sequence, so children keep the schema's element
+            // order whatever order the properties are set in.
+            return new SequenceContentModelEntity(
+                new NamedContentModelEntity(FormularRowBaseType.SharePlanDescriptionXName),
+                new NamedContentModelEntity(AcquisitionDateXName),
+                new NamedContentModelEntity(ExpiryDateBlockingPeriodXName),
+                new NamedContentModelEntity(DurationOfRemainingBlockingPeriodXName),
+                new NamedContentModelEntity(ReductionAssetPercentageXName),
+                new NamedContentModelEntity(NumberOfOwnershipsAcquiredXName),
+                new NamedContentModelEntity(DurationObligationToReturnXName),
+                new NamedContentModelEntity(NumberOfOwnershipsAtEndOfPeriodXName),
+                new NamedContentModelEntity(MarketValueAtEndOfPeriodXName),
+                new NamedContentModelEntity(MarketValueFormulaXName),
+                new NamedContentModelEntity(DiscountedMarketValueXName),
+                new NamedContentModelEntity(TotalValueExpectedXName),
+                new NamedContentModelEntity(CurrencyRateXName),
+                new NamedContentModelEntity(TaxableWealthInCHXName));
         }
     }
 }
