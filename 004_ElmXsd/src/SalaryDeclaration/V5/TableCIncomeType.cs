@@ -185,7 +185,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.SwissdecSchema;
+        SchemaOrigin IXMetaData.TypeOrigin => SchemaOrigin.Fragment;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         ILinqToXsdTypeManager IXMetaData.TypeManager => LinqToXsdTypeManager.Instance;
