@@ -108,8 +108,12 @@ namespace Elm.Xsd.SalaryDeclaration.V5
             }
             set
             {
-                // Unlike the partner type, this setter has no null branch and passes the value
-                // straight to validation.
+                // Assigning null removes the element; any other value is passed to validation.
+                if ((value == null))
+                {
+                    SetElement(AbroadCountryXName, null, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.String).Datatype);
+                    return;
+                }
                 SetElementWithValidation(AbroadCountryXName, value, "AbroadCountry", global::Elm.Xsd.SalaryDeclaration.V5.CountryISOType.TypeDefinition);
             }
         }
