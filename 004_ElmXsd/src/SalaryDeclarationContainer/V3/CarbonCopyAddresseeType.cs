@@ -119,9 +119,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3 {
                 return Xml.Schema.Linq.XTypedServices.ParseValue<string>(this.GetElement(ZIPCodeXName), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
             }
             set {
-                // Unlike PartnerID there is no null branch here, so clearing ZIPCode passes null
-                // through the ZIPCodeType validator.
-                this.SetElementWithValidation(ZIPCodeXName, value, "ZIPCode", ZIPCodeType.TypeDefinition);
+                // As with PartnerID, a null value skips ZIPCodeType validation, so assigning null
+                // clears ZIPCode.
+                if ((value == null)) {
+                    this.SetElement(ZIPCodeXName, null, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype);
+                }
+                else {
+                    this.SetElementWithValidation(ZIPCodeXName, value, "ZIPCode", ZIPCodeType.TypeDefinition);
+                }
             }
         }
         
