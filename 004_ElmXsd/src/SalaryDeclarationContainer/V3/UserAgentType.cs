@@ -149,7 +149,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V3 {
 		[System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
 		Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return Xml.Schema.Linq.SchemaOrigin.XmlSchema;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		
