@@ -26,6 +26,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+
         /// <summary>
         /// Casting operator from XElement to concrete class.
         /// </summary>
@@ -35,11 +37,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         }
 
         /// <summary>
-        /// Only the element map is built here, and no sequence content model is set, unlike in the
-        /// sibling types.
+        /// The element map and the sequence content model are built here, as in the sibling types.
         /// </summary>
         static AHVAVSSuccessType() {
             BuildElementDictionary();
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.NamedContentModelEntity(Elm.Xsd.SalaryDeclarationContainer.V4.ResultStateBaseType.AddresseeContextXName), new global::Xml.Schema.Linq.NamedContentModelEntity(Elm.Xsd.SalaryDeclarationContainer.V4.AHVAVSMinimalResultStateType.InstitutionXName), new global::Xml.Schema.Linq.NamedContentModelEntity(AHVAVSSuccessType.AHVAVSQuittanceWithoutCompletionXName), new global::Xml.Schema.Linq.NamedContentModelEntity(AHVAVSSuccessType.ChangesConsideredUpToXName), new global::Xml.Schema.Linq.NamedContentModelEntity(AHVAVSSuccessType.StaffXName), new global::Xml.Schema.Linq.NamedContentModelEntity(AHVAVSSuccessType.SummaryXName));
         }
 
         /// <summary>
@@ -152,9 +154,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         }
 
         global::Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // The default content model is returned instead of a sequence, so element order on
-            // write is not fixed by this type.
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            // The sequence content model is returned, so element order on write follows the schema.
+            return AHVAVSSuccessType.contentModel;
         }
     }
 }
