@@ -29,6 +29,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
         
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
         /// Returns an XTypedElement instance, whose run-time type depends on the input
         /// schema type. If the type has already been customized, this returns an instance
@@ -42,6 +45,12 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         
         static SuccessResponseType() {
             BuildElementDictionary();
+            contentModel = 
+                new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.ContentModelEntity[] {
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(AddresseeContextXName),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(ResponseStateXName),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(CompletionAndResultXName),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(ResultXName)});
         }
         
         /// <summary>
@@ -164,9 +173,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         }
         
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // Default content model, unlike the other types here, which use an explicit sequence.
-            // No child order is enforced when properties are set on this type.
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            // Explicit sequence, like the other types here. Children set through properties are
+            // placed in schema order.
+            return contentModel;
         }
     }
     
