@@ -32,7 +32,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.CurrentSchema;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
