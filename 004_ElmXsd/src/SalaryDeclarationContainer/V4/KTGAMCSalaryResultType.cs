@@ -182,7 +182,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
         {
             get
             {
-                return SchemaOrigin.LinqToXsd;
+                return SchemaOrigin.Fragment;
             }
         }
 
