@@ -523,13 +523,22 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
             localElementDictionary.Add(SummaryXName, typeof(TaxAtSourceSummaryType));
         }
         
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+                    new NamedContentModelEntity(AddresseeContextXName),
+                    new NamedContentModelEntity(TaxAtSourceMinimalResultStateType.InstitutionXName),
+                    new NamedContentModelEntity(TaxAtSourceQuittanceWithoutCompletionXName),
+                    new NamedContentModelEntity(ChangesConsideredUpToXName),
+                    new NamedContentModelEntity(StaffXName),
+                    new NamedContentModelEntity(SummaryXName)});
+        
         /// <summary>
-        /// This type returns the default content model instead of a sequence like its siblings. Its
-        /// child order is therefore not described by an explicit sequence here.
+        /// This type returns a sequence content model like its siblings, so its child order is
+        /// described by an explicit sequence here.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel()
         {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
         
         static TaxAtSourceResultSuccessType()
