@@ -175,7 +175,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
