@@ -47,13 +47,16 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
             return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<FAKCAFSuccessType>(xe, global::Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance);
         }
         
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static readonly global::Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
-        /// Only the dictionary is built here. No content model field exists, and GetContentModel
-        /// returns Default.
+        /// The dictionary and the sequence content model are built here.
         /// </summary>
         static FAKCAFSuccessType()
         {
             BuildElementDictionary();
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(new global::Xml.Schema.Linq.NamedContentModelEntity(global::Elm.Xsd.SalaryDeclarationContainer.V5.ResultStateBaseType.AddresseeContextXName), new global::Xml.Schema.Linq.NamedContentModelEntity(FAKCAFMinimalResultStateType.InstitutionXName), new global::Xml.Schema.Linq.NamedContentModelEntity(FAKCAFQuittanceWithoutCompletionXName), new global::Xml.Schema.Linq.NamedContentModelEntity(ChangesConsideredUpToXName), new global::Xml.Schema.Linq.NamedContentModelEntity(StaffXName), new global::Xml.Schema.Linq.NamedContentModelEntity(SummaryXName));
         }
         
         public FAKCAFSuccessType()
@@ -184,12 +187,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         }
         
         /// <summary>
-        /// Default rather than a sequence, so no ordered list of child names is given for this
-        /// type.
+        /// A sequence, so the ordered list of child names is given for this type.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
