@@ -85,7 +85,7 @@ public class SuccessResponseType : XTypedElement, IXMetaData {
     XName IXMetaData.SchemaName {get {return xName;}}
     
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    SchemaOrigin IXMetaData.TypeOrigin {get {return SchemaOrigin.Swissdec20200220SalaryDeclarationContainer;}}
+    SchemaOrigin IXMetaData.TypeOrigin {get {return SchemaOrigin.Fragment;}}
     
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     ILinqToXsdTypeManager IXMetaData.TypeManager {get {return Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance;}}
