@@ -87,14 +87,14 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5
         }
         
         /// <summary>
-        /// Derived, because this type extends ResultStateBaseType.
+        /// Fragment, because this type extends ResultStateBaseType.
         /// </summary>
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Derived;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
