@@ -32,16 +32,14 @@ namespace Alririo.Reactive.Linq {
             // unsubscribes. The inner observer o is never used, because items go only to the two
             // subjects. Items emitted before the second side subscribes reach only the first.
             var dispatcher = Observable.Create<T>(o => Partition(self, predicate, trueSubject, falseSubject)).Publish().RefCount();
-            // Subscribes to the subject first and connects the dispatcher in the resource factory.
+            // Subscribes to the subject first and then connects the dispatcher.
             // Disposing the subject here ends that side for any later subscriber, and this works
             // only once per side.
-            var trueObservable = Observable.Using(
-                () => new CompositeDisposable(trueSubject, dispatcher.Subscribe()),
-                b => trueSubject
+            var trueObservable = Observable.Create<T>(
+                o => new CompositeDisposable(trueSubject.Subscribe(o), dispatcher.Subscribe(), trueSubject)
                 );
-            var falseObservable = Observable.Using(
-                () => new CompositeDisposable(falseSubject, dispatcher.Subscribe()),
-                b => falseSubject
+            var falseObservable = Observable.Create<T>(
+                o => new CompositeDisposable(falseSubject.Subscribe(o), dispatcher.Subscribe(), falseSubject)
                 );
             return (trueObservable, falseObservable);
         }
@@ -56,9 +54,8 @@ namespace Alririo.Reactive.Linq {
             , IObserver<T> trueSubject
             ) {
             var falseSubject = new Subject<T>();
-            var falseObservable = Observable.Using(
-                () => new CompositeDisposable(falseSubject, Partition(self, predicate, trueSubject, falseSubject)),
-                b => falseSubject
+            var falseObservable = Observable.Create<T>(
+                o => new CompositeDisposable(falseSubject.Subscribe(o), Partition(self, predicate, trueSubject, falseSubject), falseSubject)
                 );
             return falseObservable;
         }
