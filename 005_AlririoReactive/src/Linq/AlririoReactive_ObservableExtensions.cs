@@ -14,6 +14,7 @@ using System.Reactive.Subjects;
 using System.Reactive.Threading.Tasks;
 using System.Runtime.CompilerServices;
 using System.Threading;
+using System.Threading.Tasks;
 
 namespace Alririo.Reactive.Linq
 {
@@ -102,11 +103,11 @@ namespace Alririo.Reactive.Linq
                             // candidate match. The window closes at the first match that
                             // matchCompletion accepts, and partial matches are still forwarded as
                             // bundles.
-                            return hotInputS.Window(filteredOutputS, output =>
+                            return filteredOutputS.Publish(hotOutputS => hotOutputS.Window(hotInputS, input =>
                             {
-                                return hotInputS
-                                    .Where(input => match(input, output))
-                                    .Select(input => Bundle.Create<I, O>
+                                return hotOutputS
+                                    .Where(output => match(input, output))
+                                    .Select(output => Bundle.Create<I, O>
                                     (
                                         matchCompletion(input, output) ? BundleKind.CommandCompleted : BundleKind.CommandPartCompleted,
                                         input,
@@ -114,7 +115,7 @@ namespace Alririo.Reactive.Linq
                                     ))
                                     .Forward(bundleSubject)
                                     .Where(b => b.Kind == BundleKind.CommandCompleted);
-                            });
+                            }));
                         }
                     )
                     .Subscribe();
@@ -609,7 +610,7 @@ namespace Alririo.Reactive.Linq
                             }
                         });
                     }
-                ).Subscribe(_ => { }, o.OnError, o.OnCompleted);
+                ).Subscribe(_ => { }, o.OnError, () => { if (innerSubscription.Disposable == null) o.OnCompleted(); });
 
                 return new CompositeDisposable
                     (
@@ -757,7 +758,7 @@ namespace Alririo.Reactive.Linq
                 (
                     others
                         .Select(other => other.Subscribe(_ => { }, o.OnError, () => { }))
-                        .EndWith(first.Subscribe(o))
+                        .Concat(new[] { first }.Select(f => f.Subscribe(o)))
                 )
             );
 
@@ -772,7 +773,7 @@ namespace Alririo.Reactive.Linq
                 (
                     otherSelectors
                         .Select(otherSelector => otherSelector(hotFirst).Subscribe(_ => { }, o.OnError, () => { }))
-                        .EndWith(hotFirst.Subscribe(o))
+                        .Concat(new[] { hotFirst }.Select(f => f.Subscribe(o)))
                 )
             ));
 
@@ -1037,11 +1038,21 @@ namespace Alririo.Reactive.Linq
                 // holding the gate later.
                 var cts = new CancellationDisposable();
 
-                var result = gate
-                    .WaitAsync(cts.Token)
+                var wait = gate.WaitAsync(cts.Token);
+
+                var result = wait
                     .ToObservable()
                     .SelectMany(_ => self)
-                    .Finally(() => gate.Release());
+                    .Finally(() =>
+                    {
+                        wait.ContinueWith(t =>
+                        {
+                            if (t.Status == TaskStatus.RanToCompletion)
+                            {
+                                gate.Release();
+                            }
+                        }, TaskContinuationOptions.ExecuteSynchronously);
+                    });
 
                 return new CompositeDisposable
                     (
@@ -1125,24 +1136,27 @@ namespace Alririo.Reactive.Linq
                 throw new ArgumentNullException(nameof(retryStrategy), "Retry strategy should not be null if retry count is specified and not zero");
             }
 
-            var attempt = 0;
+            return Observable.Defer(() =>
+            {
+                var attempt = 0;
 
-            // attempt is shared by every resubscription made by Retry, so the first pass
-            // subscribes directly and later passes wait retryStrategy(1), retryStrategy(2), and so
-            // on. Example: with a constant one second strategy, the second subscription starts one
-            // second after the first failure.
-            var retryS = Observable.Defer(() => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt), scheduler))
-                .Select(value => new Bumpy<T>(value))
-                .Catch<Bumpy<T>, Exception>(e => Observable.Concat(
-                    Observable.Return(new Bumpy<T>(e)),
-                    Observable.Throw<Bumpy<T>>(e, scheduler)
-                )));
+                // attempt is shared by every resubscription made by Retry, so the first pass
+                // subscribes directly and later passes wait retryStrategy(1), retryStrategy(2), and so
+                // on. Example: with a constant one second strategy, the second subscription starts one
+                // second after the first failure.
+                var retryS = Observable.Defer(() => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt), scheduler))
+                    .Select(value => new Bumpy<T>(value))
+                    .Catch<Bumpy<T>, Exception>(e => Observable.Concat(
+                        Observable.Return(new Bumpy<T>(e)),
+                        Observable.Throw<Bumpy<T>>(e, scheduler)
+                    )));
 
-            // With no strategy, errors pass through after being reported once. With a strategy but
-            // no count, Retry resubscribes without limit.
-            return retryStrategy is not null
-                ? retryCount is null ? retryS.Retry() : retryS.Retry(retryCount.Value)
-                : retryS;
+                // With no strategy, errors pass through after being reported once. With a strategy but
+                // no count, Retry resubscribes without limit.
+                return retryStrategy is not null
+                    ? retryCount is null ? retryS.Retry() : retryS.Retry(retryCount.Value)
+                    : retryS;
+            });
         }
 
         public static IObservable<T> RetryWithBackoffStrategy_<T>(this IObservable<T> self, Func<Exception, Exception> toBusinessError = null, Func<Exception, Boolean> isBusinessError = null, Func<Int32, TimeSpan> retryStrategy = null, IScheduler scheduler = null)
@@ -1162,38 +1176,41 @@ namespace Alririo.Reactive.Linq
                 throw new ArgumentNullException(nameof(retryStrategy), "Retry strategy should not be null if retry count is specified and not zero");
             }
 
-            int attempt = 0;
-
-            // Unlike the Bumpy version, errors classed as business errors are turned into a normal
-            // value, which ends that attempt without triggering a retry. Other errors are rethrown
-            // and retried.
-            var retryS = Observable.Defer
-            (
-                () => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt), scheduler))
-                    .Select(item => Tuple.Create<T, Exception>(item, null))
-                    .Catch<Tuple<T, Exception>, Exception>(e =>
-                    {
-                        e = toBusinessError(e);
-                        if (!isBusinessError(e))
-                        {
-                            return Observable.Throw<Tuple<T, Exception>>(e, scheduler);
-                        }
-
-                        // The tuple carries default for the value and the error in Item2. That is
-                        // what the final SelectMany keys on to throw again after retries are done.
-                        return Observable.Return(Tuple.Create<T, Exception>(default, e), scheduler);
-                    })
-            );
-
-            if (retryStrategy is not null)
+            return Observable.Defer(() =>
             {
-                retryS = retryCount is not null ? retryS.Retry(retryCount.Value) : retryS.Retry();
-            }
+                int attempt = 0;
 
-            return retryS
-                .SelectMany(t => t.Item1 is null
-                    ? Observable.Throw<T>(t.Item2, scheduler)
-                    : Observable.Return(t.Item1, scheduler));
+                // Unlike the Bumpy version, errors classed as business errors are turned into a normal
+                // value, which ends that attempt without triggering a retry. Other errors are rethrown
+                // and retried.
+                var retryS = Observable.Defer
+                (
+                    () => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt), scheduler))
+                        .Select(item => Tuple.Create<T, Exception>(item, null))
+                        .Catch<Tuple<T, Exception>, Exception>(e =>
+                        {
+                            e = toBusinessError(e);
+                            if (!isBusinessError(e))
+                            {
+                                return Observable.Throw<Tuple<T, Exception>>(e, scheduler);
+                            }
+
+                            // The tuple carries default for the value and the error in Item2. That is
+                            // what the final SelectMany keys on to throw again after retries are done.
+                            return Observable.Return(Tuple.Create<T, Exception>(default, e), scheduler);
+                        })
+                );
+
+                if (retryStrategy is not null)
+                {
+                    retryS = retryCount is not null ? retryS.Retry(retryCount.Value) : retryS.Retry();
+                }
+
+                return retryS
+                    .SelectMany(t => t.Item2 is not null
+                        ? Observable.Throw<T>(t.Item2, scheduler)
+                        : Observable.Return(t.Item1, scheduler));
+            });
         }
 
         public static IObservable<T> Watchdog<T>(this IObservable<T> self, Func<T> factory, TimeSpan period, IScheduler scheduler = null)
