@@ -15,7 +15,7 @@ namespace Alririo.Reactive.Linq
 
             // The first snapshot is taken without delay; each later one waits the interval after
             // the previous finished, so a 1 s interval on 300 ms calls polls about every 1.3 s.
-            return Observable.Concat(takeSnapshot(), Observable.Repeat(Observable.Defer(() => takeSnapshot().DelaySubscription(interval.Value)))).Publish().RefCount();
+            return Observable.Concat(takeSnapshot(), Observable.Repeat(Observable.Defer(() => takeSnapshot().DelaySubscription(interval.Value)))).Replay(1).RefCount();
         }
     }
 }
