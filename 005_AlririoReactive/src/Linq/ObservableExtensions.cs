@@ -176,8 +176,7 @@ namespace Alririo.Reactive.Linq
                                 // published, even when it is empty.
                                 if (currentDictionary == null)
                                 {
-                                    currentDictionary = ImmutableDictionary.CreateRange(
-                                        keyComparer,
+                                    currentDictionary = ImmutableDictionary.Create<TKey, TResult>(keyComparer).SetItems(
                                         values.ToKeyValuePair(keySelector, resultSelector).Where(item => resultPredicate(default(TResult), item.Value)));
                                     observer.OnNext(currentDictionary);
                                 }
@@ -233,7 +232,7 @@ namespace Alririo.Reactive.Linq
                         // when the key is absent.
                         var items =
                             values.ToKeyValuePair(keySelector, x => resultSelector(x, resultsDictionary.TryGetValue(keySelector(x))))
-                            .Where(kv => !object.Equals(kv.Value, default(TResult))).ToArraySlim();
+                            .Where(kv => kv.Value != null).ToArraySlim();
                         return new { Add = true, Keys = null as TKey[], Items = items };
                     })
                     .Where(element =>
@@ -345,7 +344,7 @@ namespace Alririo.Reactive.Linq
                         if (subscribe) disposable.Disposable = self.Subscribe(o);
                         else disposable.Disposable = Disposable.Empty;
                     })
-                    .Subscribe();
+                    .Subscribe(_ => { }, o.OnError);
                 // Disposing ends both the switch subscription and any live inner subscription.
                 return new CompositeDisposable(subscription, disposable);
             });
