@@ -22,15 +22,16 @@ namespace Alririo.Reactive.Subjects
         {
             // A queued value is delivered at once and the observer completed, so it is never added
             // to the waiting list and needs no real subscription handle.
-            if (itemQueue.TryDequeue(out var item))
+            bool found;
+            T item;
+            using (gate.Write()) { if (!(found = itemQueue.TryDequeue(out item))) { observers.Add(observer); } }
+            if (found)
             {
                 observer.OnNext(item);
                 observer.OnCompleted();
 
                 return Disposable.Empty;
             }
-
-            Enqueue(observer);
 
             return Disposable.Create(() => Remove(observer));
         }
@@ -40,26 +41,29 @@ namespace Alririo.Reactive.Subjects
         /// </summary>
         public void OnCompleted()
         {
-            using (gate.Read()) { observers.ForEach(o => o.OnCompleted()); }
-            using (gate.Write()) { observers.Clear(); }
+            IObserver<T>[] waiting;
+            using (gate.Write()) { waiting = observers.ToArray(); observers.Clear(); }
+            Array.ForEach(waiting, o => o.OnCompleted());
         }
 
         public void OnError(Exception error)
         {
-            using (gate.Read()) { observers.ForEach(o => o.OnError(error)); }
-            using (gate.Write()) { observers.Clear(); }
+            IObserver<T>[] waiting;
+            using (gate.Write()) { waiting = observers.ToArray(); observers.Clear(); }
+            Array.ForEach(waiting, o => o.OnError(error));
         }
 
         public void OnNext(T value)
         {
-            // Dequeue releases the read lock before taking the write lock, because NoRecursion
-            // forbids upgrading while holding it.
-            if (Dequeue() is IObserver<T> o)
+            // The write lock covers both taking a waiting observer and queueing the value,
+            // so a concurrent Subscribe sees one or the other.
+            IObserver<T> o;
+            using (gate.Write()) { if ((o = Dequeue()) == null) { itemQueue.Enqueue(value); } }
+            if (o != null)
             {
                 o.OnNext(value);
                 o.OnCompleted();
             }
-            else { itemQueue.Enqueue(value); }
         }
 
         public void Dispose() => this.OnCompleted();
@@ -74,17 +78,9 @@ namespace Alririo.Reactive.Subjects
         {
             IObserver<T> observer = null;
 
-            using (gate.Read())
+            if (observers.Count > 0)
             {
-                if (observers.Count > 0)
-                {
-                    observer = observers[0];
-                }
-            }
-
-            if (observer != null)
-            using (gate.Write())
-            {
+                observer = observers[0];
                 observers.RemoveAt(0);
             }
 
