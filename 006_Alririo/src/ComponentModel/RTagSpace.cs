@@ -65,7 +65,7 @@ namespace Alririo.ComponentModel
             {
                 // Several members can share one tag name across revisions, so the reverse table
                 // keeps a list per name rather than one value.
-                var reverseLookupTable = new Dictionary<TagName, List<RTag<TEnum>>>();
+                var reverseLookupTable = new Dictionary<TagName, List<RTag<TEnum>>>(TagNameEqualityComparer.IgnoreCase);
                 foreach (var enumRtagnames in namesLookupTable)
                 {
                     foreach (var tagName in enumRtagnames.Value.Names)
