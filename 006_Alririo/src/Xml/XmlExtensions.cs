@@ -94,7 +94,7 @@ namespace Alririo.Xml
 			if (self.GetDeclaration() != null)
 				self.RemoveChild(self.FirstChild);
 			if (declaration != null)
-				self.InsertBefore(declaration, self.DocumentElement);
+				self.InsertBefore(declaration, self.FirstChild);
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace Alririo.Xml
 			if (declaration == originalDeclaration)
 				return self;
 			var doc = self.CloneDeep();
-			doc.SetDeclaration(declaration);
+			doc.SetDeclaration((XmlDeclaration) doc.ImportNode(declaration, false));
 			return doc;
 		}
 
@@ -130,7 +130,7 @@ namespace Alririo.Xml
 				self.CreateXmlDeclaration("1.0", "utf-8", null);
 			if (declaration == originalDeclaration)
 				return self;
-			self.SetDeclaration(declaration);
+			self.SetDeclaration((XmlDeclaration) self.ImportNode(declaration, false));
 			return self;
 		}
 
