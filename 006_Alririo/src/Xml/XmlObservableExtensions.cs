@@ -13,7 +13,7 @@ namespace Alririo.Xml
 	{
 		// Validate
 		public static IObservable<XmlDocument> Validate(this IObservable<XmlDocument> source, IObservable<XmlSchemaSet> observableSchemas, ValidationEventHandler validationHandler = null) =>
-			source.Zip(observableSchemas, (document, schemas) => document.Validate(schemas, validationHandler));
+			observableSchemas.Replay(latestSchemas => source.Select(document => latestSchemas.Take(1).Select(schemas => document.Validate(schemas, validationHandler))).Concat(), 1);
 		public static IObservable<XmlDocument> Validate(this IObservable<XmlDocument> source, XmlSchemaSet schemas, ValidationEventHandler validationHandler = null) =>
 			source.Select(x => x.Validate(schemas, validationHandler));
 
