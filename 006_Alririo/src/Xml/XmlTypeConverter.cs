@@ -74,7 +74,7 @@ namespace Alririo.Xml
         {
             // FileMode.Open throws FileNotFoundException if the path does not exist; the stream is
             // closed once deserialization returns.
-            using (var stream = new FileStream(path, FileMode.Open)) { return this.Deserialize(type, stream); }
+            using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read)) { return this.Deserialize(type, stream); }
         }
 
         public Object Deserialize(Type type, Stream stream)
@@ -228,7 +228,7 @@ namespace Alririo.Xml
 
         protected Object Deserialize(IXmlTypeResolver typeResolver, String path)
         {
-            using (var stream = new FileStream(path, FileMode.Open)) { return this.Deserialize(typeResolver, stream); }
+            using (var stream = new FileStream(path, FileMode.Open, FileAccess.Read)) { return this.Deserialize(typeResolver, stream); }
         }
 
         protected Object Deserialize(IXmlTypeResolver typeResolver, Stream stream)
