@@ -63,8 +63,8 @@ namespace Quanotra.Auth.Policies
 
         public string GetChallenge()
         {
-            // Always returns the first verifier, and throws if the list is empty.
-            return this.codeVerifiers[0].Challenge;
+            // Always returns the most recently added verifier, and throws if the list is empty.
+            return this.codeVerifiers[this.codeVerifiers.Count - 1].Challenge;
         }
 
         public PasswordResetPolicy Add
