@@ -15,7 +15,7 @@ namespace Alririo.Xml.Security
         public XmlDocument EncryptedDocument { get; internal set; }
 
         public XmlDocument FinalDocument
-            => EncryptedDocument ?? SoapDocument ?? throw new InvalidOperationException("SoapBuilderResult is not initialized");
+            => EncryptedDocument ?? SignedDocument ?? SoapDocument ?? throw new InvalidOperationException("SoapBuilderResult is not initialized");
 
         /// <summary>
         /// Empty when nothing was signed.
