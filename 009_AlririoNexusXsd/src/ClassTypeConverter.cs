@@ -107,9 +107,9 @@ public sealed record ClassTypeConverter(IType LOriginalType, IType LTwinType, IT
 
                         if (lParamGen.Type.CanBeNull())
                         {
-                            // The emitted check reads an identifier named value rather than the
-                            // expression passed in, so generated code must have value in scope.
-                            code = $"value is null ? null : {code}";
+                            // The emitted check reads the expression passed in, so a null input
+                            // yields null instead of a wrapper.
+                            code = $"{expression} is null ? null : {code}";
                         }
                         return true;
                     }
