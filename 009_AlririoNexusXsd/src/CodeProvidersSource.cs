@@ -15,7 +15,7 @@ namespace Alririo.Nexus.Xsd
                 () => new CompositeRawTypeConverter(from, to, bareTypeConverter));
 
         public ICodeProvider EnsureBoolableRawTypeConverter(Type from)
-            => EnsureCodeProvider(from, () => new BoolableRawTypeConverter(from));
+            => EnsureCodeProvider(Tuple.Create(typeof(BoolableRawTypeConverter), from), () => new BoolableRawTypeConverter(from));
 
         public ICodeProvider EnsureEnumRawTypeConverter(Type from)
             => EnsureCodeProvider(from, () => new EnumRawTypeConverter(from));
