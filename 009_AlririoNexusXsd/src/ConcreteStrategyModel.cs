@@ -124,7 +124,7 @@ namespace Alririo.Nexus.Xsd
         /// <param name="methods">Новые методы.</param>
         /// <param name="properties">Новые свойства.</param>
         internal ConcreteStrategyModel(IConcreteStrategyModel original, IType[] classBase, IDomType domBase, ICoreType coreBase, Method[] methods, Property[] properties)
-            : base(original.Source, original.TypeInfo, original.Strategy.Flags, original.Group)
+            : base(original.Source, original.TypeInfo, original.Flags, original.Group)
         {
             Strategy        = original.Strategy;
             Singleton       = CreateSingleton();
