@@ -28,8 +28,8 @@ namespace Alririo.Nexus.Xsd
             }
 
             /// <summary>
-            /// Hashes parameter types with the default IType comparer while Equals uses ByFullName;
-            /// a hash set stays consistent only if types equal by full name also hash alike.
+            /// Hashes parameter types with ByFullName, the same comparer Equals uses, so types equal
+            /// by full name also hash alike.
             /// </summary>
             public int GetHashCode(Constructor obj)
             {
@@ -39,7 +39,7 @@ namespace Alririo.Nexus.Xsd
                     hash = hash * -1521134295 + StringComparer.Ordinal.GetHashCode(obj.Name);
                     foreach (var t in obj.Parameters.Select(p => p.Type))
                     {
-                        hash = hash * -1521134295 + EqualityComparer<IType>.Default.GetHashCode(t);
+                        hash = hash * -1521134295 + TypeComparer.ByFullName.GetHashCode(t);
                     }
                     return hash;
                 }
