@@ -10,9 +10,9 @@ namespace Alririo.Nexus.Xsd
             Version = version;
             TypeSource = typeSource;
             Sibling = sibling;
-            // The virtual type is derived from the sibling type's DeclaringType under this
+            // The virtual type is derived from the sibling type under this
             // version, so Sibling.Type must not be null.
-            Type = TypeSource.EnsureVirtual(Sibling.Type.DeclaringType, version);
+            Type = TypeSource.EnsureVirtual(Sibling.Type, version);
             ClassType = Type.Class();
             this.ConcreteType = Sibling.ConcreteType;
         }
