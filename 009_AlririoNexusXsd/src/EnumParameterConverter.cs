@@ -176,7 +176,7 @@ namespace Alririo.Nexus.Xsd
                             };
                         }
                     }
-                    else if (rmember.IsStub || rmember.VersionMismatch())
+                    else if (lmfound && (rmember.IsStub || rmember.VersionMismatch()))
                     {
                         var lentityMatches = EValueMatch.From(((EnumGroup)validLModel!.Group).EValueMatches);
 
@@ -231,7 +231,7 @@ namespace Alririo.Nexus.Xsd
                             };
                         }
                     }
-                    else if (rmember.IsStub || rmember.VersionMismatch() || rbareType.IsCore)
+                    else if (lmfound && (rmember.IsStub || rmember.VersionMismatch() || rbareType.IsCore))
                     {
                         var lentityMatches = EValueMatch.From(((EnumGroup)validLModel!.Group).EValueMatches);
 
