@@ -37,14 +37,14 @@ namespace Alririo.Nexus.Xsd
 
         internal static void GenerateVersionField(Writer writer, EnumModel model)
         {
-            // Per-thread default: threads other than the first see the enum's zero value, not the
-            // last value, until they set it.
+            // Per-thread default: every thread sees the last value until it sets its own.
             writer.WriteLine("[ThreadStatic]");
             var enumName            = model.TypeInfo.Type.TypeName;
             // The default is the last declared value, which assumes versions are ordered oldest
             // first; an empty enum throws here.
             var enumLastValueName   = model.Values.Last().Name;
-            var versionField        = $"public static {enumName} {GlobalName} = {enumName}.{enumLastValueName};";
+            writer.WriteLine($"private static {enumName}? s_{GlobalName};");
+            var versionField        = $"public static {enumName} {GlobalName} {{ get => s_{GlobalName} ?? {enumName}.{enumLastValueName}; set => s_{GlobalName} = value; }}";
             writer.WriteLine(versionField);
         }
 
