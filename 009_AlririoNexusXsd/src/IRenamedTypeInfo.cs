@@ -49,18 +49,18 @@ namespace Alririo.Nexus.Xsd
         public TypeSource TypeSource => Original.TypeSource;
 
         /// <summary>
-        /// An empty version is shared by every instance, so all BoolableTypeInfo objects hash alike
-        /// and compare equal however different their originals are.
+        /// An empty version is shared by every instance, so hashing and equality rest on the
+        /// original instead.
         /// </summary>
         public string Version => string.Empty;
 
         #region Auto Gen Members
-        public override int GetHashCode() => unchecked((-1051820395 * -1521134295) + Version.GetHashCode());
+        public override int GetHashCode() => unchecked((-1051820395 * -1521134295) + Original.GetHashCode());
 
         public override bool Equals(object obj) =>
             obj is BoolableTypeInfo other && Equals(other);
 
-        public bool Equals(BoolableTypeInfo other) => Version == other.Version;
+        public bool Equals(BoolableTypeInfo other) => object.Equals(Original, other.Original);
 
         #endregion
 
