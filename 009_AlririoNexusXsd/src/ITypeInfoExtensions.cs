@@ -26,13 +26,13 @@ namespace Alririo.Nexus.Xsd
                         var arguments = genericType.Arguments.Select(argType => MapArgument(argType, typeMapper)).ToArray();
                         // The original type is returned when no argument changed, so callers can
                         // detect "no mapping" by reference.
-                        return !genericType.Arguments.SequenceEqual(arguments) ? GenericType.Create(concreteRawType, arguments) : compositeType;
+                        return !genericType.Arguments.SequenceEqual(arguments) ? GenericType.Create(genericType.RawType, arguments) : compositeType;
                     }
 
                     case IArrayType arrayType:
                     {
                         var element = MapArgument(arrayType.Element, typeMapper);
-                        return arrayType.Element != element ? ArrayType.Create(concreteRawType, element) : compositeType;
+                        return arrayType.Element != element ? ArrayType.Create(arrayType.RawType, element) : compositeType;
                     }
 
                     default:
@@ -49,7 +49,7 @@ namespace Alririo.Nexus.Xsd
                 return self;
 
             // The concrete, mapped and surrogate forms are rebuilt with the same mapper so all
-            // four stay consistent, all using the raw type of self's concrete type.
+            // four stay consistent, each keeping its own raw type.
             var concreteType = MakeType(type.Concrete(), mapper, concreteRawType);
             var mappedType = MakeType(type.Mapped(), mapper, concreteRawType);
             var surrogateType = MakeType(type.Surrogate(), mapper, concreteRawType);
