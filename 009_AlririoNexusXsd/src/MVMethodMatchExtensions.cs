@@ -142,10 +142,10 @@ namespace Alririo.Nexus.Xsd
 			{
 				var feeder = new RawMembersFeeder();
 				coreBase.CoreBaseTypes.ForEach(coreBaseType =>
-							feeder.AddPublicProperties(coreBaseType, System.Reflection.BindingFlags.Default));
+							feeder.AddPublicMethods(coreBaseType, System.Reflection.BindingFlags.Default));
 				// IEnvelope members are added for every core base, so they always count as base
 				// members.
-				feeder.AddPublicProperties(typeof(IEnvelope), System.Reflection.BindingFlags.Default);
+				feeder.AddPublicMethods(typeof(IEnvelope), System.Reflection.BindingFlags.Default);
 				return feeder.Methods;
 			}
 		}
