@@ -26,7 +26,7 @@ namespace Alririo.Nexus.Xsd
     {
       // Rows are paired by position with toDisable, so its outer index must follow version order;
       // extra rows on either side are ignored.
-      self.Transpose().ToArrays().Zip(toDisable, (version, c) => (version, c)).ForEach(t => t.version.Disable(t.c));
+      self.Transpose().ToArrays().Zip(toDisable, (version, c) => (version, c)).ForEach(t => t.version.Where(m => skipPredicate == null || !skipPredicate(m.Member)).ToArray().Disable(t.c));
       return self;
     }
 
