@@ -30,12 +30,11 @@ namespace Alririo.Nexus.Xsd
                 switch (x)
                 {
                     case Method xm:
-                        // y is converted with AsMethod, so a mixed pair relies on that conversion
-                        // to decide the result.
-                        return MethodComparer.BySignature.Equals(xm, y.AsMethod());
+                        // y is converted with AsMethod; a property never equals a method.
+                        return !(y is Property) && MethodComparer.BySignature.Equals(xm, y.AsMethod());
 
                     case Property xp:
-                        return PropertyComparer.BySignature.Equals(xp, y.AsProperty());
+                        return !(y is Method) && PropertyComparer.BySignature.Equals(xp, y.AsProperty());
 
                     default:
                         throw new System.NotImplementedException();
@@ -71,10 +70,10 @@ namespace Alririo.Nexus.Xsd
                 switch (x)
                 {
                     case Method xm:
-                        return MethodComparer.WithoutReturnType.Equals(xm, y.AsMethod());
+                        return !(y is Property) && MethodComparer.WithoutReturnType.Equals(xm, y.AsMethod());
 
                     case Property xp:
-                        return PropertyComparer.WithoutReturnType.Equals(xp, y.AsProperty());
+                        return !(y is Method) && PropertyComparer.WithoutReturnType.Equals(xp, y.AsProperty());
 
                     default:
                         throw new System.NotImplementedException();
