@@ -18,9 +18,9 @@ namespace Alririo.Nexus.Xsd {
 
 			public int GetHashCode(IMemberGroup obj) {
 				int hashCode = 1215139212;
-				// The hash covers every member while Equals checks only the ends, so groups Equals
-				// reports as equal can still hash differently.
-				hashCode = obj.Members.Aggregate(hashCode, (hash, member) => hash * -1521134295 + MemberComparer.BySignature.GetHashCode(member));
+				// The hash covers only the first and last members, matching what Equals checks.
+				hashCode = hashCode * -1521134295 + MemberComparer.BySignature.GetHashCode(obj.Members.First());
+				hashCode = hashCode * -1521134295 + MemberComparer.BySignature.GetHashCode(obj.Members.Last());
 				return hashCode;
 			}
 		}
