@@ -70,15 +70,15 @@ namespace Alririo.Nexus.Xsd
 		}
 
 		/// <summary>
-		/// Only the member group changes, so the original parameter instances are shared unchanged,
-		/// still pointing at the original method.
+		/// Only the member group changes, so the original parameters are kept apart from being
+		/// rebound to this method.
 		/// </summary>
 		private Method(Method original, IMemberGroup group) : base(original, group)
 		{
 			StubKind = original.StubKind;
 			Modifiers = original.Modifiers;
-			Parameters = original.Parameters;
-			ReturnParameter = original.ReturnParameter;
+			Parameters = UpdateParameters(this, original.Parameters);
+			ReturnParameter = UpdateParameter(this, original.ReturnParameter);
 			AssertValid();
 		}
 
@@ -111,7 +111,7 @@ namespace Alririo.Nexus.Xsd
 		private Method(Method original, MethodFlags newFlags, StubKind stubKind, Parameter returnParameter, Parameter[] parameters) : base(original, newFlags)
 		{
 			StubKind = stubKind;
-			Modifiers = original.Modifiers;
+			Modifiers = new MethodModifiers(this);
 			Parameters = UpdateParameters(this, parameters);
 			ReturnParameter = UpdateParameter(this, returnParameter);
 			AssertValid();
