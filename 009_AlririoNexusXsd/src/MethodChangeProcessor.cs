@@ -32,9 +32,10 @@ namespace Alririo.Nexus.Xsd {
 			// Keeping obsolete members yields two matches, one per name, each pairing a renamed
 			// member with the other original match.
 			if(Options.CodeGen.KeepObsoleteMembers) {
+				var lNameInfo = lm.NameInfo;
 				lm = lm.WithNameInfo(rm.NameInfo).AsMethod();
-				// lm already carries the R name, so rm is given its own name back again.
-				rm = rm.WithNameInfo(lm.NameInfo).AsMethod();
+				// lm now carries the R name, so rm is given the original L name.
+				rm = rm.WithNameInfo(lNameInfo).AsMethod();
 				return CreateDualMatches(lm, rm);
 			} 
 			// Without obsolete members the old name is dropped and L takes the R name.
