@@ -155,7 +155,7 @@ namespace Alririo.Nexus.Xsd
 				return TypeFlags.Array | TypeFlags.Core;
 
 			if (domType.IsEnum)
-				return domType.SetNestedFlags(TypeFlags.Enum);
+				return domType.SetNestedFlags(TypeFlags.Enum | typeFlags);
 
 			return domType.SetInterfaceAndNestedFlags(typeFlags);
 		}
