@@ -243,6 +243,9 @@ namespace Alririo.Nexus.Xsd
             // Methods and properties are matched separately so that a method is never paired with
             // a property.
             var matches = ValidateMembersResult(res).ToArray();
+            if (matches.Any()) {
+                res = res.UpdateMatches(matches);
+            }
 
             return res;
         }
