@@ -73,7 +73,7 @@ namespace Alririo.Nexus.Xsd {
           var matches = (from match in Input
                          where MemberOrphans.Overlaps(match.GetContexts())
                          from split in match.Split()
-                         select TypeOrphans.Contains(split.AnyContext) ? split.With(MatchingStatus.Orphan) : split).ToArray();
+                         select MemberOrphans.Contains(split.AnyContext) ? split.With(MatchingStatus.Orphan) : split).ToArray();
 
           return UpdateResult(matches);
         }
