@@ -93,10 +93,9 @@ public class ParamsVisitor
 			{
 				var lGetMethod = Left.GetMethod;
 				var rGetMethod = Right.GetMethod;
-				if (lGetMethod != null)
+				if (lGetMethod != null && rGetMethod != null)
 				{
-					// Only Left decides whether the getter is visited; a null right getter is
-					// paired as is.
+					// The getter is visited only when both sides have one.
 					var getMethodPair = new MethodPair(lGetMethod, rGetMethod).Accept(visitor);
 					if (getMethodPair.Updated)
 					{
@@ -106,7 +105,7 @@ public class ParamsVisitor
 				}
 				var lSetMethod = Left.SetMethod;
 				var rSetMethod = Right.SetMethod;
-				if (lSetMethod != null)
+				if (lSetMethod != null && rSetMethod != null)
 				{
 					var setMethodPair = new MethodPair(lSetMethod, rSetMethod).Accept(visitor);
 					if (setMethodPair.Updated)
