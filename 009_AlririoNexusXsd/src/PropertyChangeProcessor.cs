@@ -34,8 +34,7 @@ namespace Alririo.Nexus.Xsd
       // Keeping obsolete members emits two matches, one per name, so the old name survives next to
       // the new one.
       if (Options.CodeGen.KeepObsoleteMembers) {
-        lmember = lmember.WithNameInfo(rmember.NameInfo).AsProperty();
-        rmember = rmember.WithNameInfo(lmember.NameInfo).AsProperty();
+        (lmember, rmember) = (lmember.WithNameInfo(rmember.NameInfo).AsProperty(), rmember.WithNameInfo(lmember.NameInfo).AsProperty());
         return CreateDualMatches(lmember, rmember);
       }
 
