@@ -32,8 +32,9 @@ public partial class PropertyGenerator
         if (IsWriteOnly)
         {
             var declaration = InlineDeclaration(writer, modifierAndReturnParamName, propName);
-            var impl        = $"{declaration} {{ set {setBody()} }}";
+            var impl        = $"{declaration} {{ set {setBody()}";
             writer.WriteLine(impl);
+            writer.WriteLine("}");
             return;
         }
         {   //  Read-Write property without property body.
