@@ -556,14 +556,14 @@ namespace Alririo.Nexus.Xsd
 		
 		public RawMembersFeeder Remove (ConstructorInfo ctor)
 		{
-			ctors.RemoveAll(c => ctorComparer.Equals(c, ctor));
+			ctors.RemoveAll(c => (ctorComparer ?? EqualityComparer<ConstructorInfo>.Default).Equals(c, ctor));
 			
 			return this;
 		}
 
 		public RawMembersFeeder Remove (PropertyInfo prop)
 		{
-			props.RemoveAll(p => propComparer.Equals(p, prop));
+			props.RemoveAll(p => (propComparer ?? EqualityComparer<PropertyInfo>.Default).Equals(p, prop));
 
 			return this;
 		}
@@ -573,7 +573,7 @@ namespace Alririo.Nexus.Xsd
 			// The comparer is chosen from each stored method m, not from the argument. A stored
 			// cast operator is therefore matched without its return type even when meth is an
 			// ordinary method.
-			meths.RemoveAll(m => GetMethodInfoComparer(m).Equals(m, meth));
+			meths.RemoveAll(m => (GetMethodInfoComparer(m) ?? EqualityComparer<MethodInfo>.Default).Equals(m, meth));
 
 			return this;
 		}
