@@ -65,7 +65,7 @@ namespace Alririo.Nexus.Xsd
 				: member.ToDeclared();
 			// A different return type hides the base member, so it is marked new; explicit members
 			// and cast operators are exempt.
-			if (!member.IsExplicit && !member.IsCastOp && member.ReturnParameter.Type != baseMatch.ReturnType)
+			if (!member.IsExplicit && !member.IsCastOp && member.ReturnParameter.Type?.FullName != baseMatch.ReturnType?.FullName)
 				adjustedMember = adjustedMember.ToNew();
 
 			return adjustedMember.AsMember();
