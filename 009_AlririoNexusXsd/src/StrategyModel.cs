@@ -377,9 +377,10 @@ namespace Alririo.Nexus.Xsd
       var nestedTypes = NestedTypes.Select(model => model.UpdateBoolableConverters()).ToArray();
       var properties = Properties.Select(prop => prop.UpdateBoolableConverters()).ToArray();
       var methods = Methods.Select(meth => meth.UpdateBoolableConverters()).ToArray();
-      // A new model is built only when the surrogate, a concrete strategy or a nested type
-      // changed.
-      if (surrogate == Surrogate && concreteStrategies.SequenceEqual(ConcreteStrategies) && nestedTypes.SequenceEqual(NestedTypes))
+      // A new model is built only when the surrogate, a concrete strategy, a nested type, a
+      // property or a method changed.
+      if (surrogate == Surrogate && concreteStrategies.SequenceEqual(ConcreteStrategies) && nestedTypes.SequenceEqual(NestedTypes)
+          && properties.SequenceEqual(Properties) && methods.SequenceEqual(Methods))
         return this;
 
       return new StrategyModel(this, surrogate, Constructors, methods, properties, nestedTypes, concreteStrategies);
