@@ -122,8 +122,7 @@ namespace Alririo.Nexus.Xsd
                 return this.GetOrCreateMatchSource(typeOfType).TryGetTypeGroup(umatch, out typeGroup);
             }
 
-            typeGroup = null;
-            return false;
+            return this.GetOrCreateStubSource(typeOfType).TryGetTypeGroup(type, onLeftSide, out typeGroup);
         }
 
         private MatchSource GetOrCreateMatchSource(Type typeOfType)
