@@ -78,7 +78,7 @@ namespace Alririo.Nexus.Xsd
                 var mappedArg = nullableType.Argument.MaybeMap(mapper);
                 if (nullableType.Argument == mappedArg)
                     return type;
-                return new NullableType(concreteRawType, mappedArg);
+                return new NullableType(typeof(Nullable<>).MakeGenericType(mappedArg.RawType), mappedArg);
             }
             throw new InvalidOperationException($"Type {type} should be composite or nullable.");
         }
