@@ -364,10 +364,10 @@ namespace Alririo.Nexus.Xsd
 				var typesResult = EnsureResult(namespaceMatch);
 
 				// These are the contexts of that namespace.
-				var sourceContext = namespaceMatch.Left.Context.Mapping.Mapper;
+				var sourceContext = namespaceMatch.Left.Context?.Mapping.Mapper;
 				// The mappers are taken per namespace pair and handed down so that member and enum
 				// value matching resolve types in the right version.
-				var targetContext = namespaceMatch.Right.Context.Mapping.Mapper;
+				var targetContext = namespaceMatch.Right.Context?.Mapping.Mapper;
 
 				//** Fill the members tables since these dependent on the types.
 				foreach (var match in typesResult.Matches)
