@@ -21,11 +21,12 @@ namespace Alririo.Nexus.Xsd
 
         /// <summary>
         /// Generic and array compositions share one map per kind: cxmap for concrete, mxmap for
-        /// mapped, sxmap for surrogates.
+        /// mapped, sxmap for concrete surrogates and msxmap for mapped surrogates.
         /// </summary>
         private readonly Dictionary<Type, IType> cxmap = new Dictionary<Type, IType>();
         private readonly Dictionary<Type, IType> mxmap = new Dictionary<Type, IType>();
         private readonly Dictionary<Type, IType> sxmap = new Dictionary<Type, IType>();
+        private readonly Dictionary<Type, IType> msxmap = new Dictionary<Type, IType>();
 
         /// <summary>
         /// Keyed by the template composite itself, so stubs are reused only for the same template
@@ -391,12 +392,12 @@ namespace Alririo.Nexus.Xsd
 
         private IType GetOrCreateGenericSurrogate(IType type)
         {
-            return GetOrCreate(sxmap, type.RawType, () => CreateGenericSurrogate(type));
+            return GetOrCreate(type.IsConcrete ? sxmap : msxmap, type.RawType, () => CreateGenericSurrogate(type));
         }
 
         private IType GetOrCreateArraySurrogate(IType type)
         {
-            return GetOrCreate(sxmap, type.RawType, () => CreateArraySurrogate(type));
+            return GetOrCreate(type.IsConcrete ? sxmap : msxmap, type.RawType, () => CreateArraySurrogate(type));
         }
 
         private IType GetOrCreateGenericStub(IGenericType gtype)
