@@ -37,10 +37,10 @@ namespace Alririo.Nexus.Xsd
 
         public ParamMatch[] ParamMatches { get; private set; } = Array.Empty<ParamMatch>();
         /// <summary>
-        /// Deduplicated by member, so a member reached again on a later round adds no second
-        /// parameter match.
+        /// Deduplicated by member and parameter type match, so a member reached again on a later
+        /// round adds no second copy of the same parameter match.
         /// </summary>
-        private readonly HashSet<ParamMatch> paramMatchAcc = new HashSet<ParamMatch>(ParamMatchComparer.ByMember);
+        private readonly HashSet<ParamMatch> paramMatchAcc;
 
         public TypeSynonymDetector(MatchContext context,
             BipartiteMatcher<Type>.Match[] input,
@@ -58,9 +58,31 @@ namespace Alririo.Nexus.Xsd
             this.memberPredicate = memberPredicate;
             // Seeded with the input so the starting matches are never reported as new.
             typeMatchAcc = new HashSet<BipartiteMatcher<System.Type>.Match>(input, TypeMatchComparer);
+            paramMatchAcc = new HashSet<ParamMatch>(new ParamMatchByMemberAndParam(TypeMatchComparer));
         }
 
         private readonly HashSet<BipartiteMatcher<Type>.Match> typeMatchAcc;
+
+        private sealed class ParamMatchByMemberAndParam : IEqualityComparer<ParamMatch>
+        {
+            private readonly IEqualityComparer<ParamMatch> byMember = ParamMatchComparer.ByMember;
+            private readonly IEqualityComparer<BipartiteMatcher<Type>.Match> typeComparer;
+
+            public ParamMatchByMemberAndParam(IEqualityComparer<BipartiteMatcher<Type>.Match> typeComparer)
+            {
+                this.typeComparer = typeComparer;
+            }
+
+            public bool Equals(ParamMatch x, ParamMatch y)
+            {
+                return byMember.Equals(x, y) && typeComparer.Equals(x.Param, y.Param);
+            }
+
+            public int GetHashCode(ParamMatch obj)
+            {
+                return byMember.GetHashCode(obj);
+            }
+        }
 
         public override Boolean Run()
         {
