@@ -10,7 +10,7 @@ namespace Alririo.Nexus.Xsd
             : base(name, rawType)
         {
             // Values follow Enum.GetValues order; aliased values each get their own name.
-            Values = Enum.GetValues(RawType).Cast<object>().Select(value => new UEnumValue(this, Enum.GetName(RawType, value), value)).ToArray();
+            Values = Enum.GetNames(RawType).Select(name => new UEnumValue(this, name, Enum.Parse(RawType, name))).ToArray();
         }
 
         public UEnumValue[] Values { get; }
