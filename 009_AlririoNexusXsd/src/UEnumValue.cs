@@ -27,7 +27,7 @@ namespace Alririo.Nexus.Xsd
 
         public void Generate(Writer writer)
         {
-            writer.WriteLine($"{Name},");
+            writer.WriteLine(FormattableString.Invariant($"{Name} = {(Value is Enum ? Convert.ChangeType(Value, Enum.GetUnderlyingType(Value.GetType())) : Value)},"));
         }
 
         public string ToDebugString()
