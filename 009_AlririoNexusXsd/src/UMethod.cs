@@ -87,13 +87,13 @@ namespace Alririo.Nexus.Xsd {
             }
 
             private void ImplementBeanBody (Writer writer) {
-                // The call goes to the return type's raw class, not the owner's.
-                writer.WriteLine ("return Create(" + ReturnType.RawTypeFullName + "." + Name + "(" + Parameters.Arguments () + "));");
+                // The call goes to the owner's raw class; the result is wrapped by the return type's Create.
+                writer.WriteLine ("return " + ReturnTypeNameFor (ReturnType) + ".Create(" + Owner.RawTypeFullName + "." + Name + "(" + Parameters.Arguments () + "));");
             }
 
             private void ImplementCoreBody (Writer writer) {
                 // Here the call goes to the owner's raw class.
-                writer.WriteLine ("return " + Owner.RawTypeFullName + "." + Name + "(" + Parameters.Arguments () + ");");
+                writer.WriteLine ((RawMethod.ReturnType == typeof (void) ? "" : "return ") + Owner.RawTypeFullName + "." + Name + "(" + Parameters.Arguments () + ");");
             }
 
         }
