@@ -134,6 +134,11 @@ namespace Alririo.Nexus.Xsd {
                 registry.RegisterUsing (rawType.Namespace);
                 var space = registry.SpaceFor (rawType);
                 if (space is UCoreSpace) {
+                    if (rawType.IsGenericType) {
+                        var argName = new UName (registry, rawType);
+                        yield return new NameInfo (argName.TypeName, argName.FullTypeName, argName.Space);
+                        continue;
+                    }
                     var typeName = ToCSharp (rawType.Name);
                     yield return new NameInfo (typeName, typeName, space);
                 } else {
