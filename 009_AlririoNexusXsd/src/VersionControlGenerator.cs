@@ -52,12 +52,13 @@ namespace Alririo.Nexus.Xsd
             // enum with no values makes Last throw.
             var enumLastValueName   = model.Values.Last().Name;
             
-            var versionField = $"public static {enumName} {GlobalVersionVariableName} = {enumName}.{enumLastValueName};";
+            var versionField = $"public static {enumName} {GlobalVersionVariableName} {{ get => _{GlobalVersionVariableName} ?? {enumName}.{enumLastValueName}; set => _{GlobalVersionVariableName} = value; }}";
             var getVersion =   $"public static {enumName} {GetVersionMethodName}(this IEnvelope self) => self.Version;";
 
-            // ThreadStatic gives each thread its own default version. Its initializer runs only on
-            // the first thread, so other threads start from the enum's zero value.
+            // ThreadStatic gives each thread its own default version. A thread that has not set
+            // one reads the last enum value.
             writer.WriteLine($"[ThreadStatic]");
+            writer.WriteLine($"private static {enumName}? _{GlobalVersionVariableName};");
             writer.WriteLine(versionField);
             
             writer.WriteLine(getVersion);
