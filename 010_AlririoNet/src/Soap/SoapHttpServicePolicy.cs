@@ -30,8 +30,8 @@ namespace Alririo.Net.Soap
             this.doNotThrowBrokenCircuitException = doNotThrowBrokenCircuitException;
 
             // The retry policy is outermost and never gives up: it waits a fixed 5 seconds between
-            // tries. It retries HttpRequestException and status codes above 500 or 408, so 500
-            // itself is not retried.
+            // tries. It retries HttpRequestException and status codes above 501 or 408, so 500
+            // and 501 are not retried.
             var retryPolicy =
                 Policy
                 .Handle<HttpRequestException>()
@@ -69,7 +69,7 @@ namespace Alririo.Net.Soap
         internal static bool IsRetryableStatusCode(HttpStatusCode code)
         {
             // Example: 502, 503 and 504 qualify, while 500 and 501 do not.
-            return (int)code > 500 || code == HttpStatusCode.RequestTimeout;
+            return (int)code > 501 || code == HttpStatusCode.RequestTimeout;
         }
 
         internal static bool IsCanceled(Exception e)
