@@ -20,8 +20,6 @@ namespace Quanotra.Swissdec.Transmitter
 			using (Thread.CurrentThread.EditCurrentCulture (cultureInfo =>
 			{
 				this.Configuration = configuration;
-				// Set before the subclass hooks run, so a subclass switch may override it.
-				this.Version = configuration.CurrentVersion ();
 				this.Delay = TimeSpan.Zero;
 				this.DecimalSeparator = cultureInfo.NumberFormat.NumberDecimalSeparator;
 
@@ -38,7 +36,11 @@ namespace Quanotra.Swissdec.Transmitter
 		}
 
 		public Quanotra.Swissdec.Configuration Configuration { get; protected set; }
-		public decimal Version { get; protected set; } 
+		/// <summary>
+		/// The version a subclass switch gave, else the current version of the chosen configuration.
+		/// </summary>
+		public decimal Version { get => this.version ?? this.Configuration.CurrentVersion (); protected set => this.version = value; }
+		private decimal? version;
 		public decimal? Operand2 { get; private set; }
 		public string DecimalSeparator { get; private set; }
 		public TimeSpan Delay { get; private set; }
