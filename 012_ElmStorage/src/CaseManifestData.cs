@@ -94,7 +94,7 @@ namespace Elm.Storage
             IEnumerable<  IReceiverInstance            > instances   = null;
             IDictionary<  ReceiverId, ICompletionLoginInfo> loginInfos = null;
 
-            if (documentNameInfos.Any ())
+            if ((documentNameInfos != null) && documentNameInfos.Any ())
             {
                 // Documents are ordered by request kind, then message kind, so requests are read
                 // before the responses that rely on their receiver ids.
@@ -561,6 +561,7 @@ namespace Elm.Storage
                 catch (System.Exception e) when (!(e is System.OperationCanceledException))
                 {
                     this.Fault = new ExceptionMemo (e, true);
+                    this.Settings = this.Settings ?? buildInfo.DefaultSettings ?? CaseSettings.Elm4Debug;
                 }
 
                 TraceMT.WriteLine ("#### CaseManifestData.Rev1 => Case '{0}' configuration: '{1}'", caseLocation.FullName, this.Settings);
