@@ -52,7 +52,7 @@ namespace Elm.Storage
 				if (components.Length > 1)
 				{
 					var receiverIdWildcard = components[1];
-					var receiverIdMatches = this.ReceiverId.BestMatches (receiverIdWildcard);
+					var receiverIdMatches = this.ReceiverId?.BestMatches (receiverIdWildcard) ?? Enumerable.Empty<String> ();
 
 					if (receiverIdMatches.Any ())
 					{
