@@ -52,9 +52,8 @@ namespace Elm.Storage
             {
                 // The placeholders are filled with request, message and document kind alternations
                 // and the escaped eiv name. Either a composed name matches, or the whole name
-                // equals the eiv name. The ^ anchors only the first alternative and the $ only the
-                // second.
-                get { return @"^(?:(?<step>{0})(?<idx>\d+)?(?<msg>{1})(?<rcv>[^\.]+)?(?<doc>{2}))|(?<eiv>{3})$"; }
+                // equals the eiv name. The ^ and the $ anchor both alternatives.
+                get { return @"^(?:(?<step>{0})(?<idx>\d+)?(?<msg>{1})(?<rcv>[^\.]+)?(?<doc>{2})|(?<eiv>{3}))$"; }
             }
 
             protected override string EivDocumentName
