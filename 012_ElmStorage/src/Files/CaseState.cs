@@ -228,11 +228,11 @@ namespace Elm.Storage.Files
             if (removeBundle == null)
             {
                 var builder             = requestList.ToBuilder();
-                // The bundle is matched by id because the instance differs. If no id matches,
-                // Remove does nothing and the bundle is appended.
+                // The bundle is matched by id because the instance differs. A match is replaced
+                // at its position; if no id matches, the bundle is appended.
                 removeBundle            = builder.Find(s => s.Id == bundleId);
-                builder.Remove(removeBundle);
-                builder.Add(bundle);
+                var removeIndex         = (removeBundle == null) ? -1 : builder.IndexOf(removeBundle);
+                if (removeIndex < 0) builder.Add(bundle); else builder[removeIndex] = bundle;
 
                 var builtSteps          = builder.ToImmutable();
                 var updatedSteps        = steps.SetItem(requestKey, builtSteps);
@@ -268,7 +268,7 @@ namespace Elm.Storage.Files
         {
             // Returns null if there is no start bundle, or if the loaded request is not a
             // SendRequest.
-            return GetBundleState(RequestKind.Start, null, null).LoadRequest() as SendRequest;
+            return GetBundleState(RequestKind.Start, null, null)?.LoadRequest() as SendRequest;
         }
 
         /// <summary>
@@ -554,8 +554,9 @@ namespace Elm.Storage.Files
 
 
         /// <summary>
-        /// Deletes every existing document file except the initial request, then reloads from disk.
-        /// When there is nothing to delete, only the manifest is reset in memory.
+        /// Deletes every existing document file except the initial request, resets the manifest
+        /// (Reset saves it), then reloads from disk. When there is nothing to delete, only the
+        /// manifest is reset.
         /// </summary>
         public CaseState ResetState()
         {
@@ -567,6 +568,7 @@ namespace Elm.Storage.Files
                 existingLeaves.ForEach(loc => loc.Delete());
 
                 // Status für Absager löschen:
+                // Reset writes the reset manifest to its file, so the reload below reads it.
                 manifest.Reset();
                 
                 // neu laden
@@ -582,8 +584,8 @@ namespace Elm.Storage.Files
                 // Status für Absager löschen:
                 var result2 = manifest.Reset();
 
-                // Here the reset manifest is kept, unlike the branch above, where the result of
-                // Reset is discarded and the manifest is reloaded from disk.
+                // Here the reset manifest (already written to its file by Reset) is kept without
+                // a reload.
                 return With(manifest: result2);
             }
         }
