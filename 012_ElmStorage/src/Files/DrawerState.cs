@@ -88,11 +88,11 @@ namespace Elm.Storage.Files
 			this.info       = info;
 			this.caseStates = caseStates ?? ImmutableDictionary<CaseId, CaseState>.Empty;
 
-			// Cases are grouped by scheme and the key of the first group after ordering by count
-			// is kept. An empty drawer falls back to CaseScheme.Default.
+			// Cases are grouped by scheme and the scheme of the largest group, the one most cases
+			// use, is kept. An empty drawer falls back to CaseScheme.Default.
 			this.preferredCaseScheme = this
 				.GroupBy (caseState => caseState.Info.Scheme)
-				.OrderBy (schemeGroup => schemeGroup.Count ())
+				.OrderByDescending (schemeGroup => schemeGroup.Count ())
 				.Select (schemeGroup => schemeGroup.Key)
 				.FirstOrDefault () ?? CaseScheme.Default;
 
@@ -101,7 +101,7 @@ namespace Elm.Storage.Files
 			this.preferredCaseManifestScheme = this
 				.Select (caseState => new { caseState, manifest = caseState.ManifestState })
 				.GroupBy (a => a.manifest.Scheme, a => a.manifest)
-				.OrderBy (schemeGroup => schemeGroup.Count ())
+				.OrderByDescending (schemeGroup => schemeGroup.Count ())
 				.Select (schemeGroup => schemeGroup.Key)
 				.FirstOrDefault () ?? CaseManifestScheme.Default;
 		}
