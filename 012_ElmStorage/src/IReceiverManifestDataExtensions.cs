@@ -39,9 +39,21 @@ namespace Elm.Storage
         public static bool AreLinksInitialized(this IReceiverManifestData self)
         {
             // Null means no link and counts as initialized; only the NotInitialized marker fails.
-            if (self.PreviousCaseGuid != null)
+            if (self.PreviousCaseGuid != null && self.PreviousCaseGuid.Value == CaseGuid.NotInitialized)
             {
-                return self.PreviousCaseGuid.Value != CaseGuid.NotInitialized;
+                return false;
+            }
+            if (self.NextCaseGuid != null && self.NextCaseGuid.Value == CaseGuid.NotInitialized)
+            {
+                return false;
+            }
+            if (self.PredecessorCaseGuid != null && self.PredecessorCaseGuid.Value == CaseGuid.NotInitialized)
+            {
+                return false;
+            }
+            if (self.SuccessorCaseGuid != null && self.SuccessorCaseGuid.Value == CaseGuid.NotInitialized)
+            {
+                return false;
             }
 
             return true;
