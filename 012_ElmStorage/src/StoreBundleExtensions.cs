@@ -81,10 +81,11 @@ namespace Elm.Storage
                             where
                                 previousReceiverGroup.Key == StoreReceiverId.Null ||
                                 previousReceiverGroup.Key == currentReceiverGroup.Key
+                            orderby previousReceiverGroup.Key == currentReceiverGroup.Key descending
                             select
                                 from a in previousReceiverGroup select a
                         )
-                        .SingleOrDefault() ?? Enumerable.Empty<IStoreBundle>()
+                        .FirstOrDefault() ?? Enumerable.Empty<IStoreBundle>()
                     select new
                     {
                         Previous = previousReceiverBundles,
