@@ -85,8 +85,8 @@ namespace Elm.Storage
         public int CompareTo(StoreName other)
         {
             // The implicit conversion sends null to Empty, so this branch fires for an empty other
-            // and empty names always sort first.
-            if (other == (string)null)
+            // against a non-empty name and empty names always sort first.
+            if (other == (string)null && this != (string)null)
                 return 1;
             else
                 return Comparer.Compare(name, other.name);
