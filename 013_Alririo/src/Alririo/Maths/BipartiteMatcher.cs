@@ -709,12 +709,11 @@ namespace Alririo.Maths
                     return other;
 
                 var matches = this.Matches.Concat(other.Matches);
-                // The new matcher is rebuilt from the merged, offset elements. Empty sides, whose
-                // context is the default, are filtered out, so for value-type T a default context
-                // is dropped as well.
+                // The new matcher is rebuilt from the merged, offset elements. Empty sides are
+                // filtered out.
                 var matcher = new BipartiteMatcher<T>(
-                    matches.Select(m => m.Left).Where(e => e.Context != null),
-                    matches.Select(m => m.Right).Where(e => e.Context != null),
+                    matches.Select(m => m.Left).Where(e => !e.IsEmpty),
+                    matches.Select(m => m.Right).Where(e => !e.IsEmpty),
                     this.Matcher.ValueSelector, this.Matcher.ValueComparer, this.Matcher.ContextComparer, this.Matcher.StringDistance);
 
                 return new Result(matcher, matches);
@@ -831,10 +830,10 @@ namespace Alririo.Maths
                                 continue;
                             }
 
-                            // A single with no left context is missing its left side and gets one
-                            // built from its right element; otherwise the right side is built from
-                            // the left. A filled match has rank 1.
-                            if (match.Left.Context == null)
+                            // A single whose left side is empty gets one built from its right
+                            // element; otherwise the right side is built from the left. A filled
+                            // match has rank 1.
+                            if (match.Left.IsEmpty)
                                 yield return match.FillLeftContextGap(lnext++, lcontextFactory, lvalueFactory, comparer);
                             else
                                 yield return match.FillRightContextGap(rnext++, rcontextFactory, rvalueFactory, comparer);
@@ -1461,12 +1460,11 @@ namespace Alririo.Maths
 
             public IEnumerable<T> GetContexts()
             {
-                // A context equal to null is skipped, which covers empty sides for reference
-                // types.
-                if (this.Left.Context != null)
+                // An empty side has no context and is skipped.
+                if (!this.Left.IsEmpty)
                     yield return this.Left.Context;
 
-                if (this.Right.Context != null)
+                if (!this.Right.IsEmpty)
                     yield return this.Right.Context;
             }
 
