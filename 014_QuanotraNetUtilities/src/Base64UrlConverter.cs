@@ -72,6 +72,11 @@ public static class Base64UrlConverter
             return Guid.TryParse(value, out _);
         }
 
+        if (Base64UrlConverter.IsGuidLowerHex(value))
+        {
+            return true;
+        }
+
         if (!String.IsNullOrEmpty(prefix) && !value.StartsWith(prefix, StringComparison.Ordinal))
         {
             return false;
