@@ -42,7 +42,7 @@ public sealed class HttpCache : IHttpCache
         }
 
         var entry = await TryRestore(hash).ConfigureAwait(false);
-        if (entry is null)
+        if (entry is null || entry.At < this.clock.Since(this.lifetime))
         {
             using var handler = new HttpClientHandler() { Credentials = credentials };
             using var client = new HttpClient(handler);
