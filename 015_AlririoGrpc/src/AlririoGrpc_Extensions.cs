@@ -59,25 +59,26 @@ namespace Alririo.Grpc
         private static IObservable<T> WriteObservable<T>(this IAsyncStreamWriter<T> writer, T request, CancellationToken cancellationToken) =>
             Observable.FromAsync(async ct =>
             {
-                var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken, ct);
-
-                if (cts.Token.IsCancellationRequested)
+                using (var cts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken, ct))
                 {
-                    return;
-                }
-                try
-                {
-                    await writer.WriteAsync(request);
-                }
-                catch (TaskCanceledException)
-                {
-                }
-                catch (System.IO.IOException)
-                {
-                    // eat IOException only if the write operation was cancelled
-                    if (!cts.Token.IsCancellationRequested)
+                    if (cts.Token.IsCancellationRequested)
                     {
-                        throw;
+                        return;
+                    }
+                    try
+                    {
+                        await writer.WriteAsync(request);
+                    }
+                    catch (TaskCanceledException)
+                    {
+                    }
+                    catch (System.IO.IOException)
+                    {
+                        // eat IOException only if the write operation was cancelled
+                        if (!cts.Token.IsCancellationRequested)
+                        {
+                            throw;
+                        }
                     }
                 }
             })
