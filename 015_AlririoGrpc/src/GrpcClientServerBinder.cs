@@ -46,7 +46,7 @@ namespace Alririo.Grpc
             TraceMT.WriteLine($">>>> GrpcClientServerBinder[{this}].CreateClientHost");
             try
             {
-                var channel = await this.CreateClientChannelAsync(timeout);
+                var channel = await this.CreateClientChannelAsync(channelFactory, timeout);
                 Con.WriteLine(ConsoleColor.Yellow, $"gRPC  = {this.Uri}");
                 return clientHostFactory(channel);
             }
@@ -56,9 +56,11 @@ namespace Alririo.Grpc
             }
         }
 
-        public async Task<IGrpcClientChannel> CreateClientChannelAsync(TimeSpan? timeout = null)
+        public Task<IGrpcClientChannel> CreateClientChannelAsync(TimeSpan? timeout = null) => CreateClientChannelAsync(null, timeout);
+
+        private async Task<IGrpcClientChannel> CreateClientChannelAsync(Func<Uri, Channel> channelFactory, TimeSpan? timeout)
         {
-            var channel = await ChannelRepository.GetClientChannel(Uri, null, timeout);
+            var channel = await ChannelRepository.GetClientChannel(Uri, channelFactory == null ? null : new DelegateChannelFactory(channelFactory), timeout);
             // The repository may return a channel on a different port than the configured one, so
             // the stored Uri follows it.
             UpdateUri(channel.ServiceUri.Port);
@@ -98,6 +100,15 @@ namespace Alririo.Grpc
             // Atomic swap so readers on other threads see either the old or the new Uri, never a
             // torn value; the new Uri is built from the one current at the call.
             Interlocked.Exchange(ref this.uri, Uri.WithPort(port));
+        }
+
+        private sealed class DelegateChannelFactory : IGrpcChannelFactory
+        {
+            private readonly Func<Uri, Channel> create;
+
+            public DelegateChannelFactory(Func<Uri, Channel> create) => this.create = create;
+
+            public Channel Create(Uri uri) => this.create(uri);
         }
 
     }
