@@ -444,7 +444,7 @@ namespace SecureFormsClient.Actions
                 // Dictionary.Add throws on a duplicate legacy id. That happens before anything is
                 // posted, so ExportNewEmployeesToFolder exits with the exception and the result
                 // file is not written.
-                employeeKeys.Add(legacyId, employeeKey);
+                employeeKeys.Add(Convert.ToInt64(legacyId).ToString(), employeeKey);
             }
 
             try
@@ -504,10 +504,10 @@ namespace SecureFormsClient.Actions
             catch (Exception ex)
             {
                 LogError("Error during export:", ex);
+                throw;
             }
 
-            // This runs even when sending failed or in dry run, so the result file then holds only
-            // the links collected so far, possibly "[]".
+            // This runs in dry run too, so the result file then holds no links, "[]".
             File.WriteAllText(resultFile.FullName, employeesAccess.ToJson(), Encoding.Unicode);
         }
 
