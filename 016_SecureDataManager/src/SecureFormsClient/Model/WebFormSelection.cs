@@ -25,7 +25,7 @@ namespace SecureFormsClient.Model
             var list = dataFr.Split('¦');
             if (list.Length > 1)
             {
-                for (int i = 1; i < list.Length; i += 2)
+                for (int i = 1; i + 1 < list.Length; i += 2)
                 {
                     var selectItem = new SelectItem { Name = list[i + 1], Value = list[i] };
                     if (!selectItem.Name.IsNullOrEmpty())
@@ -38,7 +38,7 @@ namespace SecureFormsClient.Model
             list = dataDe.Split('¦');
             if (list.Length > 1)
             {
-                for (int i = 1; i < list.Length; i += 2)
+                for (int i = 1; i + 1 < list.Length; i += 2)
                 {
                     var selectItem = new SelectItem { Name = list[i + 1], Value = list[i] };
                     if (!selectItem.Name.IsNullOrEmpty())
