@@ -52,9 +52,8 @@ namespace Quanotra.Bus
                 return false;
             }
 
-            // ReadOnlyMemory equality compares the underlying buffer, offset and length, not the
-            // byte contents.
-            return this.Data.Equals(other.Data);
+            // Compares the byte contents of both entries.
+            return this.Data.Span.SequenceEqual(other.Data.Span);
         }
     }
 }
