@@ -136,8 +136,8 @@ namespace Quanotra.GardemexToolkit
 
 			if (GardemexContext.CurrentPEDocument != null && GardemexContext.CurrentPEDocument.TaxMode.HasValue)
 			{
-				// Only this branch sets parameters; without a tax mode it stays null and the Split
-				// call below throws NullReferenceException.
+				// Only this branch sets parameters; without a tax mode it stays null and no /tva
+				// option is passed.
 				parameters = "/tva:" + GardemexContext.CurrentPEDocument.TaxMode.Value.ToString(CultureInfo.InvariantCulture);
 			}
 			else
@@ -154,7 +154,7 @@ namespace Quanotra.GardemexToolkit
 
 			// Splitting on spaces means a digit run or tax mode containing spaces would break into
 			// extra arguments.
-			this.CreateFilesBasedOnModel(GardemexSoftware.Compta, modelPath, parameters.Split(' '));
+			this.CreateFilesBasedOnModel(GardemexSoftware.Compta, modelPath, (parameters ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries));
 		}
 
 		protected override IEnumerable<string> GetFilesFullPathNoCheck()
