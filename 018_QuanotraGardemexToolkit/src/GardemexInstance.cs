@@ -226,8 +226,11 @@ namespace Quanotra.GardemexToolkit
 
                 instance = new GardemexInstance(info);
                 
-                // The static list has no lock and no entry is ever removed.
-                GardemexInstance.instances.Add(instance);
+                // The static list is locked on access; Dispose removes the entry.
+                lock (GardemexInstance.instances)
+                {
+                    GardemexInstance.instances.Add(instance);
+                }
             }
 
             return instance;
@@ -235,7 +238,10 @@ namespace Quanotra.GardemexToolkit
 
         public static GardemexInstance FindGardemexInstance(System.Predicate<GardemexInstance> predicate)
         {
-            return GardemexInstance.instances.Find(predicate);
+            lock (GardemexInstance.instances)
+            {
+                return GardemexInstance.instances.Find(predicate);
+            }
         }
 
         public void Dispose()
@@ -243,6 +249,11 @@ namespace Quanotra.GardemexToolkit
             // Signals abort first so the management thread leaves its wait and the join below can
             // finish.
             this.abortEvent.Set();
+
+            lock (GardemexInstance.instances)
+            {
+                GardemexInstance.instances.Remove(this);
+            }
 
             Thread managementThread = null;
 
