@@ -263,7 +263,8 @@ namespace Quanotra.GardemexToolkit
                         break;
 
                     case "DateTime":
-                        SettingsSerializer.SerializeItem(settings, propertyInfo, output, key, value => ((DateTime)value).ToString("d", CultureInfo.CreateSpecificCulture ("fr-CH")));
+                        // A date alone keeps the short date form; a time of day is written too.
+                        SettingsSerializer.SerializeItem(settings, propertyInfo, output, key, value => ((DateTime)value).ToString(((DateTime)value).TimeOfDay == TimeSpan.Zero ? "d" : "G", CultureInfo.CreateSpecificCulture ("fr-CH")));
                         break;
 
                     default:
