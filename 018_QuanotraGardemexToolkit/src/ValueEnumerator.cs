@@ -64,7 +64,7 @@ namespace Quanotra.GardemexToolkit
             {
                 foreach (var ea in a)
                 {
-                    if (!ea.Equals(eb.GetNextValue()))
+                    if (!object.Equals(ea, eb.GetNextValue()))
                     {
                         return false;
                     }
