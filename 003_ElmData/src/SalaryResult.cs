@@ -299,10 +299,9 @@ namespace Elm.Data {
         public string FirstName => (string)Element(CSdTag.FirstName);
         public DateTime? DateOfBirth => (DateTime?)Element(CSdTag.DateOfBirth);
         /// <summary>
-        /// Unlike its neighbours this wraps the element even when it is absent, so CivilStatus is
-        /// never null and may hold a null element.
+        /// Like its neighbours, null when the element is absent.
         /// </summary>
-        public CivilStatusAndDate CivilStatus => new CivilStatusAndDate(Element(CSdTag.CivilStatus), Version);
+        public CivilStatusAndDate CivilStatus => Element(CSdTag.CivilStatus) is XElement e ? new CivilStatusAndDate(e, Version) : null;
         public SocialInsuranceIdentification SocialInsuranceIdentification { get { var e = Element(CSdTag.SocialSecurityNumber); return e != null ? new SocialInsuranceIdentification(e, Version) : null; }}
         public string? EmployeeNumber => (string?)Element(CSdTag.EmployeeId);
         /// <summary>
