@@ -66,9 +66,8 @@ namespace Elm.Data
 
 		public CivilStatusAndDate CivilStatus
 		{
-			// Always returns a wrapper, even when the element is absent, unlike the other child
-			// getters, which return null.
-			get => new CivilStatusAndDate(Element(CSdTag.CivilStatus), Version);
+			// Like the other child getters, null when the element is absent.
+			get => Element(CSdTag.CivilStatus) is XElement e ? new CivilStatusAndDate(e, Version) : null;
             // A null value leaves the existing element untouched rather than removing it.
             private set { if (value != null) SetElement(CSdTag.CivilStatus, value.Root); }
 		}
