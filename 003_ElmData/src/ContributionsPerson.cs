@@ -74,7 +74,7 @@ namespace Elm.Data {
 		/// <summary>
 		/// The marital status.
 		/// </summary>
-		public CivilStatusAndDate CivilStatus => new CivilStatusAndDate(Element(CSdTag.CivilStatus), Version);
+		public CivilStatusAndDate CivilStatus => Element(CSdTag.CivilStatus) is XElement e ? new CivilStatusAndDate(e, Version) : null;
 
 		/// <summary>
 		/// The BVGLPP contribution or list of reasons why a contribution is unavailable.
