@@ -93,13 +93,13 @@ namespace Elm.Xsd.Common.V5
         private SalaryAmountAbsoluteType() {}
         
         /// <summary>
-        /// The two patterns act as alternatives; the second already covers the first, so the
-        /// accepted set equals that of SalaryAmountType.
+        /// The two patterns act as alternatives; neither allows a minus sign, so only absolute
+        /// amounts with two decimals pass, unlike SalaryAmountType.
         /// </summary>
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static Xml.Schema.Linq.SimpleTypeValidator TypeDefinition = new Xml.Schema.Linq.AtomicSimpleTypeValidator(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.Decimal), new Xml.Schema.Linq.RestrictionFacets(Xml.Schema.Linq.RestrictionFlags.Pattern, null, 0, 0, null, null, 0, null, null, 0, new string[] {
                         "[0-9]+\\.[0-9]{2}",
-                        "[\\-]?[0-9]+\\.[0-9]{2}"}, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Collapse));
+                        "[0-9]+\\.[0-9]{2}"}, 0, Xml.Schema.Linq.XmlSchemaWhiteSpace.Collapse));
     }
     
     /// <summary>
