@@ -84,6 +84,16 @@ namespace Tests.P021
         }
 
         [Fact]
+        public void AbsoluteSalaryAmount_RefusesNegativeAmount()
+        {
+            // FavourCompany is a SalaryAmountAbsoluteType: an amount with two decimals and no sign.
+            var balance = new CommonV5.BalanceType { FavourCompany = 120.50m };
+            Assert.Equal(120.50m, balance.FavourCompany);
+            Assert.ThrowsAny<Exception>(() => balance.FavourCompany = -120.50m);
+            Assert.Equal(120.50m, balance.FavourCompany);
+        }
+
+        [Fact]
         public void PingRequest_FromTypeFactory_IsStampedAndValid()
         {
             // The version-neutral facade: the factory builds a V5 ping, the timestamper stamps it.
