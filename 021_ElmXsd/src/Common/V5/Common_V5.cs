@@ -414,17 +414,27 @@ namespace Elm.Xsd.Common.V5 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
         
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         public static explicit operator PingConsumerResponseType(System.Xml.Linq.XElement xe) {
             return Xml.Schema.Linq.XTypedServices.ToXTypedElement<PingConsumerResponseType>(xe, ((Xml.Schema.Linq.ILinqToXsdTypeManager)(Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance)));
         }
         
         /// <summary>
-        /// There is no contentModel field in this class. Its static constructor fills only the
-        /// element dictionary, so GetContentModel has nothing of its own to hand back.
+        /// As in the other types in this file, the static constructor fills the element
+        /// dictionary and builds the content model: UserAgent, Timestamp, then a choice between
+        /// PlannedMaintenance and NoPlannedMaintenance.
         /// </summary>
         static PingConsumerResponseType() {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("UserAgent", "http://www.swissdec.ch/schema/common/20200220/Common")),
+                        new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Timestamp", "http://www.swissdec.ch/schema/common/20200220/Common")),
+                        new Xml.Schema.Linq.ChoiceContentModelEntity(new Xml.Schema.Linq.ContentModelEntity[] {
+                                    new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("PlannedMaintenance", "http://www.swissdec.ch/schema/common/20200220/Common")),
+                                    new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("NoPlannedMaintenance", "http://www.swissdec.ch/schema/common/20200220/Common"))})});
         }
         
         public PingConsumerResponseType() {
@@ -520,12 +530,11 @@ namespace Elm.Xsd.Common.V5 {
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            // Unlike the other three classes, this type keeps no sequence content model and
-            // returns the library default. It lists four elements, but the order in which they are
-            // written is not fixed here. The names PlannedMaintenance and NoPlannedMaintenance
-            // suggest only one of the two is meant to appear, yet nothing in this class clears one
-            // when the other is set.
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            // Like the other three classes, this type returns its sequence content model, so the
+            // four elements are written in schema order. The model marks PlannedMaintenance and
+            // NoPlannedMaintenance as a choice, yet nothing in this class clears one when the
+            // other is set.
+            return contentModel;
         }
     }
 }
