@@ -21,6 +21,12 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static ContentModelEntity contentModel;
         
+        /// <summary>
+        /// The branch number's local simple type: a string of exactly eight characters.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static readonly SimpleTypeValidator FAKCAFBranchNumberTypeDefinition = new AtomicSimpleTypeValidator(XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.String), new RestrictionFacets(RestrictionFlags.MinLength | RestrictionFlags.MaxLength, null, 0, 0, null, null, 8, null, null, 8, null, 0, XmlSchemaWhiteSpace.Preserve));
+        
         public static explicit operator FAKCAFCustomerIdentificationBaseType(XElement xe)
         {
             return XTypedServices.ToXTypedElement<FAKCAFCustomerIdentificationBaseType>(xe, Elm.Xsd.SalaryDeclarationService.V4.LinqToXsdTypeManager.Instance);
@@ -61,9 +67,9 @@ namespace Elm.Xsd.SalaryDeclaration.V4
             }
             set
             {
-                // Validates against NotEmptyStringType before storing, so values the schema
+                // Validates against the length-8 restriction before storing, so values the schema
                 // rejects, such as an empty string, fail here instead of at serialization.
-                base.SetElementWithValidation(XName.Get("FAK-CAF-BranchNumber", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration"), value, "FAKCAFBranchNumber", NotEmptyStringType.TypeDefinition);
+                base.SetElementWithValidation(XName.Get("FAK-CAF-BranchNumber", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration"), value, "FAKCAFBranchNumber", FAKCAFBranchNumberTypeDefinition);
             }
         }
         
