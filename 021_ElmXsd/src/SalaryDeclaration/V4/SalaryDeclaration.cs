@@ -260,10 +260,22 @@ namespace Elm.Xsd.SalaryDeclaration.V4
 		static BVGLPPPeriodSalaryType()
 		{
 			BuildElementDictionary();
+			contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+						new NamedContentModelEntity(XName.Get("DeclarationCategory", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("AccountingTime", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("BVG-LPP-Code", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("BVG-LPP-PeriodBasis", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("BVG-LPP-PeriodContributorySalary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("EmployeePeriodContribution", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("EmployerPeriodContribution", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("ThirdPartyPeriodContribution", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclaration"))});
 		}
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, Type>();
+		
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private static ContentModelEntity contentModel;
 		
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		Dictionary<XName, Type> IXMetaData.LocalElementsDictionary 
@@ -351,9 +363,9 @@ namespace Elm.Xsd.SalaryDeclaration.V4
 		
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
-			// Returns the default content model rather than a sequence, so unlike the FAK-CAF
-			// types, this class builds no ordered model of its children.
-			return ContentModelEntity.Default;
+			// Returns the sequence built in the static constructor, so, like the FAK-CAF types,
+			// this class keeps its children in schema order.
+			return contentModel;
 		}
 		#endregion GetContentModel method
 
