@@ -482,19 +482,34 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
 
+        [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+
         public static explicit operator InsuranceControlType(global::System.Xml.Linq.XElement xe)
         {
             return global::Xml.Schema.Linq.XTypedServices.ToXTypedElement<InsuranceControlType>(xe, global::Elm.Xsd.SalaryDeclarationService.V5.LinqToXsdTypeManager.Instance);
         }
 
         /// <summary>
-        /// Only the dictionary is built here. This class has no sequence content model and returns
-        /// the default from GetContentModel.
+        /// The dictionary and the content model are built here: a choice between the sequence
+        /// Name, UID-BFS, ValidAsOf and NoneWithReason. GetContentModel returns that model.
         /// </summary>
         static InsuranceControlType()
         {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
+            contentModel = new global::Xml.Schema.Linq.ChoiceContentModelEntity(
+                    new global::Xml.Schema.Linq.ContentModelEntity[] {
+                            new global::Xml.Schema.Linq.SequenceContentModelEntity(
+                                    new global::Xml.Schema.Linq.ContentModelEntity[] {
+                                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Name", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("UID-BFS", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+                                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("ValidAsOf", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))
+                                            }
+                                    ),
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("NoneWithReason", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))
+                            }
+                    );
         }
 
         public InsuranceControlType()
@@ -615,7 +630,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel()
         {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
