@@ -13,6 +13,9 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary;
 
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private static ContentModelEntity contentModel;
+
 		/// <remarks/>
 		public virtual System.DateTime AcquisitionDate {
 			// Required element: there is no null check, so reading it when AcquisitionDate is
@@ -137,11 +140,27 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
 
 		/// <summary>
 		/// The static constructor fills the element map once per type. Dictionary.Add throws on a
-		/// duplicate name, so each element may appear in the map only once.
+		/// duplicate name, so each element may appear in the map only once. It also builds the
+		/// sequence of the inherited SharePlanDescription and this type's elements.
 		/// </summary>
 		static TableAWealthLineType() {
 			localElementDictionary = new Dictionary<XName, Type>();
 			BuildElementDictionary();
+			contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+						new NamedContentModelEntity(XName.Get("SharePlanDescription", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("AcquisitionDate", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("ExpiryDateBlockingPeriod", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("DurationOfRemainingBlockingPeriod", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("ReductionAssetPercentage", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("NumberOfOwnershipsAcquired", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("DurationObligationToReturn", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("NumberOfOwnershipsAtEndOfPeriod", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("MarketValueAtEndOfPeriod", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("MarketValueFormula", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("DiscountedMarketValue", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("TotalValueExpected", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("CurrencyRate", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration")),
+						new NamedContentModelEntity(XName.Get("TaxableWealthInCH", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"))});
 		}
 
 		/// <remarks/>
@@ -181,9 +200,9 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
 		}
 
 		/// <summary>
-		/// Returns the default content model, so this type declares no fixed element order of its
-		/// own, unlike FormularBType.
+		/// Returns the sequence built in the static constructor, so, like FormularBType, this type
+		/// keeps its elements in schema order whatever order the properties are set in.
 		/// </summary>
-		ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
+		ContentModelEntity IXMetaData.GetContentModel() { return contentModel; }
 	}
 }
