@@ -1,18 +1,21 @@
 #pragma warning disable CS1591
 namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
     /// <summary>
-    /// Success state. Unlike its siblings it builds no sequence content model, and GetContentModel
-    /// returns the default, so element order here is not enforced by an explicit sequence.
+    /// Success state. Like its siblings it builds a sequence content model, which GetContentModel
+    /// returns, so element order here is enforced by an explicit sequence.
     /// </summary>
     public class AHVAVSSuccessType : AHVAVSMinimalResultStateType, Xml.Schema.Linq.IXMetaData {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+        [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
         /// <summary>
-        /// Only the dictionary is initialised. No contentModel field exists in this class.
+        /// The dictionary and the sequence content model are initialised here.
         /// </summary>
         static AHVAVSSuccessType() {
             localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new Xml.Schema.Linq.SequenceContentModelEntity(new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Institution", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("AHV-AVS-QuittanceWithoutCompletion", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("ChangesConsideredUpTo", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Staff", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")), new Xml.Schema.Linq.NamedContentModelEntity(System.Xml.Linq.XName.Get("Summary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")));
         }
         public AHVAVSSuccessType() {
         }
@@ -107,11 +110,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Summary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer"), typeof(Elm.Xsd.SalaryDeclaration.V4.AHVAVSSummaryType));
         }
         /// <summary>
-        /// The default content model here differs from the base types, which return sequences. Keep
-        /// this in mind before relying on child ordering.
+        /// Returns the sequence content model, as the base types do, so children keep the schema
+        /// order.
         /// </summary>
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }
