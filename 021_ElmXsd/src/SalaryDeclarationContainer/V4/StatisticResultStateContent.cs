@@ -482,6 +482,11 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private static Dictionary<XName, Type> localElementDictionary;
+		/// <remarks>
+		/// ContentModelEntity instance for the TaxAtSourceResultSuccessType sequence.
+		/// </remarks>
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private static ContentModelEntity contentModel;
 		/// <summary>
 		/// Explicit conversion from <see cref="XElement"/> to  <see cref="TaxAtSourceResultSuccessType"/>.
 		/// </summary>
@@ -493,14 +498,24 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
 		}
 	
 		/// <summary>
-		/// No content model is built here; GetContentModel returns the default, so element order
-		/// for this type is not taken from a sequence in this class.
+		/// The content model is built here, like in the sibling types; GetContentModel returns it,
+		/// so element order for this type is taken from this sequence.
 		/// </summary>
 		static TaxAtSourceResultSuccessType()
 		{
 			localElementDictionary = new Dictionary<XName, Type>();
 	
 			BuildElementDictionary();
+	
+			contentModel = new SequenceContentModelEntity
+			(
+				new NamedContentModelEntity(XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+				new NamedContentModelEntity(XName.Get("Institution", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+				new NamedContentModelEntity(XName.Get("TaxAtSourceQuittanceWithoutCompletion", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+				new NamedContentModelEntity(XName.Get("ChangesConsideredUpTo", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+				new NamedContentModelEntity(XName.Get("Staff", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer")),
+				new NamedContentModelEntity(XName.Get("Summary", "http://www.swissdec.ch/schema/sd/20130514/SalaryDeclarationContainer"))
+			);
 		}
 	
 		/// <summary>
@@ -609,9 +624,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4
 		
 		ContentModelEntity IXMetaData.GetContentModel()
 		{
-			// Uses the default model, unlike the sibling processing type, matching the absent
-			// contentModel field.
-			return ContentModelEntity.Default;
+			// Uses the sequence built in the static constructor, like the sibling processing type.
+			return contentModel;
 		}
 	}
 }
