@@ -13,6 +13,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
     public partial class FAKCAFSuccessType : FAKCAFMinimalResultStateType, IXMetaData {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, Type> localElementDictionary = new Dictionary<XName, System.Type>();
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private static ContentModelEntity contentModel;
         #region Explicit Cast Operator
         /// <summary>
         /// Converts Strong XElement to its associated Strong XType using implicit implementation of CastOperatorInterface interface.
@@ -32,6 +34,13 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
         #region Constructors
         static FAKCAFSuccessType() {
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(new ContentModelEntity[] {
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("AddresseeContext", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("Institution", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("FAK-CAF-QuittanceWithoutCompletion", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("ChangesConsideredUpTo", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("Staff", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer")),
+                        new NamedContentModelEntity(System.Xml.Linq.XName.Get("Summary", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclarationContainer"))});
         }
 
         /// <summary>
@@ -135,7 +144,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
         }
         
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
         #endregion
     }
