@@ -26,7 +26,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2 {
 		[global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
 			get {
-				return global::Xml.Schema.Linq.SchemaOrigin.Local;
+				return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		
