@@ -491,7 +491,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.LocalElementType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
