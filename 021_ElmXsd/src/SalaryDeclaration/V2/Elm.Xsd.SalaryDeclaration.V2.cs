@@ -487,7 +487,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
