@@ -209,7 +209,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
       { 
          get 
          { 
-            return SchemaOrigin.LocalSchema; 
+            return SchemaOrigin.Fragment; 
          } 
       }
       
@@ -440,7 +440,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
       { 
          get 
          { 
-            return SchemaOrigin.LocalSchema; 
+            return SchemaOrigin.Fragment; 
          } 
       }
       
