@@ -82,7 +82,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-            get { return SchemaOrigin.Unknown; }
+            get { return SchemaOrigin.Fragment; }
         }
 
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
