@@ -129,7 +129,7 @@ public class OwnershipRightDetailType : Xml.Schema.Linq.XTypedElement, Xml.Schem
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return (Xml.Schema.Linq.SchemaOrigin)3;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
