@@ -406,9 +406,8 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
                 DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Local means this type is defined within this schema rather than pulled in from
-                // another one.
-                return global::Xml.Schema.Linq.SchemaOrigin.Local;
+                // Fragment marks this as a generated complex type rather than a global element.
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
