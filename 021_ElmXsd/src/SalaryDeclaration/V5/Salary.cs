@@ -557,7 +557,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             get
             {
-                return SchemaOrigin.ComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
