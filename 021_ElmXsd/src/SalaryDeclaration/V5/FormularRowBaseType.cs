@@ -66,7 +66,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
