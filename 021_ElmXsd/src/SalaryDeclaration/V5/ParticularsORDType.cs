@@ -164,7 +164,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Local;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
