@@ -136,7 +136,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V4 {
         [Diag::DebuggerBrowsable(Diag::DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Type;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
