@@ -119,7 +119,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer.V5 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.MakeXTypedElement;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
