@@ -100,6 +100,15 @@ namespace Tests.P009
         }
 
         [Fact]
+        public void PropertyReadOnlyInOneVersion()
+        {
+            // The facade gets the getter both versions have; the version with a setter keeps it.
+            var code = Codex.Create(new TypeManager(typeof(Access.V1.Card)), new TypeManager(typeof(Access.V2.Card))).Generate();
+            Assert.Contains("string Holder { get; }", code);
+            Assert.Contains("set { try { this.letter.Holder = value; }", code);
+        }
+
+        [Fact]
         public void OneOrTwoTypeManagersOnly()
         {
             Assert.Contains("public partial class Person", Codex.Create(V1).Generate());

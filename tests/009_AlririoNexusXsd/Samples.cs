@@ -61,3 +61,20 @@ namespace Tests.P009.Sample.V2
     {
     }
 }
+
+// A property read-write in one version and read-only in the other.
+namespace Tests.P009.Access.V1
+{
+    public class Card
+    {
+        public string Holder { get; set; }
+    }
+}
+
+namespace Tests.P009.Access.V2
+{
+    public class Card
+    {
+        public string Holder { get; }
+    }
+}
