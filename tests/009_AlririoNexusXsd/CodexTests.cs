@@ -109,6 +109,19 @@ namespace Tests.P009
         }
 
         [Fact]
+        public void RenamedMembersKeepTheirOldNameOnRequest()
+        {
+            var options = CodexOptions.Default with { CodeGen = CodeGenSettings.Default with { KeepObsoleteMembers = true } };
+            var context = new MatchContextBuilder(new TypeManager(typeof(Renamed.V1.Card)), new TypeManager(typeof(Renamed.V2.Card)))
+                .WithOptions(options).Build();
+            var code = Codex.Create(context).Generate();
+            Assert.Contains("string HolderName { get; set; }", code);
+            Assert.Contains("string HolderNames { get; set; }", code);
+            Assert.Contains("string GetHolderName();", code);
+            Assert.Contains("string GetHolderNames();", code);
+        }
+
+        [Fact]
         public void OneOrTwoTypeManagersOnly()
         {
             Assert.Contains("public partial class Person", Codex.Create(V1).Generate());

@@ -78,3 +78,22 @@ namespace Tests.P009.Access.V2
         public string Holder { get; }
     }
 }
+
+// A property and a method renamed from one version to the next.
+namespace Tests.P009.Renamed.V1
+{
+    public class Card
+    {
+        public string HolderName { get; set; }
+        public string GetHolderName() => HolderName;
+    }
+}
+
+namespace Tests.P009.Renamed.V2
+{
+    public class Card
+    {
+        public string HolderNames { get; set; }
+        public string GetHolderNames() => HolderNames;
+    }
+}
