@@ -122,6 +122,30 @@ namespace Tests.P009
         }
 
         [Fact]
+        public void DefaultVersionIsTheLastOnEveryThread()
+        {
+            // The default version is thread-static: a thread that never set it reads the last version too.
+            var code = Codex.Create(V1, V2).Generate();
+            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
+                .Concat(new[] { typeof(Sample.V1.Person).Assembly.Location, typeof(Alririo.Diagnostics.TraceMT).Assembly.Location })
+                .Select(path => MetadataReference.CreateFromFile(path));
+            var compilation = CSharpCompilation.Create("Facade", new[] { CSharpSyntaxTree.ParseText(code) }, references,
+                new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
+            using var image = new MemoryStream();
+            Assert.True(compilation.Emit(image).Success);
+            var versions = System.Reflection.Assembly.Load(image.ToArray()).GetTypes().Single(type => type.Name.EndsWith("Versions"));
+            object Read() => versions.GetMember("Default").Single() is System.Reflection.FieldInfo field
+                ? field.GetValue(null) : ((System.Reflection.PropertyInfo)versions.GetMember("Default").Single()).GetValue(null);
+
+            Assert.Equal("V2", Read().ToString());
+            object onOtherThread = null;
+            var thread = new System.Threading.Thread(() => onOtherThread = Read());
+            thread.Start();
+            thread.Join();
+            Assert.Equal("V2", onOtherThread.ToString());
+        }
+
+        [Fact]
         public void OneOrTwoTypeManagersOnly()
         {
             Assert.Contains("public partial class Person", Codex.Create(V1).Generate());
