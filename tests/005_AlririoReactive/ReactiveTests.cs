@@ -5,6 +5,7 @@ using System.Reactive.Linq;
 using System.Threading;
 using Alririo;
 using Alririo.Reactive;
+using Alririo.Reactive.Linq;
 
 namespace Tests.P005
 {
@@ -74,6 +75,13 @@ namespace Tests.P005
             // A zero delay keeps the clock itself; a delay shifts it.
             Assert.Same(TimeService.Local, TimeService.Local.Delayed(TimeSpan.Zero));
             Assert.InRange(TimeService.Delayed(TimeSpan.FromDays(-1)).Now - DateTimeOffset.Now, TimeSpan.FromHours(-24.1), TimeSpan.FromHours(-23.9));
+        }
+
+        [Fact]
+        public void PartitionOfASynchronousSourceDeliversTheItemsOfTheSubscribedSide()
+        {
+            var (even, _) = new[] { 1, 2, 3, 4 }.ToObservable(Scheduler.Immediate).Partition(x => x % 2 == 0);
+            Assert.Equal(new[] { 2, 4 }, even.ToEnumerable());
         }
 
         private static void InterlockedMax(ref int target, int value)
