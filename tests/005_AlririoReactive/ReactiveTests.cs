@@ -84,6 +84,22 @@ namespace Tests.P005
             Assert.Equal(new[] { 2, 4 }, even.ToEnumerable());
         }
 
+        [Fact]
+        public void BundleIOPairsARequestWithItsLaterResponse()
+        {
+            var requests = new System.Reactive.Subjects.Subject<string>();
+            var responses = new System.Reactive.Subjects.Subject<string>();
+            var bundles = new System.Collections.Generic.List<string>();
+            using var run = requests.BundleIO<string, string>(b => { b.Subscribe(x => bundles.Add(x.ToString())); return responses; }, (q, r) => r == "re:" + q).Subscribe();
+
+            requests.OnNext("a");
+            requests.OnNext("b");
+            responses.OnNext("re:b");
+            responses.OnNext("re:a");
+
+            Assert.Equal(new[] { "(CommandCompleted, b, re:b)", "(CommandCompleted, a, re:a)" }, bundles);
+        }
+
         private static void InterlockedMax(ref int target, int value)
         {
             int seen;
