@@ -100,6 +100,18 @@ namespace Tests.P005
             Assert.Equal(new[] { "(CommandCompleted, b, re:b)", "(CommandCompleted, a, re:a)" }, bundles);
         }
 
+        [Fact]
+        public void DistributionSubjectCompletesAWaitingOperatorChain()
+        {
+            var subject = new Alririo.Reactive.Subjects.DistributionSubject<int>();
+            var completed = false;
+            subject.Select(x => x).Subscribe(_ => { }, () => completed = true);
+
+            subject.OnCompleted();
+
+            Assert.True(completed);
+        }
+
         private static void InterlockedMax(ref int target, int value)
         {
             int seen;
