@@ -45,6 +45,18 @@ namespace Tests.P006
         }
 
         [Fact]
+        public void EnsureDeclarationAddsOneToACopyOfADocumentWithout()
+        {
+            var document = new XmlDocument();
+            document.LoadXml("<a/>");
+
+            var declared = document.EnsureDeclaration();
+
+            Assert.Equal("<?xml version=\"1.0\" encoding=\"utf-8\"?><a />", declared.OuterXml);
+            Assert.Equal("<a />", document.OuterXml);
+        }
+
+        [Fact]
         public void TagsAndTagNamesMapBothWays()
         {
             Assert.Equal("inbox", RTag.Name(Drawer.Inbox, 1).LocalName);
