@@ -47,6 +47,19 @@ public class AuthTests
     }
 
     [Fact]
+    public void PasswordResetRequestedAgainHandsOutTheNewChallenge()
+    {
+        var clock = new Clock();
+        var policy = PasswordResetPolicy.Create(clock);
+        clock.Now += TimeSpan.FromMinutes(30);
+        policy = policy.Add(Pkce.CreateCodeVerifier(clock));
+        var challenge = policy.GetChallenge();
+
+        clock.Now += TimeSpan.FromMinutes(31);
+        Assert.True(policy.VerifyChallenge(clock, challenge));
+    }
+
+    [Fact]
     public void PasswordIsVerifiedAgainstItsSaltedHash()
     {
         var credential = UserCredential.Create("alice", "correct horse");
