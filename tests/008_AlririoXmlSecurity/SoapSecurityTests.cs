@@ -45,6 +45,19 @@ namespace Tests.P008
             Assert.IsType<EncryptionException>(Parse(envelope, Client, Client).Exception);
         }
 
+        [Fact]
+        public void SignedOnlyEnvelopeIsReadBackByTheReceiver()
+        {
+            var body = new XmlDocument();
+            body.LoadXml("<Ping xmlns='urn:test:p008'><Value>42</Value></Ping>");
+            ISoapBuilder builder = new SoapBuilder(body, new SoapBuilderOptions { SignatureCertificates = new[] { Client } });
+
+            var result = Parse(builder.Build(DateTimeOffset.Now).FinalDocument.OuterXml, Server, Client);
+
+            Assert.Null(result.Exception);
+            Assert.Equal("<Ping xmlns=\"urn:test:p008\"><Value>42</Value></Ping>", result.BodyContentElement.OuterXml);
+        }
+
         private static string BuildSecured()
         {
             var body = new XmlDocument();
