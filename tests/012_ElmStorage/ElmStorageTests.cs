@@ -145,5 +145,25 @@ namespace Tests.P012
 			// A FAK-CAF success holds no result to fetch, so that receiver goes on asking for its status.
 			Assert.Equal (new[] { "AHV-AVS[AK1] GetTransmission", "FAK-CAF[FK1] GetStatus" }, rebuilt.ReceiverManifests ().Select (r => r.Id + " " + r.StepKind).OrderBy (x => x));
 		}
+
+		[Fact]
+		public void FileWhoseNameOnlyEndsInTheEivNameIsNoDocumentOfTheCase()
+		{
+			var store = this.NewCabinetWithOneCase ("cabinet", out var caseId, new CaseSettings (Configuration.Debug, 5.0m, null, null));
+			var caseFolder = Path.GetDirectoryName (store.GetCase (caseId).Manifest.Location.FullName);
+			var ran = Path.Combine (AppContext.BaseDirectory, "012_ElmStorage", "ran");
+			foreach (var document in Directory.GetFiles (ran))
+			{
+				File.Copy (document, Path.Combine (caseFolder, Path.GetFileName (document)));
+			}
+			// A stray file kept beside the documents; its name is not the eiv name, it only ends in it.
+			File.Copy (Path.Combine (ran, "GetStatus2.response.xml"), Path.Combine (caseFolder, "old-eiv.soap.xml"));
+			File.Delete (Path.Combine (caseFolder, "cm.json"));
+
+			var rebuilt = Assert.Single (FileStore.Load (this.Folder ("cabinet"), Settings).Cases ());
+			Assert.False (rebuilt.Manifest.IsFaulted ());
+			Assert.Equal (6, rebuilt.Documents ().Count ());
+			Assert.Equal (new[] { "AHV-AVS[AK1] GetTransmission", "FAK-CAF[FK1] GetStatus" }, rebuilt.Manifest.ReceiverManifests ().Select (r => r.Id + " " + r.StepKind).OrderBy (x => x));
+		}
 	}
 }
