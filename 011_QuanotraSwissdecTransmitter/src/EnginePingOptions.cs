@@ -18,9 +18,6 @@ namespace Quanotra.Swissdec.Transmitter
 			// Defaults are set before any option is registered so parsed values overwrite them and
 			// never the reverse.
 			this.Configuration = configuration;
-			// The version follows the starting configuration; choosing a different one with -p
-			// does not update it unless -v is also given.
-			this.Version = configuration.CurrentVersion();
 			
 			this.Count = 1;
 			this.Period = TimeSpan.FromSeconds(1);
@@ -51,7 +48,11 @@ namespace Quanotra.Swissdec.Transmitter
 		}
 
 		public Configuration Configuration { get; protected set; }
-		public decimal Version { get; protected set; }
+		/// <summary>
+		/// The version a subclass switch gave, else the current version of the chosen configuration.
+		/// </summary>
+		public decimal Version { get => this.version ?? this.Configuration.CurrentVersion(); protected set => this.version = value; }
+		private decimal? version;
 
 		public int Count { get; private set; }
 		public TimeSpan Period { get; private set; }
