@@ -65,6 +65,23 @@ namespace Tests.P010
             Assert.Equal("Server", exception.SoapResponse.SoapFault.faultcode.Name);
         }
 
+        [Fact]
+        public async Task NotImplementedReplyIsNotRetried()
+        {
+            var requests = 0;
+            using var listener = Listen(request =>
+            {
+                requests++;
+                return (501, string.Format(Envelope, "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>not here</faultstring></soap:Fault>"));
+            }, out var uri);
+
+            var exception = await Assert.ThrowsAsync<SoapException>(async () =>
+                await CreateService(uri).Send(new Ping { Text = "ping" }).Timeout(TimeSpan.FromSeconds(15)));
+
+            Assert.Equal(HttpStatusCode.NotImplemented, exception.SoapResponse.StatusCode);
+            Assert.Equal(1, requests);
+        }
+
         private static SoapHttpService CreateService(Uri uri)
         {
             var resolver = new XmlTypeResolver();
