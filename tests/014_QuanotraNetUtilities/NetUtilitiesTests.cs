@@ -58,6 +58,57 @@ public class NetUtilitiesTests
     }
 
     [Fact]
+    public async Task HttpCacheFileExpiresAfterItsLifetime()
+    {
+        int hits = 0;
+        using var listener = Serve(() => "hit " + Interlocked.Increment(ref hits), out var prefix);
+        var folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "httpcache-" + Guid.NewGuid().ToString("N"));
+        try
+        {
+            // The stored file carries the real write time, so the clock starts now.
+            var clock = new Clock { Now = new UnixSeconds(DateTime.UtcNow) };
+            var cache = new HttpCache(clock, lifetime: 60, localCachePath: folder);
+            var uri = new Uri(prefix + "x");
+
+            Assert.Equal("hit 1", Encoding.UTF8.GetString((await cache.Fetch(uri)).Span));
+            clock.Now += TimeSpan.FromSeconds(120);
+            Assert.Equal("hit 2", Encoding.UTF8.GetString((await cache.Fetch(uri)).Span));
+        }
+        finally
+        {
+            System.IO.Directory.Delete(folder, true);
+        }
+    }
+
+    private static HttpListener Serve(Func<string> reply, out string prefix)
+    {
+        var probe = new TcpListener(IPAddress.Loopback, 0);
+        probe.Start();
+        prefix = $"http://localhost:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+        probe.Stop();
+        var listener = new HttpListener();
+        listener.Prefixes.Add(prefix);
+        listener.Start();
+        _ = Task.Run(async () =>
+        {
+            while (listener.IsListening)
+            {
+                try
+                {
+                    var context = await listener.GetContextAsync();
+                    context.Response.OutputStream.Write(Encoding.UTF8.GetBytes(reply()));
+                    context.Response.Close();
+                }
+                catch (Exception)
+                {
+                    return;
+                }
+            }
+        });
+        return listener;
+    }
+
+    [Fact]
     public void IslandsPersistToJsonAndExpire()
     {
         var clock = new Clock();
