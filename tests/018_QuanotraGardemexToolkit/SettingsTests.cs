@@ -82,6 +82,15 @@ namespace Tests.P018
         }
 
         [Fact]
+        public void Serialize_ThenDeserialize_KeepsTheTimeOfADate()
+        {
+            var path = Path.Combine(TestFolder.Create("settings-time"), "pe.ini");
+            var settings = new Settings { LastClosing = new DateTime(2023, 12, 31, 17, 45, 30) };
+            SettingsSerializer.Serialize(path, settings);
+            Assert.Equal(settings.LastClosing, SettingsSerializer.Deserialize<Settings>(path).LastClosing);
+        }
+
+        [Fact]
         public void Deserialize_KeepsTheFirstOfDuplicateKeys_AndGivesDefaultsForABrokenOrMissingFile()
         {
             var folder = TestFolder.Create("settings-broken");
