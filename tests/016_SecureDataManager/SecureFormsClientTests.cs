@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
@@ -116,6 +117,42 @@ namespace Tests.P016
             formData = FormData("fd.json", changes);
             Assert.Equal(0, Sync(apiKey, formData, TestPath("links2.json")));
             Assert.Contains("Identical payload detected for employee 1001", File.ReadAllText(formData + ".sync.log"));
+        }
+
+        [Fact]
+        public void Sync_KeepsTheFormDataWhenAddingTheEmployeesFails()
+        {
+            // A service that lists no employees and answers the add with a server error.
+            var server = "http://127.0.0.1:" + StandIns.FreePort();
+            using (var listener = new HttpListener())
+            {
+                listener.Prefixes.Add(server + "/");
+                listener.Start();
+                new Thread(() =>
+                {
+                    while (listener.IsListening)
+                    {
+                        try
+                        {
+                            var context = listener.GetContext();
+                            var list = context.Request.Url.AbsolutePath.StartsWith("/api/list/");
+                            var body = Encoding.UTF8.GetBytes(list ? "[]" : "{}");
+                            context.Response.StatusCode = list ? 200 : 500;
+                            context.Response.ContentType = "application/json";
+                            context.Response.OutputStream.Write(body, 0, body.Length);
+                            context.Response.Close();
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
+                }) { IsBackground = true }.Start();
+
+                var formData = FormData("fd.json");
+                Assert.Equal(500, Run("-sync", "-server:" + server, "-apikey:key", "-managerkey:" + managerKey, "-formdata:" + formData, "-resultfile:" + TestPath("links.json")));
+                Assert.True(File.Exists(formData));
+                Assert.False(File.Exists(TestPath("links.json")));
+            }
         }
 
         [Fact]
