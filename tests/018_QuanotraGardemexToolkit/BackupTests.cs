@@ -48,6 +48,21 @@ namespace Tests.P018
         }
 
         [Fact]
+        public void GetGardemexInstance_AfterDispose_GivesANewInstance()
+        {
+            var toolkitDirectory = Path.GetDirectoryName(typeof(GardemexContext).Assembly.Location);
+            Directory.CreateDirectory(Path.Combine(toolkitDirectory, "Compta"));
+            File.Copy(Path.Combine(toolkitDirectory, "GardemexHost.exe"), Path.Combine(toolkitDirectory, "Compta", "GARDEMEX.EXE"), true);
+            var document = new GardemexComptaDocument(Path.Combine(TestFolder.Create("instance"), "c-2024.cre"));
+
+            var disposed = GardemexInstance.GetGardemexInstance(document);
+            disposed.Dispose();
+            var instance = GardemexInstance.GetGardemexInstance(document);
+            instance.Dispose();
+            Assert.NotSame(disposed, instance);
+        }
+
+        [Fact]
         public void AutoBackup_ZipsADocumentThatTheHostChanged_WhenTheHostExits()
         {
             // The host stand-in, where the toolkit looks for the copy that comes with Gestion PE.
