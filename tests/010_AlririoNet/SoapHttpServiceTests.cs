@@ -93,10 +93,23 @@ namespace Tests.P010
 
         private static HttpListener Listen(Func<HttpListenerRequest, (int Status, string Body)> reply, out Uri uri)
         {
-            uri = new Uri($"http://127.0.0.1:{TcpHelpers.PickFreeTcpPort()}/soap/");
-            var listener = new HttpListener();
-            listener.Prefixes.Add(uri.AbsoluteUri);
-            listener.Start();
+            // Another test may take the picked port before the listener starts: then pick another.
+            HttpListener listener;
+            for (var tries = 1; ; tries++)
+            {
+                uri = new Uri($"http://127.0.0.1:{TcpHelpers.PickFreeTcpPort()}/soap/");
+                listener = new HttpListener();
+                listener.Prefixes.Add(uri.AbsoluteUri);
+                try
+                {
+                    listener.Start();
+                    break;
+                }
+                catch (HttpListenerException) when (tries < 5)
+                {
+                    listener.Close();
+                }
+            }
             Task.Run(async () =>
             {
                 while (listener.IsListening)
