@@ -8,11 +8,11 @@ namespace Elm.Xsd
     public static class ElmVersions
     {
         /// <summary>
-        /// ThreadStatic means the initializer runs only on the first thread; on other threads the
-        /// field starts at the enum's zero value, not V5.
+        /// Per-thread default: a thread that has not set its own reads V5.
         /// </summary>
         [ThreadStatic]
-        public static ElmVersion Default = ElmVersion.V5;
+        private static ElmVersion? s_Default;
+        public static ElmVersion Default { get => s_Default ?? ElmVersion.V5; set => s_Default = value; }
 
         public static ElmVersion GetVersion(this IEnvelope self)
         {
