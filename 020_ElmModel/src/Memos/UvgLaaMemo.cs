@@ -20,11 +20,10 @@ namespace Elm.Model.Memos
 
         public UvgLaaBranchTotalMemo(UvgLaaBranchTotal total)
         {
-            // Both gender totals are always created, so a branch memo never carries a null total
-            // when built from source data.
+            // A gender total is null when the branch has none (e.g. only one gender employed).
             BranchIdentifier = total.BranchIdentifier;
-            FemaleTotals = new UvgLaaGenericTotalMemo(total.FemaleTotals);
-            MaleTotals = new UvgLaaGenericTotalMemo(total.MaleTotals);
+            FemaleTotals = total.FemaleTotals is UvgLaaGenericTotal female ? new UvgLaaGenericTotalMemo(female) : null;
+            MaleTotals = total.MaleTotals is UvgLaaGenericTotal male ? new UvgLaaGenericTotalMemo(male) : null;
         }
 
         [JsonProperty]
