@@ -402,16 +402,15 @@ namespace Alririo.Epics
 						.Subscribe(x =>
 					{
 						observer.OnNext(x);
-						// Completion of the epic's output is not forwarded on its own. Completion
-						// is signalled only when the next output arrives after the inner stream
-						// has completed.
+						// Completion of the epic's output is forwarded as soon as the inner
+						// stream completes.
 						if (innerInputCompleted)
 						{
 							observer.OnCompleted();
 						}
 					},
 					observer.OnError,
-					() => { innerInputCompleted = true; });
+					() => { innerInputCompleted = true; observer.OnCompleted(); });
 			}).TraceO(tracePrefix, trace ?? EpicsTrace.Gantry));
 		}
 
