@@ -367,11 +367,11 @@ namespace Elm.Model
     {
       // Steps are updated before scheduling so the next requests see the latest known step of
       // every receiver.
-      response.UpdateTransmissionSteps(currentSteps);
+      var steps = response.UpdateTransmissionSteps(currentSteps);
 
       return response
         .Verify()
-        .ScheduleNextRequests(currentSteps, services.Scheduler)
+        .ScheduleNextRequests(steps, services.Scheduler)
         .SelectMany(nextRequests => nextRequests.ContinueOrStop(response, services, monitor, currentSteps));
     }
     
@@ -383,14 +383,16 @@ namespace Elm.Model
         : Observable.Return(response);
     }
     
-    private static IList<ReceiverTransmissionStep> UpdateTransmissionSteps(this IResponseBundle self, IList<ReceiverTransmissionStep> currentSteps)
+    private static IEnumerable<ReceiverTransmissionStep> UpdateTransmissionSteps(this IResponseBundle self, IList<ReceiverTransmissionStep> currentSteps)
     {
       var updatedSteps = self.ToTransmissionSteps();
 
-      // The list is shared by concurrent completions, so it is rebuilt under a lock. The
-      // comparison above runs without the lock and only decides whether a rebuild is tried.
-      if (!currentSteps.SequenceEquivalent(updatedSteps))
-        lock (currentSteps)
+      // The list is shared by concurrent completions, so it is compared and rebuilt under a lock;
+      // the steps returned read it under the lock whenever enumerated, so requests scheduled
+      // after a polling delay see the steps as they are then.
+      lock (currentSteps)
+      {
+        if (!currentSteps.SequenceEquivalent(updatedSteps))
         {
           // Recompute the latest step for each receiver id, else it might happen
           // that a OutOfScopeCanton (step 2) step be replaced with a CreateTransmission (step 1) when a
@@ -403,8 +405,9 @@ namespace Elm.Model
           currentSteps.Clear();
           updatedLatestSteps.ForEach(step => currentSteps.Add(step));
         }
+      }
 
-      return currentSteps;
+      return EnumerableEx.Defer(() => { lock (currentSteps) return currentSteps.ToList(); });
     }
 
     public static IEnumerable<ReceiverTransmissionStep> ToTransmissionSteps(this IEnumerable<IBundle> self)
