@@ -37,16 +37,17 @@ namespace Elm.Model
 		public IDisposable Subscribe(IObserver<IEnumerable<IBundle>> observer)
 		{
 			// The subject is subscribed before the factory starts, so bundles the factory pushes
-			// into this monitor are not lost; each Subscribe call runs the factory again.
+			// into its monitor are not lost; each Subscribe call runs the factory again with a monitor of its own.
+			var monitor = new BundleMonitor(bundleFactory);
 			return
 				new CompositeDisposable
 				(
-					subject.Subscribe(observer),
-					bundleFactory(this).Subscribe
+					monitor.subject.Subscribe(observer),
+					bundleFactory(monitor).Subscribe
 					(
 						Alririo.Actions.Nop,
-						OnError,
-						OnCompleted
+						monitor.OnError,
+						monitor.OnCompleted
 					)
 				);
 		}
