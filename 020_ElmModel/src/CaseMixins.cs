@@ -70,8 +70,8 @@ namespace Elm.Model
 		{
 			// Collects one store record per case. Nothing is emitted until every case's sequence
 			// has completed.
-			return self.Select (c => c.CurrentStoreCase ()).Merge ()
-				.Aggregate (new List<IStoreCase>(), (acc, storeCase) => { acc.Add (storeCase) ; return acc; });
+			return Observable.Defer (() => self.Select (c => c.CurrentStoreCase ()).Merge ()
+				.Aggregate (new List<IStoreCase>(), (acc, storeCase) => { acc.Add (storeCase) ; return acc; }));
 		}
 		
 		public static IObservable<IStoreCase> CurrentStoreCase(this Case self)
@@ -95,8 +95,8 @@ namespace Elm.Model
 		/// </summary>
 		public static IObservable<IEnumerable<CaseReceiver>> CurrentReceiverFrame(this IEnumerable<Case> self, ReceiverPredicate receiverPredicate = null)
 		{
-			return self.Select (c => c.CurrentReceiverFrame (receiverPredicate)).Merge ()
-				.Aggregate (new List<CaseReceiver>(), (acc, receiverFrame) => { acc.AddRange (receiverFrame) ; return acc; });			
+			return Observable.Defer (() => self.Select (c => c.CurrentReceiverFrame (receiverPredicate)).Merge ()
+				.Aggregate (new List<CaseReceiver>(), (acc, receiverFrame) => { acc.AddRange (receiverFrame) ; return acc; }));
 		}
 		
 		public static IObservable<IEnumerable<CaseReceiver>> CurrentReceiverFrame(this Case self, ReceiverPredicate receiverPredicate = null)
@@ -224,7 +224,7 @@ namespace Elm.Model
 					observer.OnNext (acc.Values);
 
 					return acc;
-				}).Mute ().Subscribe ();
+				}).Mute ().Subscribe (_ => Alririo.Actions.Nop (_), observer.OnError, observer.OnCompleted);
 			});
 		}
 		
