@@ -158,7 +158,7 @@ namespace Elm.Model
 					}
 				)
 				.Mute()
-				.Subscribe());
+				.Subscribe(_ => { }, observer.OnError, observer.OnCompleted));
 		}
 		/// <summary>
 		/// Registers a completion session per receiver as a side effect on each frame, then drops
