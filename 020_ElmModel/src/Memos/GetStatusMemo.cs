@@ -57,7 +57,7 @@ namespace Elm.Model.Memos
         /// <summary>
         /// A request-only bundle never carries a declaration id.
         /// </summary>
-        public string DeclarationId => null;
+        public string DeclarationId => Response?.DeclarationId;
     }
 
     [JsonObject(MemberSerialization.OptIn)]
