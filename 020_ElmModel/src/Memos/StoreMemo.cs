@@ -206,8 +206,9 @@ namespace Elm.Model.Memos
 		{
 			this.Location = storeStatusChanges.StoreId.Location.FullName;
 			this.Kind = StatusKind.Delta;
-			// Each guid list is cut down to the cases in this batch, so every batch file lists
-			// only its own guids. Intersect also drops duplicates.
+			// The added and changed guid lists are cut down to the cases in this batch. Removed
+			// cases are in no batch, so every batch file lists all removed guids. Intersect and
+			// Distinct also drop duplicates.
 			string addedCasesString =
 				String.Join (", ", storeStatusChanges.AddedCases.Select (c => c.CaseId.Guid).Intersect (caseStatuses.Select (c => c.CaseId.Guid)));
 			if (!String.IsNullOrEmpty (addedCasesString))
@@ -215,7 +216,7 @@ namespace Elm.Model.Memos
 				this.AddedCaseGuids = addedCasesString;
 			}
 			string removedCasesString =
-				String.Join (", ", storeStatusChanges.RemovedCases.Select (c => c.CaseId.Guid).Intersect (caseStatuses.Select (c => c.CaseId.Guid)));
+				String.Join (", ", storeStatusChanges.RemovedCases.Select (c => c.CaseId.Guid).Distinct ());
 			if (!String.IsNullOrEmpty (removedCasesString))
 			{
 				this.RemovedCaseGuids = removedCasesString;
