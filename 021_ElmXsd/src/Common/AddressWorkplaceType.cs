@@ -67,7 +67,7 @@ namespace Elm.Xsd.Common
 		public static readonly Dictionary<ElmVersion, Func<XElement, AddressWorkplaceType>> CastXElement = new Dictionary<ElmVersion, Func<System.Xml.Linq.XElement, AddressWorkplaceType>>
 		{
 			{ ElmVersion.V5 , xe => new AddressWorkplaceType((Common.V5.AddressWorkplaceType)xe) },
-			{ ElmVersion.V4 , xe => new AddressWorkplaceType((Common.V5.AddressWorkplaceType)xe) },
+			{ ElmVersion.V4 , xe => new AddressWorkplaceType((SalaryDeclaration.V4.AddressType)xe) },
 		};
 		/// <summary>
 		/// Uses the process-wide default version to choose the cast, so the same element can yield
