@@ -211,7 +211,7 @@ namespace Elm.Xsd.Common {
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, CheckInteroperabilityResponseType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, CheckInteroperabilityResponseType>> {
             [ElmVersion.V5] = xe => new CheckInteroperabilityResponseType((object) (Elm.Xsd.Common.V5.CheckInteroperabilityResponseType) xe),
-            [ElmVersion.V4] = xe => new CheckInteroperabilityResponseType((object) (Elm.Xsd.Common.V5.CheckInteroperabilityResponseType) xe),
+            [ElmVersion.V4] = xe => new CheckInteroperabilityResponseType((object) (Elm.Xsd.SalaryDeclarationService.V4.CheckInteroperabilityResponseType) xe),
         };
                                                                                
         /// <summary>
