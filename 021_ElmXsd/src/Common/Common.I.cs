@@ -38,7 +38,7 @@ namespace Elm.Xsd.Common
                 },
                 {
                     ElmVersion.V4,
-                    (xe) => new FaultStateType((object)(Elm.Xsd.Common.V5.FaultStateType) xe)
+                    (xe) => new FaultStateType((object)(Elm.Xsd.SalaryDeclarationContainer.V4.FaultStateType) xe)
                 }
             };
 
