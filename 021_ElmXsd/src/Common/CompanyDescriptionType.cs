@@ -492,7 +492,9 @@ namespace Elm.Xsd.Common
                     Address = AddressType.Create (((IEnvelope)Address)?.Migrate()?.Letter),
                     Delegate = DelegateType.Create (((IEnvelope)Delegate)?.Migrate()?.Letter),
                     Workplace = Workplace?.Select(item => WorkplaceType.Create (((IEnvelope)item)?.Migrate()?.Letter)),
-                    UIDBFS = UIDBFSUnknownType.Create (((IEnvelope)UIDBFS)?.Migrate()?.Letter),
+                    UIDBFS = (UIDBFS_1 != null) ?
+                                 UIDBFSUnknownType.Create (new UIDBFSUnknownType_V5 { UID = UIDBFS_1 }) :
+                                 UIDBFSUnknownType.Create (((IEnvelope)UIDBFS)?.Migrate()?.Letter),
                     UIDBFS_1 = UIDBFS_1,
                     UIDEHRA = UIDEHRA
                 };
