@@ -109,12 +109,12 @@ namespace Elm.Xsd.Common {
         }
 
         /// <summary>
-        /// Both keys build a V5 wrapper, so an element cast with V4 as the version still comes back
-        /// as V5.
+        /// Each key builds the wrapper of its own version, so an element cast with V4 as the version
+        /// comes back as V4.
         /// </summary>
         public static readonly Dictionary<ElmVersion, Func<XElement, CompanyWorkingTimeIDType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, CompanyWorkingTimeIDType>>{
             { ElmVersion.V5, xe => new V5((Elm.Xsd.Common.V5.CompanyWorkingTimeIDType) xe) },
-            { ElmVersion.V4, xe => new V5((Elm.Xsd.Common.V5.CompanyWorkingTimeIDType) xe) },
+            { ElmVersion.V4, xe => new V4((SalaryDeclaration.V4.CompanyWorkingTimeType) xe) },
         };
 
         internal CompanyWorkingTimeIDType(ICompanyWorkingTimeIDType strategy) {
