@@ -79,7 +79,7 @@ namespace Elm.Xsd.Common
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, Func<XElement, DelegateType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, Func<XElement, DelegateType>>
         {
             [ElmVersion.V5] = (xe) => new DelegateType((object)(Elm.Xsd.Common.V5.DelegateType)xe),
-            [ElmVersion.V4] = (xe) => new DelegateType((object)(Elm.Xsd.Common.V5.DelegateType)xe)
+            [ElmVersion.V4] = (xe) => new DelegateType((object)(Elm.Xsd.SalaryDeclaration.V4.DelegateType)xe)
         };
 
         public virtual CompanyNameType Name
