@@ -104,7 +104,7 @@ namespace Elm.Xsd.Common.V5
 		{
 			get
 			{
-				return SchemaOrigin.NotClassified;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		
