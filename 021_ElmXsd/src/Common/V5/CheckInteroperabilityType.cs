@@ -143,7 +143,7 @@ namespace Elm.Xsd.Common.V5
         {
             get
             {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
