@@ -126,7 +126,7 @@ namespace Elm.Xsd.Common
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, WorkType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, WorkType>>
         {
             [ElmVersion.V5] = xe => new WorkType((Elm.Xsd.Common.V5.WorkType)xe),
-            [ElmVersion.V4] = xe => new WorkType((Elm.Xsd.Common.V5.WorkType)xe)
+            [ElmVersion.V4] = xe => new WorkType((Elm.Xsd.SalaryDeclaration.V4.WorkType)xe)
         };
         
         /// <summary>
@@ -310,7 +310,7 @@ namespace Elm.Xsd.Common
             public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, WorkingTimeLocalType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, WorkingTimeLocalType>>
             {
                 [ElmVersion.V5] = xe => new WorkingTimeLocalType((Elm.Xsd.Common.V5.WorkType.WorkingTimeLocalType)xe),
-                [ElmVersion.V4] = xe => new WorkingTimeLocalType((Elm.Xsd.Common.V5.WorkType.WorkingTimeLocalType)xe)
+                [ElmVersion.V4] = xe => new WorkingTimeLocalType((Elm.Xsd.SalaryDeclaration.V4.WorkingTimeType)xe)
             };
             
             SX::IXTyped IWorkingTimeLocalType.Query => base.Query;
@@ -397,7 +397,7 @@ namespace Elm.Xsd.Common
                 public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, SteadyLocalType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<XElement, SteadyLocalType>>
                 {
                     [ElmVersion.V5] = xe => new SteadyLocalType((Elm.Xsd.Common.V5.WorkType.WorkingTimeLocalType.SteadyLocalType)xe),
-                    [ElmVersion.V4] = xe => new SteadyLocalType((Elm.Xsd.Common.V5.WorkType.WorkingTimeLocalType.SteadyLocalType)xe)
+                    [ElmVersion.V4] = xe => new SteadyLocalType((Elm.Xsd.SalaryDeclaration.V4.WorkingTimeType)xe)
                 };
                 
                 
