@@ -46,7 +46,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 {
                     ElmVersion.V4,
                     ((System.Xml.Linq.XElement xe) => {
-                            return new Elm.Xsd.SalaryDeclaration.AHVAVSCustomerIdentificationBaseType(((Elm.Xsd.SalaryDeclaration.V5.AHVAVSCustomerIdentificationBaseType)(xe)));
+                            return new Elm.Xsd.SalaryDeclaration.AHVAVSCustomerIdentificationBaseType(((Elm.Xsd.SalaryDeclaration.V4.AHVAVSCustomerIdentificationBaseType)(xe)));
                         })},
             };
         
