@@ -53,7 +53,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                         {
                 ElmVersion.V4, (XElement xe) =>
                 {
-                    return new AHVAVSSummaryType((object)(global::Elm.Xsd.SalaryDeclaration.V5.AHVAVSSummaryType)xe);
+                    return new AHVAVSSummaryType((object)(global::Elm.Xsd.SalaryDeclaration.V4.AHVAVSSummaryType)xe);
                 }
 },};
         
