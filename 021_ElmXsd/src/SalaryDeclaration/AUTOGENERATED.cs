@@ -401,7 +401,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, ContactPersonType>> CastXElement = 
         new Dictionary<ElmVersion, Func<XElement, ContactPersonType>> {
             [ElmVersion.V5] = xe => new ContactPersonType((object) (SalaryDeclaration.V5.ContactPersonType) xe), 
-            [ElmVersion.V4] = xe => new ContactPersonType((object) (SalaryDeclaration.V5.ContactPersonType) xe) };
+            [ElmVersion.V4] = xe => new ContactPersonType((object) (SalaryDeclaration.V4.ContactPersonType) xe) };
 
         /// <summary>
         /// This exposes the wrapper's own Query, not the strategy's.
