@@ -32,7 +32,7 @@ namespace Elm.Xsd.SalaryDeclaration
       },
       {
         ElmVersion.V4,
-        xe => new BVGLPPContributionType((object)(Elm.Xsd.SalaryDeclaration.V5.BVGLPPContributionType) xe)
+        xe => new BVGLPPContributionType((object)(Elm.Xsd.SalaryDeclaration.V4.BVGLPPContributionType) xe)
       },
     };
 
