@@ -12,7 +12,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<global::System.Xml.Linq.XElement, BVGLPPPeriodCategoryTotal>> CastXElement = new Dictionary<ElmVersion, Func<global::System.Xml.Linq.XElement, BVGLPPPeriodCategoryTotal>>
         {
             [ElmVersion.V5] = (xe) => new BVGLPPPeriodCategoryTotal((object)(global::Elm.Xsd.SalaryDeclaration.V5.BVGLPPPeriodCategoryTotal)xe),
-            [ElmVersion.V4] = (xe) => new BVGLPPPeriodCategoryTotal((object)(global::Elm.Xsd.SalaryDeclaration.V5.BVGLPPPeriodCategoryTotal)xe),
+            [ElmVersion.V4] = (xe) => new BVGLPPPeriodCategoryTotal((object)(global::Elm.Xsd.SalaryDeclaration.V4.BVGLPPPeriodCategoryTotal)xe),
         };
         
         /// <summary>
