@@ -684,7 +684,7 @@ namespace Elm.Xsd.SalaryDeclaration
 [ElmVersion.V5] = (XElement xe) =>
                     new BVGLPPPeriodSalaryType((V5)xe),
 [ElmVersion.V4] = (XElement xe) =>
-                    new BVGLPPPeriodSalaryType((V5)xe),
+                    new BVGLPPPeriodSalaryType((V4)xe),
         };
 
         /// <summary>
