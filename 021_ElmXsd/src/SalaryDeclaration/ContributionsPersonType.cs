@@ -39,7 +39,7 @@ namespace Elm.Xsd.SalaryDeclaration
             new Dictionary<ElmVersion, Func<XElement, ContributionsPersonType>>
             {
                 { ElmVersion.V5, xe => new ContributionsPersonType((object)(xs.ContributionsPersonType) xe) },
-                { ElmVersion.V4, xe => new ContributionsPersonType((object)(xs.ContributionsPersonType) xe) }
+                { ElmVersion.V4, xe => new ContributionsPersonType((object)(xs_V4.ContributionsPersonType) xe) }
             };
 
         /// <summary>
