@@ -145,7 +145,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             new global::System.Collections.Generic.Dictionary<ElmVersion, global::System.Func<global::System.Xml.Linq.XElement?, CorrectionConfirmedType>>
         {
             [ElmVersion.V5] = xe => new CorrectionConfirmedType((object)(Elm.Xsd.SalaryDeclaration.V5.CorrectionConfirmedType?)xe!),
-            [ElmVersion.V4] = xe => new CorrectionConfirmedType((object)(Elm.Xsd.SalaryDeclaration.V5.CorrectionConfirmedType?)xe!)
+            [ElmVersion.V4] = xe => new CorrectionConfirmedType((object)(Elm.Xsd.SalaryDeclaration.V4.CorrectionConfirmedType?)xe!)
         };
 
         /// <summary>
