@@ -306,7 +306,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 },
                 { 
                     ElmVersion.V4, 
-                    (global::System.Xml.Linq.XElement xe) => new CustomerIdentificationBaseType((object)(Elm.Xsd.SalaryDeclaration.V5.CustomerIdentificationBaseType)xe)
+                    (global::System.Xml.Linq.XElement xe) => new CustomerIdentificationBaseType((object)(Elm.Xsd.SalaryDeclaration.V4.CustomerIdentificationBaseType)xe)
                 },
             };
                 
