@@ -64,7 +64,7 @@ namespace Elm.Xsd.SalaryDeclaration
 			},
 			{
 				ElmVersion.V4,
-				xe => new DeclarationCategoryGeneralType((object)((Elm.Xsd.SalaryDeclaration.V5.DeclarationCategoryGeneralType)xe))
+				xe => new DeclarationCategoryGeneralType((object)((Elm.Xsd.SalaryDeclaration.V4.DeclarationCategoryGeneralType)xe))
 			},
 		};
 		
