@@ -179,7 +179,7 @@ namespace Elm.Xsd.SalaryDeclaration
             new Dictionary<ElmVersion, Func<XElement, DeclarationCategoryType>>
             {
                 [ElmVersion.V5] = xe => new DeclarationCategoryType((object)(Elm.Xsd.SalaryDeclaration.V5.DeclarationCategoryType)xe),
-                [ElmVersion.V4] = xe => new DeclarationCategoryType((object)(Elm.Xsd.SalaryDeclaration.V5.DeclarationCategoryType)xe),
+                [ElmVersion.V4] = xe => new DeclarationCategoryType((object)(Elm.Xsd.SalaryDeclaration.V4.DeclarationCategoryType)xe),
             };
 
         IXTyped IDeclarationCategoryType.Query => this.Query;
