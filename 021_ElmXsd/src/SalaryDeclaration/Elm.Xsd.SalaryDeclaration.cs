@@ -52,7 +52,7 @@ namespace Elm.Xsd.SalaryDeclaration
                 [ElmVersion.V5] = xe => new StandardRemarkType(
                     (object) (SalaryDeclaration.V5.StandardRemarkType) xe),
                 [ElmVersion.V4] = xe => new StandardRemarkType(
-                    (object) (SalaryDeclaration.V5.StandardRemarkType) xe)
+                    (object) (SalaryDeclaration.V4.StandardRemarkType) xe)
             };
 
         /// <summary>
