@@ -29,7 +29,7 @@ namespace Elm.Xsd.SalaryDeclaration
             },
             {
                 ElmVersion.V4,
-                xe => (FAKCAFSalariesType) new FAKCAFSalariesType((object) (Elm.Xsd.SalaryDeclaration.V5.FAKCAFSalariesType) xe)
+                xe => (FAKCAFSalariesType) new FAKCAFSalariesType((object) (Elm.Xsd.SalaryDeclaration.V4.FAKCAFSalariesType) xe)
             }
         };
 
