@@ -30,7 +30,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, FAKCAFSalaryType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, FAKCAFSalaryType>>()
         {
             [ElmVersion.V5] = xe => new FAKCAFSalaryType((object)(Xsd.SalaryDeclaration.V5.FAKCAFSalaryType)xe),
-            [ElmVersion.V4] = xe => new FAKCAFSalaryType((object)(Xsd.SalaryDeclaration.V5.FAKCAFSalaryType)xe),
+            [ElmVersion.V4] = xe => new FAKCAFSalaryType((object)(Xsd.SalaryDeclaration.V4.FAKCAFSalaryType)xe),
         };
 
         /// <summary>
