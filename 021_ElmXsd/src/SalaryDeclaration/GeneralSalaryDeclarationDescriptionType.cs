@@ -275,7 +275,7 @@ namespace Elm.Xsd.SalaryDeclaration
                     ((XElement xe) => new GeneralSalaryDeclarationDescriptionType(((global::Elm.Xsd.SalaryDeclaration.V5.GeneralSalaryDeclarationDescriptionType)(xe))))},
                 {
                     ElmVersion.V4,
-                    ((XElement xe) => new GeneralSalaryDeclarationDescriptionType(((global::Elm.Xsd.SalaryDeclaration.V5.GeneralSalaryDeclarationDescriptionType)(xe))))}};
+                    ((XElement xe) => new GeneralSalaryDeclarationDescriptionType(((global::Elm.Xsd.SalaryDeclaration.V4.GeneralSalaryDeclarationDescriptionType)(xe))))}};
 
         /// <summary>
         /// This strategy wraps a V5 schema letter. Getters return version-neutral wrappers built by
