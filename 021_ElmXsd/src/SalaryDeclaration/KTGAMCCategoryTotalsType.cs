@@ -89,7 +89,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                     new Func<XElement, KTGAMCCategoryTotalsType>((XElement xe) => new KTGAMCCategoryTotalsType((object)((Elm.Xsd.SalaryDeclaration.V5.KTGAMCCategoryTotalsType)xe)))},
                 {
                     ElmVersion.V4,
-                    new Func<XElement, KTGAMCCategoryTotalsType>((XElement xe) => new KTGAMCCategoryTotalsType((object)((Elm.Xsd.SalaryDeclaration.V5.KTGAMCCategoryTotalsType)xe)))}};
+                    new Func<XElement, KTGAMCCategoryTotalsType>((XElement xe) => new KTGAMCCategoryTotalsType((object)((Elm.Xsd.SalaryDeclaration.V4.KTGAMCCategoryTotalsType)xe)))}};
         
         /// <summary>
         /// Query is taken from the facade's own base, not from the strategy.
