@@ -26,7 +26,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, KTGAMCSalariesType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, KTGAMCSalariesType>>
         {
             [ElmVersion.V5] = xe => new KTGAMCSalariesType((Xsd.SalaryDeclaration.V5.KTGAMCSalariesType)xe),
-            [ElmVersion.V4] = xe => new KTGAMCSalariesType((Xsd.SalaryDeclaration.V5.KTGAMCSalariesType)xe),
+            [ElmVersion.V4] = xe => new KTGAMCSalariesType((Xsd.SalaryDeclaration.V4.KTGAMCSalariesType)xe),
         };
 
         /// <summary>
