@@ -34,7 +34,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, FAKCAFTotalsConsumerType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, FAKCAFTotalsConsumerType>>
 		{
 			[ElmVersion.V5] = xe => new FAKCAFTotalsConsumerType((object)(Elm.Xsd.SalaryDeclaration.V5.FAKCAFTotalsConsumerType)xe),
-			[ElmVersion.V4] = xe => new FAKCAFTotalsConsumerType((object)(Elm.Xsd.SalaryDeclaration.V5.FAKCAFTotalsConsumerType)xe),
+			[ElmVersion.V4] = xe => new FAKCAFTotalsConsumerType((object)(Elm.Xsd.SalaryDeclaration.V4.FAKCAFTotalsConsumerType)xe),
 		};
 
 		public FAKCAFTotalsConsumerType() : this(ElmVersions.Default) { }
