@@ -930,7 +930,7 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// listed here can be looked up; any other version makes the dictionary indexer throw
         /// KeyNotFoundException.
         /// </summary>
-        public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, GrantType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, GrantType>>() { { ElmVersion.V5, (xe) => new GrantType((V5) xe) },  { ElmVersion.V4, (xe) => new GrantType((V5) xe) }};
+        public static readonly System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, GrantType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, GrantType>>() { { ElmVersion.V5, (xe) => new GrantType((V5) xe) },  { ElmVersion.V4, (xe) => new GrantType((V4) xe) }};
 
         public static GrantType Create(object value)
         {
