@@ -41,7 +41,7 @@ namespace Elm.Xsd.SalaryDeclaration {
                 })},
             {
                 ElmVersion.V4, ((XElement xe) => {
-                    return new TaxAtSourceSalariesConsumerType(((object)((Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceSalariesConsumerType)(xe))));
+                    return new TaxAtSourceSalariesConsumerType(((object)((Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceSalariesConsumerType)(xe))));
                 })},
         };
 
