@@ -36,7 +36,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, SalaryTotalsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, SalaryTotalsType>>()
 		{
 			[ElmVersion.V5] = xe => new SalaryTotalsType((object)(Elm.Xsd.SalaryDeclaration.V5.SalaryTotalsType)xe),
-			[ElmVersion.V4] = xe => new SalaryTotalsType((object)(Elm.Xsd.SalaryDeclaration.V5.SalaryTotalsType)xe),
+			[ElmVersion.V4] = xe => new SalaryTotalsType((object)(Elm.Xsd.SalaryDeclaration.V4.SalaryTotalsType)xe),
 		};
 
 		/// <summary>
