@@ -163,7 +163,7 @@ namespace Elm.Xsd.SalaryDeclaration
             }
 ,
             [ElmVersion.V4] = (XElement xe) => {
-                return new StatisticSalariesType((object)(Elm.Xsd.SalaryDeclaration.V5.StatisticSalariesType)xe);
+                return new StatisticSalariesType((object)(Elm.Xsd.SalaryDeclaration.V4.StatisticSalariesType)xe);
             }
         };
         /// <summary>
