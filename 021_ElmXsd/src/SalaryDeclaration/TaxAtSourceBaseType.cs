@@ -168,7 +168,7 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         public static readonly System.Collections.Generic.Dictionary<ElmVersion, Func<System.Xml.Linq.XElement, TaxAtSourceBaseType>> CastXElement = new System.Collections.Generic.Dictionary<ElmVersion, Func<System.Xml.Linq.XElement, TaxAtSourceBaseType>> {
             { ElmVersion.V5, xe => new TaxAtSourceBaseType((global::Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceBaseType)xe) },
-            { ElmVersion.V4, xe => new TaxAtSourceBaseType((global::Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceBaseType)xe) },
+            { ElmVersion.V4, xe => new TaxAtSourceBaseType((global::Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceCorrectionBaseType)xe) },
         };
         IXTyped ITaxAtSourceBaseType.Query => base.Query;
         #region Class: TaxAtSourceBaseType.V5
