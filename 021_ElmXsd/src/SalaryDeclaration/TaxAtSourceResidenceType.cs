@@ -32,7 +32,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<X.XElement, TaxAtSourceResidenceType>> CastXElement = new Dictionary<ElmVersion, Func<X.XElement, TaxAtSourceResidenceType>>
         {
             [ElmVersion.V5] = (xe) => new TaxAtSourceResidenceType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceResidenceType)xe), 
-            [ElmVersion.V4] = (xe) => new TaxAtSourceResidenceType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceResidenceType)xe), 
+            [ElmVersion.V4] = (xe) => new TaxAtSourceResidenceType((object)(Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceResidenceType)xe), 
         };
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
