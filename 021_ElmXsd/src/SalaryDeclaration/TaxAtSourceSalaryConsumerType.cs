@@ -42,7 +42,7 @@ namespace Elm.Xsd.SalaryDeclaration
 		public static readonly Dictionary<ElmVersion, Func<XElement, TaxAtSourceSalaryConsumerType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TaxAtSourceSalaryConsumerType>>
 		{
 			{ ElmVersion.V5, xe => new TaxAtSourceSalaryConsumerType((object)((LetterV5.TaxAtSourceSalaryConsumerType) xe)) },
-			{ ElmVersion.V4, xe => new TaxAtSourceSalaryConsumerType((object)((LetterV5.TaxAtSourceSalaryConsumerType) xe)) },
+			{ ElmVersion.V4, xe => new TaxAtSourceSalaryConsumerType((object)((LetterV4.TaxAtSourceSalaryConsumerType) xe)) },
 		};
 		#endregion
 
