@@ -298,7 +298,7 @@ namespace Elm.Xsd.SalaryDeclaration
 			},
 			{
 				ElmVersion.V4,
-				xe => new TaxAtSourceSalaryType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxAtSourceSalaryType)xe)
+				xe => new TaxAtSourceSalaryType((object)(Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceSalaryType)xe)
 			},
 		};
 
