@@ -229,8 +229,8 @@ namespace Elm.Xsd.SalaryDeclaration
     }
 
     /// <summary>
-    /// The in-memory older-version shape with the added reference. Migrate is inherited from the
-    /// consumer V4, so it builds a consumer V5 and institutionIDRef is not carried over.
+    /// The in-memory older-version shape with the added reference. Migrate reuses the consumer V4
+    /// migration for the shared members and carries institutionIDRef over into a V5.
     /// </summary>
     public class V4 : TaxCrossborderTotalsConsumerType.V4, ITaxCrossborderTotalsType
     {
@@ -247,6 +247,16 @@ namespace Elm.Xsd.SalaryDeclaration
       IXTyped ITaxCrossborderTotalsConsumerType.Query => base.Query;
 
       #endregion IXTyped Members
+
+      #region IEnvelope Members
+
+      IEnvelope IEnvelope.Migrate()
+      {
+        var migrated = (ITaxCrossborderTotalsConsumerType)((IEnvelope)new TaxCrossborderTotalsConsumerType.V4 { Period = Period, TaxAtSourceCanton = TaxAtSourceCanton, TaxableEarning = TaxableEarning }).Migrate();
+        return (TaxCrossborderTotalsType)new V5 { Period = migrated.Period, TaxAtSourceCanton = migrated.TaxAtSourceCanton, TaxableEarning = migrated.TaxableEarning, institutionIDRef = institutionIDRef };
+      }
+
+      #endregion IEnvelope Members
 
     }
   }
