@@ -35,7 +35,7 @@ namespace Elm.Xsd.SalaryDeclaration {
     public static readonly Dictionary<ElmVersion, Func<XElement, TaxCustomerIdentificationConsumerType>> CastXElement =
       new Dictionary<ElmVersion, Func<XElement, TaxCustomerIdentificationConsumerType>>() {
         [ElmVersion.V5] = (xe) => new TaxCustomerIdentificationConsumerType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxCustomerIdentificationConsumerType)xe),
-        [ElmVersion.V4] = (xe) => new TaxCustomerIdentificationConsumerType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxCustomerIdentificationConsumerType)xe),
+        [ElmVersion.V4] = (xe) => new TaxCustomerIdentificationConsumerType((object)(Elm.Xsd.SalaryDeclaration.V4.TaxCustomerIdentificationConsumerType)xe),
       };
 
     /// <summary>
