@@ -42,7 +42,7 @@ namespace Elm.Xsd.SalaryDeclaration
         public static readonly Dictionary<ElmVersion, Func<XElement, TaxSalariesType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, TaxSalariesType>>
         {
             [ElmVersion.V5] = (xe) => new TaxSalariesType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxSalariesType)xe),
-            [ElmVersion.V4] = (xe) => new TaxSalariesType((object)(Elm.Xsd.SalaryDeclaration.V5.TaxSalariesType)xe),
+            [ElmVersion.V4] = (xe) => new TaxSalariesType((object)(Elm.Xsd.SalaryDeclaration.V4.TaxSalariesType)xe),
         };
 
         public TaxSalariesType() : this(ElmVersions.Default) { }
