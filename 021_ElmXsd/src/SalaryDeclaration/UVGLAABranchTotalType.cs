@@ -28,7 +28,7 @@ namespace Elm.Xsd.SalaryDeclaration
             new System.Collections.Generic.Dictionary<ElmVersion, System.Func<System.Xml.Linq.XElement, UVGLAABranchTotalType>>
             {
                 [ElmVersion.V5] = xe => new UVGLAABranchTotalType((Elm.Xsd.SalaryDeclaration.V5.UVGLAABranchTotalType)xe),
-                [ElmVersion.V4] = xe => new UVGLAABranchTotalType((Elm.Xsd.SalaryDeclaration.V5.UVGLAABranchTotalType)xe)
+                [ElmVersion.V4] = xe => new UVGLAABranchTotalType((Elm.Xsd.SalaryDeclaration.V4.UVGLAABranchTotalType)xe)
             };
         public UVGLAABranchTotalType():this(ElmVersions.Default)
         {
