@@ -114,7 +114,7 @@ namespace Elm.Xsd.SalaryDeclaration
             public static readonly Dictionary<ElmVersion, Func<XElement, UVGZLAACCategoryTotalsType>> CastXElement = new Dictionary<ElmVersion, Func<XElement, UVGZLAACCategoryTotalsType>>()
             {
                 { ElmVersion.V5, (xe) => new UVGZLAACCategoryTotalsType((UVGZLAACCategoryTotalsType.V5)xe) },
-                { ElmVersion.V4, (xe) => new UVGZLAACCategoryTotalsType((UVGZLAACCategoryTotalsType.V5)xe) }
+                { ElmVersion.V4, (xe) => new UVGZLAACCategoryTotalsType((UVGZLAACCategoryTotalsType.V4)xe) }
             };
 
             IXTyped IUVGZLAACCategoryTotalsType.Query => base.Query;
