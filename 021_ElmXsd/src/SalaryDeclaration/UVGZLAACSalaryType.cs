@@ -176,7 +176,7 @@ namespace Elm.Xsd.SalaryDeclaration
 			new Dictionary<ElmVersion, Func<XElement, UVGZLAACSalaryType>>
 			{
 				[ElmVersion.V5] = xe => new UVGZLAACSalaryType((object)(Elm.Xsd.SalaryDeclaration.V5.UVGZLAACSalaryType) xe),
-				[ElmVersion.V4] = xe => new UVGZLAACSalaryType((object)(Elm.Xsd.SalaryDeclaration.V5.UVGZLAACSalaryType) xe)
+				[ElmVersion.V4] = xe => new UVGZLAACSalaryType((object)(Elm.Xsd.SalaryDeclaration.V4.UVGZLAACSalaryType) xe)
 			};
 
 		#region Definitions
