@@ -43,7 +43,7 @@ namespace Elm.Xsd.SalaryDeclaration
 						(SalaryDeclaration.V5.UVGZLAACTotalsConsumerType) xe) },
 				{ ElmVersion.V4,
 					xe => new UVGZLAACTotalsConsumerType(
-						(SalaryDeclaration.V5.UVGZLAACTotalsConsumerType) xe) }
+						(SalaryDeclaration.V4.UVGZLAACTotalsConsumerType) xe) }
             };
 		#endregion
 
