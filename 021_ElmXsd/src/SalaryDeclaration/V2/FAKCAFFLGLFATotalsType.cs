@@ -124,7 +124,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2
         {
             get
             {
-                return SchemaOrigin.NamedComplexType;
+                return SchemaOrigin.Fragment;
             }
         }
         
