@@ -106,7 +106,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.FileSet;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
