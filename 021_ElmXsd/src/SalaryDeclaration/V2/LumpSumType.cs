@@ -126,7 +126,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin
 		{
-			get { return SchemaOrigin.RootType; }
+			get { return SchemaOrigin.Fragment; }
 		}
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
