@@ -134,7 +134,7 @@ namespace Elm.Xsd.SalaryDeclaration.V2
         {
             get
             {
-               return SchemaOrigin.GeneratedFromGroupDefinition;
+               return SchemaOrigin.Fragment;
             }
         }
 
