@@ -100,7 +100,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.BuiltIn;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
