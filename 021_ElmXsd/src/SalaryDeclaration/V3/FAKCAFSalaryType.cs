@@ -132,7 +132,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Xsd;
+                return SchemaOrigin.Fragment;
             }
         }
         
