@@ -57,7 +57,7 @@ namespace Elm.Xsd.SalaryDeclaration.V3 {
         [System.Diagnostics.DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Wsdl;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
