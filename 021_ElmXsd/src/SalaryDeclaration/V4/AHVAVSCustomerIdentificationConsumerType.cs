@@ -44,7 +44,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         {
             get
             {
-                return SchemaOrigin.CSharpCodegen;
+                return SchemaOrigin.Fragment;
             }
         }
         
