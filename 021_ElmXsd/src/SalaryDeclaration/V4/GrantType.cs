@@ -84,7 +84,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.XmlSchema;
+                return SchemaOrigin.Fragment;
             }
         }
         
