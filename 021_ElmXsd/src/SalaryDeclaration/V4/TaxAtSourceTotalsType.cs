@@ -80,7 +80,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4
         {
             get
             {
-                return global::Xml.Schema.Linq.SchemaOrigin.Xsd;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
