@@ -105,7 +105,7 @@ namespace Elm.Xsd.SalaryDeclaration.V4 {
         [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.ExpandedWildcard;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 
