@@ -112,7 +112,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.CSharpBackend;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
