@@ -113,7 +113,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.ComplexType;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
