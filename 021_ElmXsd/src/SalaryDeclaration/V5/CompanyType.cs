@@ -115,7 +115,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Inline;
+                return SchemaOrigin.Fragment;
             }
         }
         
