@@ -146,7 +146,7 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.GlobalEmbedded;
+                return SchemaOrigin.Fragment;
             }
         }
         
