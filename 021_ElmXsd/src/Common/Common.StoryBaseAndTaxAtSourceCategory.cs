@@ -592,7 +592,7 @@ namespace Elm.Xsd.Common {
                 ((System.Func<System.Xml.Linq.XElement, TaxAtSourceCategoryType>)((xe) => new TaxAtSourceCategoryType(((Elm.Xsd.Common.V5.TaxAtSourceCategoryType)(xe)))))},
             {
                 ElmVersion.V4,
-                ((System.Func<System.Xml.Linq.XElement, TaxAtSourceCategoryType>)((xe) => new TaxAtSourceCategoryType(((Elm.Xsd.Common.V5.TaxAtSourceCategoryType)(xe)))))}};
+                ((System.Func<System.Xml.Linq.XElement, TaxAtSourceCategoryType>)((xe) => new TaxAtSourceCategoryType(((Elm.Xsd.SalaryDeclaration.V4.TaxAtSourceCategoryType)(xe)))))}};
         
         Xml.Schema.Linq.IXTyped ITaxAtSourceCategoryType.Query {
             get {
