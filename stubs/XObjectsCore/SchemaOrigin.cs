@@ -31,7 +31,6 @@ namespace Xml.Schema.Linq
         Derived = Fragment,
         EmbeddedResource = Fragment,
         ExistingSchema = Fragment,
-        ExpandedWildcard = Fragment,
         ExplicitXsdSuppliedAtRuntime = Fragment,
         ExtendedXmlSchema = Fragment,
         FilePath = Fragment,
