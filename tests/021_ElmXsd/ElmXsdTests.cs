@@ -124,5 +124,19 @@ namespace Tests.P021
             Assert.Equal(ElmVersion.V4, ((IEnvelope)company).Version);
             Assert.Equal("Muster AG", company.HRRCName);
         }
+
+        [Fact]
+        public void V4Values_Migrate_IntoTheV5Letter()
+        {
+            // V4 holds the company UID as a string, and a V4 cross-border total adds institutionIDRef.
+            Elm.Xsd.Common.CompanyDescriptionType company = new Elm.Xsd.Common.CompanyDescriptionType.V4 { UIDBFS_1 = "CHE-123.456.789" };
+            var migratedCompany = (Elm.Xsd.Common.CompanyDescriptionType)((IEnvelope)company).Migrate();
+            Assert.Equal("CHE-123.456.789", migratedCompany.UIDBFS_1);
+
+            Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsType totals = new Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsType.V4 { institutionIDRef = "I1" };
+            var migratedTotals = Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsType.Create(((IEnvelope)totals).Migrate().Letter);
+            Assert.Equal(ElmVersion.V5, ((IEnvelope)migratedTotals).Version);
+            Assert.Equal("I1", migratedTotals.institutionIDRef);
+        }
     }
 }
