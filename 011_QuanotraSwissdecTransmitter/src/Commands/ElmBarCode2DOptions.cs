@@ -84,8 +84,8 @@ namespace Quanotra.Swissdec.Transmitter.Commands
 		{
 			return
 				this.CabinetReferenceId == null
-				? (ICommand) new EngineBarcode2DCommand (this, Application.Current.Engine.EntityId)
-				: (ICommand) new ElmCabinetBarCode2DCommand
+				? new EngineBarcode2DCommand (this, Application.Current.Engine.EntityId)
+				: new ElmCabinetBarCode2DCommand
 				(
 					this,
 					Application.Current.Engine.OpenElmCabinet (this.CabinetReferenceId).EntityId
