@@ -33,6 +33,6 @@ namespace Ixmevan.Services
 		public DateTimeOffset? Peek(object value)
 			=> value is PingResponseType response
 			? response.SystemDateTime
-			: (DateTimeOffset?)null;
+			: null;
 	}
 }
