@@ -268,7 +268,7 @@ namespace Quanotra.Swissdec.Transmitter
 		public sealed override bool Equals(object obj)
 		{
 			// Any object that is not an Application becomes null here and so compares unequal.
-			return this.Equals ((IEntity) (obj as Application));
+			return this.Equals (obj as Application);
 		}
 
 		public override int GetHashCode()
