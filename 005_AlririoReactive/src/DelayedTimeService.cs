@@ -49,8 +49,7 @@ namespace Alririo.Reactive
       set
       {
         var now = reference.Now;
-        var newDelay = value.Ticks;
-        Interlocked.Exchange(ref delay, newDelay);
+        Interlocked.Exchange(ref delay, value.Ticks);
       }
     }
 

@@ -51,9 +51,7 @@ namespace Alririo.Reactive.Linq
                     {
                         if (isInputEvent(input))
                         {
-                            var b = Bundle.Create<I, O>(BundleKind.InputEvent, input, default);
-
-                            bundleSubject.OnNext(b);
+                            bundleSubject.OnNext(Bundle.Create<I, O>(BundleKind.InputEvent, input, default));
 
                             // Input events are reported as bundles right away and are dropped from
                             // matching, so they never open a window.
