@@ -13,7 +13,7 @@ namespace Alririo.Collections
         public List<T> List { get; } = new List<T>();
 
         public IEnumerator<IAccessor<T>> GetEnumerator()
-            => Enumerable.Range(0, List.Count).Select(index => (IAccessor<T>) new Slot(List, index)).GetEnumerator();
+            => Enumerable.Range(0, List.Count).Select(index => new Slot(List, index)).GetEnumerator();
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 

@@ -9,7 +9,7 @@ namespace Alririo.Maths
         /// distance of 0.1234 gives a cost of 123.
         /// </summary>
         const int CostFactor = 1000;
-        const double CostFactorD = (double)CostFactor;
+        const double CostFactorD = CostFactor;
 
         /// <summary>
         /// What the heck is this doing? If CostToRank was the inverse of GetRank, then we wouldn't ever need to CostToRank
