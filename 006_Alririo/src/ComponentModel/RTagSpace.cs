@@ -189,8 +189,8 @@ namespace Alririo.ComponentModel
                 // An empty array yields an infinite range, so callers that default to the last
                 // revision then match every revision.
                 LastRevisionRange = names.Length == 0
-                    ? (IRange)Range.Infinity
-                    : (IRange)names.Select(n => (n.Revision)).Max(); //maxRevisionが空である可能性はある
+                    ? Range.Infinity
+                    : names.Select(n => (n.Revision)).Max(); //maxRevisionが空である可能性はある
             }
 
             /// <summary>
@@ -223,8 +223,8 @@ namespace Alririo.ComponentModel
             {
                 Names = names;
                 LastRevisionRange = names.Length == 0
-                    ? (IRange)Range.Infinity
-                    : (IRange)names.Select(n => (n.Revision)).Max();//maxRevisionが空である可能性はある
+                    ? Range.Infinity
+                    : names.Select(n => (n.Revision)).Max();//maxRevisionが空である可能性はある
             }
 
             /// <summary>
@@ -251,8 +251,8 @@ namespace Alririo.ComponentModel
             {
                 Tags = tags;
                 LastRevisionRange = tags.Length == 0
-                    ? (IRange)Range.Infinity
-                    : (IRange)tags.Select(n => (n.Revision)).Max();//maxRevisionが空である可能性はある
+                    ? Range.Infinity
+                    : tags.Select(n => (n.Revision)).Max();//maxRevisionが空である可能性はある
             }
 
             /// <summary>
