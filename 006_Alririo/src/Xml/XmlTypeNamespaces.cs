@@ -108,9 +108,9 @@ namespace Alririo.Xml
                         // from getPrefix, so it should lie in XNamespace.Xmlns to act as a prefix
                         // declaration. An element without a namespace also yields the empty
                         // namespace here.
-                        foreach (var qualifiedName in element.DescendantsAndSelf().Select(current => current.Name.Namespace).Distinct())
+                        foreach (var xNamespace in element.DescendantsAndSelf().Select(current => current.Name.Namespace).Distinct())
                         {
-                            element.SetAttributeValue(this.getPrefix(qualifiedName), qualifiedName.NamespaceName);
+                            element.SetAttributeValue(this.getPrefix(xNamespace), xNamespace.NamespaceName);
                         }
 
                         if (this.addXsiNamespace)
