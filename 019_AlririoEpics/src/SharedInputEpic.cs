@@ -72,10 +72,10 @@ namespace Alririo.Epics
                 {
                     // Outer input is forwarded into the shared input even before Connect, so items
                     // sent then are not seen by the inner epic.
-                    var st = outerInputS.Subscribe(data.Input);
-                    var so = data.Output.Subscribe(o);
+                    var inputSubscription = outerInputS.Subscribe(data.Input);
+                    var outputSubscription = data.Output.Subscribe(o);
 
-                    return new CompositeDisposable(st, so);
+                    return new CompositeDisposable(inputSubscription, outputSubscription);
                 });
             });
 
