@@ -197,7 +197,7 @@ namespace Alririo.Nexus.Xsd
                     // A left-only type whose mapped full name equals that of a right type with the
                     // same type name would clash, so it is renamed and the renamed model is
                     // written back to its source before its stub is built.
-                    if (ago(match, matches, rootGroup.NamespaceMapper))
+                    if (MustAutoRenameLeft(match, matches, rootGroup.NamespaceMapper))
                     {
                         lmodel = lmodel.AutoRename();
                         lmodel.Source.UpdateTypeModel(lmodel.TypeInfo.Type, lmodel);
@@ -220,7 +220,7 @@ namespace Alririo.Nexus.Xsd
         /// Determines whether the left-only type of [match] has the same mapped full name as a right-side type
         /// of the same type name among [matches], using [mapper]. If so, the left type has to be auto-renamed.
         /// </summary>
-        internal static bool ago(
+        internal static bool MustAutoRenameLeft(
             BipartiteMatcher<Type>.Match match, IEnumerable<BipartiteMatcher<Type>.Match> matches,
             INamespaceMapper mapper)
         {
