@@ -184,10 +184,10 @@ namespace Alririo.Nexus.Xsd
         // get no match.
         processedMembers.AddRange(coreProperties);
 
-        var versionortedProperties = coreProperties.GroupBy(model => model.Version);
+        var propertiesByVersion = coreProperties.GroupBy(model => model.Version);
 
-        var lcore = versionortedProperties.Where(g => g.Key == LVersion).Flatten().Distinct<Member>(MemberComparer.BySignature).ToArray();
-        var rcore = versionortedProperties.Where(g => g.Key == RVersion).Flatten().Distinct<Member>(MemberComparer.BySignature).ToArray();
+        var lcore = propertiesByVersion.Where(g => g.Key == LVersion).Flatten().Distinct<Member>(MemberComparer.BySignature).ToArray();
+        var rcore = propertiesByVersion.Where(g => g.Key == RVersion).Flatten().Distinct<Member>(MemberComparer.BySignature).ToArray();
 
         // Core members pair up only when both the reflected type name and the signature agree on
         // the two sides.
