@@ -268,10 +268,10 @@ namespace Alririo.Nexus.Xsd
 
 			// The not-supported state is recomputed only when a reset is requested or a parameter
 			// is unsupported; otherwise null keeps the method's current NotSupported state.
-			bool? dummy			= resetNotSupported || AnyParamNotSupported()
+			bool? memberNotSupported	= resetNotSupported || AnyParamNotSupported()
 				? AnyParamNotSupported()
 				: null;
-			StubKind stubKind	= UpdateStubKind(dummy, anyParamConv);
+			StubKind stubKind	= UpdateStubKind(memberNotSupported, anyParamConv);
 
 			return With(Flags, stubKind, returnParameter, parameters);
 		}
