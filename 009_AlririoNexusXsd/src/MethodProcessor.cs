@@ -12,7 +12,7 @@ public class MethodProcessor
 		var baseInfo = info.BaseGroupInfo;
 		var hierarchyInfo = info.HierarchyInfo;
 		var typeModels = hierarchyInfo.CurrentFrameTypeModels;
-		var s_typeModels = typeModels.Select(model => model.Version);
+		var versions = typeModels.Select(model => model.Version);
 
 		// When no matches are built, the else branch gives an empty frame with empty match arrays
 		// rather than null.
@@ -70,7 +70,7 @@ public class MethodProcessor
 		else
 		{
 			// We get here when a type has no methods...
-			Members = MVMethods.GetEmptyFrame(s_typeModels);
+			Members = MVMethods.GetEmptyFrame(versions);
 			AllMatches = Array.Empty<MVMethodMatch>();
 			Matches = Array.Empty<MVMethodMatch>();
 		}
