@@ -42,9 +42,9 @@ namespace Alririo.Nexus.Xsd {
         /// </summary>
         public static BipartiteMatcher<Type>.Match[] GetDuplicates(this IEnumerable<BipartiteMatcher<Type>.Match> matches) {
             var comparer = BipartiteMatcher<Type>.Match.ByContextComparer.Default;
-            var _sameLeftDifferentRight = matches.Where(m => m.IsPair).ToLookup(m => m.Right.Context).Where(g => g.CountGreaterThan(1));
-            var sameRightDifferentLeft = matches.Where(m => m.IsPair).ToLookup(m => m.Left.Context).Where(g => g.CountGreaterThan(1));
-            return _sameLeftDifferentRight.Concat(sameRightDifferentLeft).Flatten().Distinct(comparer).ToArray() ;
+            var sameRightDifferentLeft = matches.Where(m => m.IsPair).ToLookup(m => m.Right.Context).Where(g => g.CountGreaterThan(1));
+            var sameLeftDifferentRight = matches.Where(m => m.IsPair).ToLookup(m => m.Left.Context).Where(g => g.CountGreaterThan(1));
+            return sameRightDifferentLeft.Concat(sameLeftDifferentRight).Flatten().Distinct(comparer).ToArray() ;
         }
 
     }
