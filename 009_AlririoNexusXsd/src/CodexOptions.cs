@@ -172,9 +172,7 @@ public sealed record CodexOptions(CodeGenSettings CodeGen, CorrelatorSettings Co
             return gens;
 
         // This branch is only reached when no generator supports member properties.
-        var gens3 = gens.OrderBy(gen => gen.Name);
-
-        return gens3;
+        return gens.OrderBy(gen => gen.Name);
     }
 
     /// <summary>

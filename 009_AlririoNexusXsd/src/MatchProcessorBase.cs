@@ -142,8 +142,7 @@ namespace Alririo.Nexus.Xsd
                 return Disposable.Empty;
             }
 
-            var receiver = new MatchProcessorTraceScope(this);
-            return receiver;
+            return new MatchProcessorTraceScope(this);
         }
 
         protected void TraceMatches<T>(IEnumerable<BipartiteMatcher<T>.Match> matches)

@@ -67,8 +67,7 @@ public sealed record MethodGroup : IMemberGroup
 			lMethod = lMethod.WithMemberGroup(this).AsMethod();
 			rMethod = rMethod.WithMemberGroup(this).AsMethod();
 
-			Member[] xxx = new Method[2] { lMethod, rMethod };
-			Members = xxx;
+			Members = new Method[2] { lMethod, rMethod };
 		}
 		else
 		{
