@@ -360,7 +360,7 @@ namespace Alririo.Nexus.Xsd
 
             // Prefers the setter's value parameter. Otherwise it falls back to the getter's return
             // parameter, which throws on a property with no public accessor of either kind.
-            return method is object ? method.GetParameters().Single() as ParameterInfo : self.GetGetMethod().ReturnParameter;
+            return method is object ? method.GetParameters().Single() : self.GetGetMethod().ReturnParameter;
         }
 
         public static string NormalizeName(this PropertyInfo self) => self.AnyMethod().NormalizeName();
