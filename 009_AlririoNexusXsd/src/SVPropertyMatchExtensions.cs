@@ -22,8 +22,8 @@ public static class SVPropertyMatchExtensions
             .Where(s => !s.Member.IsExplicit)
             .Join(
                 toDisable,
-                s => (MemberBase)s.Member,
-                t => (MemberBase)t.Member,
+                s => s.Member,
+                t => t.Member,
                 (s, t) => (match: s, innerMatch: t),
                 MemberComparer.BySignature);
 
@@ -46,8 +46,8 @@ public static class SVPropertyMatchExtensions
         // Distinct keeps, as it keeps the first.
         var members = self.Where(match => match.Enabled)
             .Select(match => match.Member)
-            .OrderBy(c => (MemberBase)c, MemberComparer.Stub)
-            .Distinct(c => (MemberBase)c, MemberComparer.BySignature)
+            .OrderBy(c => c, MemberComparer.Stub)
+            .Distinct(c => c, MemberComparer.BySignature)
             .ToArray();
 
         // Throws on an empty array, since the version comes from the first match.

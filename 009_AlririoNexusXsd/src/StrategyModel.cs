@@ -38,11 +38,11 @@ namespace Alririo.Nexus.Xsd
       ClassBase = classFeeder.ClassBase;
 
       var remodeledDeclaredProperties = classFeeder.DeclaredMembers.Properties
-        .Select(rawInfo => ((MemberBase) Envelope.AdjustEnvelopeProperty(new Property(rawInfo, strategyType), MethodFlags.Explicit)).ToOverridable())
+        .Select(rawInfo => Envelope.AdjustEnvelopeProperty(new Property(rawInfo, strategyType), MethodFlags.Explicit).ToOverridable())
         .Cast<Property>()
         .ToArray();
       var remodeledDeclaredMethods = classFeeder.DeclaredMembers.Methods
-        .Select(rawInfo => ((MemberBase) Envelope.AdjustEnvelopeMethod(new Method(rawInfo, strategyType), MethodFlags.Explicit)).ToOverridable())
+        .Select(rawInfo => Envelope.AdjustEnvelopeMethod(new Method(rawInfo, strategyType), MethodFlags.Explicit).ToOverridable())
         .Cast<Method>()
         .ToArray();
 
@@ -215,11 +215,11 @@ namespace Alririo.Nexus.Xsd
       // to it.
       ClassBase.ForEach(type => source.GetOrAddTypeModel(original.Source, type));
 
-      Constructors = original.Constructors.Select(ctor => (MemberBase) ctor.WithVersion(source.Version)).Cast<Constructor>().ToArray();
-      Properties = original.Properties.Select(prop => (MemberBase) prop.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Property>().Select(m => m.UpdateReflectedType()).ToArray();
-      Methods = original.Methods.Select(meth => (MemberBase) meth.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Method>().Select(m => m.UpdateReflectedType()).ToArray();
-      LocalProperties = original.LocalProperties.Select(prop => (MemberBase) prop.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Property>().Select(m => m.UpdateReflectedType()).ToArray();
-      LocalMethods = original.LocalMethods.Select(meth => (MemberBase) meth.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Method>().Select(m => m.UpdateReflectedType()).ToArray();
+      Constructors = original.Constructors.Select(ctor => ctor.WithVersion(source.Version)).Cast<Constructor>().ToArray();
+      Properties = original.Properties.Select(prop => prop.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Property>().Select(m => m.UpdateReflectedType()).ToArray();
+      Methods = original.Methods.Select(meth => meth.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Method>().Select(m => m.UpdateReflectedType()).ToArray();
+      LocalProperties = original.LocalProperties.Select(prop => prop.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Property>().Select(m => m.UpdateReflectedType()).ToArray();
+      LocalMethods = original.LocalMethods.Select(meth => meth.WithVersion(source.Version, rootGroup.MatchContext)).Cast<Method>().Select(m => m.UpdateReflectedType()).ToArray();
       AllProperties = this.GetAllProperties();
       AllMethods = this.GetAllMethods();
 
