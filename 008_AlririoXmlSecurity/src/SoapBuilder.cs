@@ -18,8 +18,8 @@ namespace Alririo.Xml.Security
     {
         public static SoapData ToSoapData(XmlData xmlData, DateTimeOffset timestamp)
         {
-            var hxSoapBuilder = new SoapBuilder(xmlData, null);
-            var builderResult = hxSoapBuilder.Build(timestamp);
+            var soapBuilder = new SoapBuilder(xmlData, null);
+            var builderResult = soapBuilder.Build(timestamp);
             var soapDocument = builderResult.SoapDocument;
             // An absent document yields an empty string rather than null.
             var soapXml = soapDocument?.AsText() ?? "";
