@@ -59,8 +59,7 @@ namespace Alririo.Xml.Security
       };
 
       var parser = new SoapParser(new SoapData((string) soapData, removeWhiteSpace), options);
-      var bodyContent = parser.Parse().BodyContentDocument;
-      return bodyContent;
+      return parser.Parse().BodyContentDocument;
     }
   }
 }
