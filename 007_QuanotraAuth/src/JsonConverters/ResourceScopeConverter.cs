@@ -19,8 +19,8 @@ namespace Quanotra.Auth.JsonConverters
                 throw new ArgumentNullException (nameof (value));
             }
 
-            var version = (ResourceScope)value;
-            writer.WriteValue (version.Scope);
+            var scope = (ResourceScope)value;
+            writer.WriteValue (scope.Scope);
         }
 
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)

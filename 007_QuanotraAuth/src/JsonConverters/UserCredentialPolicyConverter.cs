@@ -38,9 +38,9 @@ namespace Quanotra.Auth.JsonConverters
             var type         = RuntimeTypeResolver.Instance.ResolveType (typeId);
             // ToObject without the serializer argument drops the caller's converters and settings
             // for the inner object.
-            var credential   = jsonObject.ToObject (type);
+            var policy       = jsonObject.ToObject (type);
 
-            return (IUserCredentialPolicy) credential;
+            return (IUserCredentialPolicy) policy;
         }
 
         public override void WriteJson(JsonWriter writer, object value, JsonSerializer serializer)
