@@ -81,8 +81,7 @@ namespace SecureFormsClient.Actions
 
                         Logger("Write result file: {0}".Fmt(targetFile.FullName));
 
-                        var res = result.FromJson<WebFormField[]>();
-                        ResultBuilder.BuildResultJson(res, targetFile);
+                        ResultBuilder.BuildResultJson(result.FromJson<WebFormField[]>(), targetFile);
                     }
                 }
 
