@@ -161,7 +161,7 @@ namespace Quanotra.GardemexToolkit
             {
                 if (Directory.Exists(directory))
                 {
-                    var q1 = Directory.GetFiles(directory, "*", SearchOption.TopDirectoryOnly) // don't look in "pe" sub-dir
+                    return Directory.GetFiles(directory, "*", SearchOption.TopDirectoryOnly) // don't look in "pe" sub-dir
                         .Select(path => new
                         {
                             path = path,
@@ -170,7 +170,6 @@ namespace Quanotra.GardemexToolkit
                         .Where(a => a.name.EndsWith(ext))
                         .OrderByDescending(a => a.name)
                         .Select(a => a.path);
-                    return q1;
                 }
             }
             catch
