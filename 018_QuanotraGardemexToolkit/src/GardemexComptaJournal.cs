@@ -265,16 +265,16 @@ namespace Quanotra.GardemexToolkit
         private static bool ContainsEcfFilename(string line)
         {
             //  Retourne true s'il s'agit d'un #ECF qui réussit le pattern attendu par #ecfFilenameRegex.
-            var eccFilePath = ExtractPath(line);
+            var ecfFilePath = ExtractPath(line);
 
-            if (string.IsNullOrEmpty(eccFilePath))
+            if (string.IsNullOrEmpty(ecfFilePath))
             {
                 return false;
             }
 
-            var eccFileName = Path.GetFileName(eccFilePath);
+            var ecfFileName = Path.GetFileName(ecfFilePath);
 
-            return ecfFilenameRegex.IsMatch(eccFileName);
+            return ecfFilenameRegex.IsMatch(ecfFileName);
         }
 
         private static string ExtractPath(string line)
