@@ -124,7 +124,7 @@ namespace Quanotra.GardemexToolkit
                 {
                     if (GardemexContext.MainWindow.InvokeRequired)
                     {
-                        GardemexContext.MainWindow.Invoke((Delegate)action);
+                        GardemexContext.MainWindow.Invoke(action);
                     }
                     else
                     {
