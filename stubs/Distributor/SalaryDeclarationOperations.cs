@@ -121,7 +121,7 @@ namespace Distributor
                 receiver = jobs.SelectMany(j => j.Receivers).FirstOrDefault(r => r.Key == key);
             if (receiver == null || receiver.Password != password)
                 throw new DistributorFault(DistributorFault.FailedAuthentication, $"GetResultFromDeclareSalary: no receiver has the key '{key}' and its password");
-            var poll = Interlocked.Increment(ref receiver.resultPolls);
+            Interlocked.Increment(ref receiver.resultPolls);
             // The institution the consumer names is the one the result is for.
             var institution = identification.Elements().FirstOrDefault(e => e.Name.LocalName == "Institution") is XElement named
                 ? new XElement(names.Sdc + "Institution", named.Attributes().Where(a => !a.IsNamespaceDeclaration), named.Nodes())
