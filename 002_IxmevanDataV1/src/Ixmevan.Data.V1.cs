@@ -127,12 +127,10 @@ namespace Ixmevan.Data.V1 {
             if (!secondOperand.HasValue) {
                 secondOperand = 1.00m;
             }
-            var umlautString = "ÄËÖÜÁÉÓÚÀÈÒÙÂÊÔÛ";
-            var firstOperand = 999000000000.00m;
             return new CheckInteroperabilityType() {
                 UserAgent = this.CreateUserAgent(),
-                UmlautString = umlautString,
-                FirstOperand = firstOperand,
+                UmlautString = "ÄËÖÜÁÉÓÚÀÈÒÙÂÊÔÛ",
+                FirstOperand = 999000000000.00m,
                 SecondOperand = Alririo.DecimalExtensions.Ensure2Decimals(secondOperand.Value),
                 SystemDateTime = System.DateTime.MinValue,
                 MonitoringID = Quanotra.Swissdec.ConsumerInfo.GetMonitoringId(this.Configuration)
