@@ -16,8 +16,8 @@ namespace Elm.Services
 			// Both branches build a SingleSignature for now, so the version check does not yet
 			// change the result.
 			ICertificateProvider certificateProvider = configurationId.Version >= 5.0m
-				? (ICertificateProvider) new SingleSignature(configurationId)
-				: (ICertificateProvider) new SingleSignature(configurationId);
+				? new SingleSignature(configurationId)
+				: new SingleSignature(configurationId);
 			
 			return certificateProvider;
 		}
