@@ -34,7 +34,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService
             {
                 // AddAttributes is expected to hand back an object that still implements
                 // IEnvelope, because the next line casts it.
-                value = namespaces == null ? value : (object) namespaces.AddAttributes(value);
+                value = namespaces == null ? value : namespaces.AddAttributes(value);
                 // A null value or a null letter makes Create return null, so Save then throws
                 // NullReferenceException; a value that is not an IEnvelope throws
                 // InvalidCastException.
