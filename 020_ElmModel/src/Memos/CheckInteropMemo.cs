@@ -58,7 +58,7 @@ namespace Elm.Model.Memos
 		{
 			TraceMT.WriteLine (">>>> CheckInteropMemo.Save(" + fileInfo.FullName + ")");
 
-			var serializedObject = (string) JsonConvert.SerializeObject(this, Formatting.Indented);
+			var serializedObject = JsonConvert.SerializeObject(this, Formatting.Indented);
 
 			// Creates the parent directory first so WriteAllText does not fail on a missing
 			// folder.

@@ -40,7 +40,7 @@ namespace Elm.Model.Memos
 		{
 			TraceMT.WriteLine (">>>> PingMemo.Save(" + fileInfo.FullName + ")");
 
-			var serializedObject = (string) JsonConvert.SerializeObject(this, Formatting.Indented);
+			var serializedObject = JsonConvert.SerializeObject(this, Formatting.Indented);
 
 			// Creates the parent directory first so the write does not fail on a missing folder.
 			fileInfo.Parent ().EnsureExists ();
