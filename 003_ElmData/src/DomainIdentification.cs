@@ -71,7 +71,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.AHVAVSCredential);
                 return e != null ? new AhvAvsIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.AHVAVSCredential, value as SwissdecData); }
+            private set { SetElement(SdcTag.AHVAVSCredential, value); }
         }
 
         public UvgLaaIdentification UvgLaaIdentification
@@ -82,7 +82,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.ELMCredentialFast);
                 return e != null ? new UvgLaaIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.ELMCredentialFast, value as SwissdecData); }
+            private set { SetElement(SdcTag.ELMCredentialFast, value); }
         }
 
         public UvgzLaacIdentification UvgzLaacIdentification
@@ -93,7 +93,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.ELMCredentialSalk);
                 return e != null ? new UvgzLaacIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.ELMCredentialSalk, value as SwissdecData); }
+            private set { SetElement(SdcTag.ELMCredentialSalk, value); }
         }
 
         public KtgAmcIdentification KtgAmcIdentification
@@ -104,7 +104,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.USKCredential);
                 return e != null ? new KtgAmcIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.USKCredential, value as SwissdecData); }
+            private set { SetElement(SdcTag.USKCredential, value); }
         }
 
         /// <summary>
@@ -135,7 +135,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.FakCafCredential);
                 return e != null ? new FakCafIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.FakCafCredential, value as SwissdecData); }
+            private set { SetElement(SdcTag.FakCafCredential, value); }
         }
 
         public TaxAtSourceIdentification TaxAtSourceIdentification
@@ -145,7 +145,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.taxSchCredential);
                 return e != null ? new TaxAtSourceIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.taxSchCredential, value as SwissdecData); }
+            private set { SetElement(SdcTag.taxSchCredential, value); }
         }
 
         public TaxAtSourceIdentification TaxCrossborderIdentification
@@ -155,7 +155,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.taxSchBorderCredential);
                 return e != null ? new TaxAtSourceIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.taxSchBorderCredential, value as SwissdecData); }
+            private set { SetElement(SdcTag.taxSchBorderCredential, value); }
         }
 
         public TaxIdentification TaxIdentification
@@ -165,7 +165,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.taxCredential);
                 return e != null ? new TaxIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.taxCredential, value as SwissdecData); }
+            private set { SetElement(SdcTag.taxCredential, value); }
         }
 
         public StatisticIdentification StatisticIdentification
@@ -175,7 +175,7 @@ namespace Elm.Data
                 var e = Element(SdcTag.vStatCredential);
                 return e != null ? new StatisticIdentification(e, Version) : null;
             }
-            private set { SetElement(SdcTag.vStatCredential, value as SwissdecData); }
+            private set { SetElement(SdcTag.vStatCredential, value); }
         }
 
         /// <summary>
