@@ -75,7 +75,7 @@ namespace Elm.Storage
             var newMessageId = messageId ?? this.messageId;
             // Only the names that differ produce a new instance; otherwise this instance is
             // returned.
-            var newDocumentName = ((StoreName?)documentName) ?? this.Name;
+            var newDocumentName = documentName ?? this.Name;
             var newDocumentTicks = documentTicks ?? this.Ticks;
             if (newMessageId == this.messageId && newDocumentName == this.Name && newDocumentTicks == this.Ticks)
             {
