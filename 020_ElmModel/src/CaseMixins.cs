@@ -265,7 +265,7 @@ namespace Elm.Model
 					return Observable.Return (frame.GetStatus ());
 				}
 				
-				return ((IStoreServices) self.Services).StoreService.CurrentStore
+				return self.Services.StoreService.CurrentStore
 					.Select (store => new CaseStatus (store.GetCase (self.Id)));
 			});
 		}
