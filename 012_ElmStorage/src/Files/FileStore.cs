@@ -361,7 +361,7 @@ namespace Elm.Storage.Files
     public override string ToString()
     {
       // Counts all cases, so calling ToString enumerates the whole store.
-      return $"{GetType().Name}[{Id}][g{Generation}]({((IStore) this).Cases().Count()})";
+      return $"{GetType().Name}[{Id}][g{Generation}]({this.Cases().Count()})";
     }
 
     #endregion
