@@ -28,8 +28,7 @@ namespace Elm.Data {
 			// Enum.Parse throws when the element is absent (null string) or its text names no
 			// BVGLPPProcess member; the match is case-sensitive.
 			get {
-				string e = (string)Element(SdTag.Process);
-				return (BVGLPPProcess)Enum.Parse(typeof(BVGLPPProcess), e);
+				return (BVGLPPProcess)Enum.Parse(typeof(BVGLPPProcess), (string)Element(SdTag.Process));
 			}
 		}
 
@@ -61,8 +60,7 @@ namespace Elm.Data {
 		public Sex Sex {
 			// Enum.Parse throws when the sex element is absent or holds no Sex member name.
 			get {
-				string e = (string)Element(CSdTag.Sex);
-				return (Sex)Enum.Parse(typeof(Sex), e);
+				return (Sex)Enum.Parse(typeof(Sex), (string)Element(CSdTag.Sex));
 			}
 		}
 

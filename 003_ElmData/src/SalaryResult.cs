@@ -242,8 +242,7 @@ namespace Elm.Data {
         /// its text is not a StatisticProcess member name; parsing is case-sensitive.
         /// </summary>
         public StatisticProcess Process { get { {
-                var s = (string)Element(SdcTag.ProcessKind);
-                return (StatisticProcess)Enum.Parse(typeof(StatisticProcess), s); }} 
+                return (StatisticProcess)Enum.Parse(typeof(StatisticProcess), (string)Element(SdcTag.ProcessKind)); }} 
                 // The setter is private and writes through the CSd tag set while the getter reads
                 // through the Sdc tag set.
                 private set { SetValue(CSdTag.ProcessKind, value);}}
