@@ -104,8 +104,7 @@ namespace Elm.Storage
                 var caseManifestData = manifest.GetReceiverManifest(receiverNode.Value.ReferenceId);
                 // Only the link fields are set here; the null arguments are passed in the other
                 // positions of With.
-                var caseManifestData1 = caseManifestData.With(null, successor, predecessor, accepteeStateGuid, acceptedStateGuid, null, null, null);
-                return manifest.SetReceiverManifest(caseManifestData1).Store;
+                return manifest.SetReceiverManifest(caseManifestData.With(null, successor, predecessor, accepteeStateGuid, acceptedStateGuid, null, null, null)).Store;
             }
             catch (Exception e)
             {
