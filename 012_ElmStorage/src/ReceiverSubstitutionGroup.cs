@@ -101,10 +101,10 @@ namespace Elm.Storage
             try
             {
                 var manifest = handle.Manifest;
-                var caseManifestData = manifest.GetReceiverManifest(receiverNode.Value.ReferenceId);
+                var receiverManifest = manifest.GetReceiverManifest(receiverNode.Value.ReferenceId);
                 // Only the link fields are set here; the null arguments are passed in the other
                 // positions of With.
-                return manifest.SetReceiverManifest(caseManifestData.With(null, successor, predecessor, accepteeStateGuid, acceptedStateGuid, null, null, null)).Store;
+                return manifest.SetReceiverManifest(receiverManifest.With(null, successor, predecessor, accepteeStateGuid, acceptedStateGuid, null, null, null)).Store;
             }
             catch (Exception e)
             {
