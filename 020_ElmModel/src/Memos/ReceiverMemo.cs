@@ -78,10 +78,10 @@ namespace Elm.Model.Memos
                 // The result memo needs both the stored bundle, found by the latest result
                 // bundle's id, and the bundle itself. If the store has no entry, Result stays
                 // null.
-                var resultIributedBundle = receiver.StoreCase.GetBundle(latestResultBundle.Id);
-                if (resultIributedBundle != null)
+                var resultDataBundle = receiver.StoreCase.GetBundle(latestResultBundle.Id);
+                if (resultDataBundle != null)
                 {
-                    this.Result = new GetResultBundleMemo(resultIributedBundle, latestResultBundle);
+                    this.Result = new GetResultBundleMemo(resultDataBundle, latestResultBundle);
                 }
             }
             var receiverInfo = status.Receiver.ReceiverManifest;
