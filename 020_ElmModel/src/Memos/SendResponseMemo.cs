@@ -28,8 +28,8 @@ namespace Elm.Model.Memos
         {
             // Reads the response message's document of the stored bundle. A missing message or
             // document throws.
-            var requestBundleDocument = dataBundle.GetMessage(MessageKind.Response).GetDocument(DocumentKind.Document);
-            this.FileName = requestBundleDocument.Id.Name;
+            var responseBundleDocument = dataBundle.GetMessage(MessageKind.Response).GetDocument(DocumentKind.Document);
+            this.FileName = responseBundleDocument.Id.Name;
             // Cast with as, so a response of another type makes the next line throw.
             this.response = sendBundle.Response as SendResponse;
             this.ResponseId = this.response.ResponseContext.ResponseId;
