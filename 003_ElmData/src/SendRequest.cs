@@ -341,14 +341,14 @@ namespace Elm.Data
         /// <returns></returns>
         public IEnumerable<ReceiverAccountingPeriod> GetReceiverAccountingPeriods(bool instantiateCantonsOfTaxation = false)
         {
-            return GetReveiverAccountingPeriods(null, instantiateCantonsOfTaxation);
+            return GetReceiverAccountingPeriods(null, instantiateCantonsOfTaxation);
         }
 
         /// <summary>
         /// Extracts matching <see cref="ReceiverAccountingPeriod"/>s using the <paramref name="predicate"/>.
         /// If no <paramref name="predicate"/> was specified all <see cref="ReceiverAccountingPeriod"/>s are returned.
         /// </summary>
-        public IEnumerable<ReceiverAccountingPeriod> GetReveiverAccountingPeriods(Func<ReceiverAccountingPeriod, bool> predicate, bool instantiateCantonsOfTaxation = false)
+        public IEnumerable<ReceiverAccountingPeriod> GetReceiverAccountingPeriods(Func<ReceiverAccountingPeriod, bool> predicate, bool instantiateCantonsOfTaxation = false)
         {
             // A null predicate keeps every period.
             predicate = predicate ?? (_ => true);

@@ -281,7 +281,7 @@ namespace Elm.Model
 				}
 				else
 				{
-					return request.GetReveiverAccountingPeriods(p => ReceiverIdComparer.Strict.Equals(p.ReferenceId, referenceId), true)
+					return request.GetReceiverAccountingPeriods(p => ReceiverIdComparer.Strict.Equals(p.ReferenceId, referenceId), true)
 						.Select(x => x.ToString());
 				}
 			}
