@@ -21,7 +21,7 @@ namespace Elm.Data
         /// Shared sentinel for an unset period; it wraps DateTime.MinValue and prints as year
         /// "0001". It is neither a Year nor a Month, so it only equals itself by reference.
         /// </summary>
-        public static readonly AccountingPeriod Unknwon = new UnknownPeriod();
+        public static readonly AccountingPeriod Unknown = new UnknownPeriod();
 
         private class UnknownPeriod : AccountingPeriod {
             public UnknownPeriod() : base(DateTime.MinValue) {

@@ -13,7 +13,7 @@ namespace Elm.Data
         /// Sentinel built from the unknown ids and the unknown period; its DisplayName depends on
         /// what ReceiverId.Unknown holds.
         /// </summary>
-        public static readonly ReceiverAccountingPeriod Unknown = new ReceiverAccountingPeriod(ReceiverId.Unknown, ReceiverId.Unknown, AccountingPeriod.Unknwon);
+        public static readonly ReceiverAccountingPeriod Unknown = new ReceiverAccountingPeriod(ReceiverId.Unknown, ReceiverId.Unknown, AccountingPeriod.Unknown);
 
         /// <summary>
         /// The current accounting period.
