@@ -30,8 +30,7 @@ namespace Alririo.Maths
 			var right = rmatch.Right;
 			// GetRank is narrowed to float to fit the rank stored on a Match.
 			var rank = (float) stringDistance.GetRank(left.Value, right.Value);
-			var match = new BipartiteMatcher<T>.Match(left, right, rank, status);
-			return match;
+			return new BipartiteMatcher<T>.Match(left, right, rank, status);
 		}
 
 		/// <summary>
