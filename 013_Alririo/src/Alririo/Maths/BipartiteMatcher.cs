@@ -1514,8 +1514,8 @@ namespace Alririo.Maths
 
             public Match WithLeft(Element left, float rank, IEqualityComparer<string> comparer)
             {
-                var rcomparer = new Element.ByIndexAndValueComparer(comparer);
-                if (!rcomparer.Equals(this.Left, left) || this.Rank != rank)
+                var lcomparer = new Element.ByIndexAndValueComparer(comparer);
+                if (!lcomparer.Equals(this.Left, left) || this.Rank != rank)
                     return new Match(left, this.Right, rank, status: this.Status);
 
                 return this;
@@ -1523,8 +1523,8 @@ namespace Alririo.Maths
 
             public Match WithLeft(Element left, MatchingStatus status, IEqualityComparer<string> comparer)
             {
-                var rcomparer = new Element.ByIndexAndValueComparer(comparer);
-                if (!rcomparer.Equals(this.Left, left) || this.Status != status)
+                var lcomparer = new Element.ByIndexAndValueComparer(comparer);
+                if (!lcomparer.Equals(this.Left, left) || this.Status != status)
                     return new Match(left, this.Right, this.Rank, status: status);
 
                 return this;
