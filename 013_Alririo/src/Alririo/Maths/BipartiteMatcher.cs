@@ -935,57 +935,57 @@ namespace Alririo.Maths
                 {
                     if (match.Left.IsEmpty)
                     {
-                        var rmatch = match.Right;
+                        var relem = match.Right;
 
-                        foreach (var litem in table.GetSynonyms(rmatch.Context, lvals))
+                        foreach (var litem in table.GetSynonyms(relem.Context, lvals))
                         {
-                            var lmatch = this.Matcher.Left[litem];
+                            var lelem = this.Matcher.Left[litem];
                             var value = selector(litem);
                             // The element is rebuilt with the selector's current value, but it
                             // keeps the matcher's index so its key matches the existing element.
-                            lmatch = Element.Empty.With(lmatch.Context, value, lmatch.Index, this.Matcher.ValueComparer);
-                            var rank = (float)distance.GetRank(lmatch.Value, rmatch.Value);
-                            yield return new Match(lmatch, rmatch, rank, match.Status | MatchingStatus.AutoSynonym);
+                            lelem = Element.Empty.With(lelem.Context, value, lelem.Index, this.Matcher.ValueComparer);
+                            var rank = (float)distance.GetRank(lelem.Value, relem.Value);
+                            yield return new Match(lelem, relem, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
                     }
                     else if (match.Right.IsEmpty)
                     {
-                        var lmatch = match.Left;
+                        var lelem = match.Left;
 
-                        foreach (var ritem in table.GetSynonyms(lmatch.Context, rvals))
+                        foreach (var ritem in table.GetSynonyms(lelem.Context, rvals))
                         {
-                            var rmatch = this.Matcher.Right[ritem];
+                            var relem = this.Matcher.Right[ritem];
                             var value = selector(ritem);
-                            rmatch = Element.Empty.With(rmatch.Context, value, rmatch.Index, this.Matcher.ValueComparer);
+                            relem = Element.Empty.With(relem.Context, value, relem.Index, this.Matcher.ValueComparer);
 
-                            var rank = (float)distance.GetRank(lmatch.Value, rmatch.Value);
-                            yield return new Match(lmatch, rmatch, rank, match.Status | MatchingStatus.AutoSynonym);
+                            var rank = (float)distance.GetRank(lelem.Value, relem.Value);
+                            yield return new Match(lelem, relem, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
                     }
                     else if (match.IsLoRank && !match.IsSynonym)
                     {
-                        var rmatch = match.Right;
+                        var relem = match.Right;
 
-                        foreach (var litem in table.GetSynonyms(rmatch.Context, lvals))
+                        foreach (var litem in table.GetSynonyms(relem.Context, lvals))
                         {
-                            var lmatch = this.Matcher.Left[litem];
+                            var lelem = this.Matcher.Left[litem];
                             var value = selector(litem);
-                            lmatch = Element.Empty.With(lmatch.Context, value, lmatch.Index, this.Matcher.ValueComparer);
+                            lelem = Element.Empty.With(lelem.Context, value, lelem.Index, this.Matcher.ValueComparer);
 
-                            var rank = (float)distance.GetRank(lmatch.Value, rmatch.Value);
-                            yield return new Match(lmatch, rmatch, rank, match.Status | MatchingStatus.AutoSynonym);
+                            var rank = (float)distance.GetRank(lelem.Value, relem.Value);
+                            yield return new Match(lelem, relem, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
 
-                        var lmatch2 = match.Left;
+                        var lelem2 = match.Left;
 
-                        foreach (var ritem in table.GetSynonyms(lmatch2.Context, rvals))
+                        foreach (var ritem in table.GetSynonyms(lelem2.Context, rvals))
                         {
-                            var rmatch2 = this.Matcher.Right[ritem];
+                            var relem2 = this.Matcher.Right[ritem];
                             var value = selector(ritem);
-                            rmatch2 = Element.Empty.With(rmatch2.Context, value, rmatch2.Index, this.Matcher.ValueComparer);
+                            relem2 = Element.Empty.With(relem2.Context, value, relem2.Index, this.Matcher.ValueComparer);
 
-                            var rank = (float)distance.GetRank(lmatch2.Value, rmatch2.Value);
-                            yield return new Match(lmatch2, rmatch2, rank, match.Status | MatchingStatus.AutoSynonym);
+                            var rank = (float)distance.GetRank(lelem2.Value, relem2.Value);
+                            yield return new Match(lelem2, relem2, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
                     }
                 }
@@ -1012,58 +1012,58 @@ namespace Alririo.Maths
                 {
                     if (match.Left.IsEmpty)
                     {
-                        var rmatch = match.Right;
+                        var relem = match.Right;
 
                         // The indexer on the table set decides what an unknown table name does.
-                        var ltable = tables[ltableNameSelector(rmatch.Context)];
-                        foreach (var litem in ltable.GetSynonyms(rmatch.Value, lvals))
+                        var ltable = tables[ltableNameSelector(relem.Context)];
+                        foreach (var litem in ltable.GetSynonyms(relem.Value, lvals))
                         {
                             // The matcher's Left set is indexed here with the synonym item
                             // returned by the table.
-                            var lmatch = this.Matcher.Left[litem];
-                            lmatch = Element.Empty.With(lmatch.Context, litem, lmatch.Index, this.Matcher.ValueComparer);
-                            var rank = (float)distance.GetRank(lmatch.Value, rmatch.Value);
-                            yield return new Match(lmatch, rmatch, rank, match.Status | MatchingStatus.AutoSynonym);
+                            var lelem = this.Matcher.Left[litem];
+                            lelem = Element.Empty.With(lelem.Context, litem, lelem.Index, this.Matcher.ValueComparer);
+                            var rank = (float)distance.GetRank(lelem.Value, relem.Value);
+                            yield return new Match(lelem, relem, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
                     }
                     else if (match.Right.IsEmpty)
                     {
-                        var lmatch = match.Left;
+                        var lelem = match.Left;
 
-                        var rtable = tables[rtableNameSelector(lmatch.Context)];
-                        foreach (var ritem in rtable.GetSynonyms(lmatch.Value, rvals))
+                        var rtable = tables[rtableNameSelector(lelem.Context)];
+                        foreach (var ritem in rtable.GetSynonyms(lelem.Value, rvals))
                         {
-                            var rmatch = this.Matcher.Right[ritem];
-                            rmatch = Element.Empty.With(rmatch.Context, ritem, rmatch.Index, this.Matcher.ValueComparer);
+                            var relem = this.Matcher.Right[ritem];
+                            relem = Element.Empty.With(relem.Context, ritem, relem.Index, this.Matcher.ValueComparer);
 
-                            var rank = (float)distance.GetRank(lmatch.Value, rmatch.Value);
-                            yield return new Match(lmatch, rmatch, rank, match.Status | MatchingStatus.AutoSynonym);
+                            var rank = (float)distance.GetRank(lelem.Value, relem.Value);
+                            yield return new Match(lelem, relem, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
                     }
                     else if (match.IsLoRank && !match.IsSynonym)
                     {
-                        var rmatch = match.Right;
+                        var relem = match.Right;
 
-                        var ltable = tables[ltableNameSelector(rmatch.Context)];
-                        foreach (var litem in ltable.GetSynonyms(rmatch.Value, lvals))
+                        var ltable = tables[ltableNameSelector(relem.Context)];
+                        foreach (var litem in ltable.GetSynonyms(relem.Value, lvals))
                         {
-                            var lmatch = this.Matcher.Left[litem];
-                            lmatch = Element.Empty.With(lmatch.Context, litem, lmatch.Index, this.Matcher.ValueComparer);
+                            var lelem = this.Matcher.Left[litem];
+                            lelem = Element.Empty.With(lelem.Context, litem, lelem.Index, this.Matcher.ValueComparer);
 
-                            var rank = (float)distance.GetRank(lmatch.Value, rmatch.Value);
-                            yield return new Match(lmatch, rmatch, rank, match.Status | MatchingStatus.AutoSynonym);
+                            var rank = (float)distance.GetRank(lelem.Value, relem.Value);
+                            yield return new Match(lelem, relem, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
 
-                        var lmatch2 = match.Left;
+                        var lelem2 = match.Left;
 
-                        var rtable = tables[rtableNameSelector(lmatch2.Context)];
-                        foreach (var ritem in rtable.GetSynonyms(lmatch2.Value, rvals))
+                        var rtable = tables[rtableNameSelector(lelem2.Context)];
+                        foreach (var ritem in rtable.GetSynonyms(lelem2.Value, rvals))
                         {
-                            var rmatch2 = this.Matcher.Right[ritem];
-                            rmatch2 = Element.Empty.With(rmatch2.Context, ritem, rmatch2.Index, this.Matcher.ValueComparer);
+                            var relem2 = this.Matcher.Right[ritem];
+                            relem2 = Element.Empty.With(relem2.Context, ritem, relem2.Index, this.Matcher.ValueComparer);
 
-                            var rank = (float)distance.GetRank(lmatch2.Value, rmatch2.Value);
-                            yield return new Match(lmatch2, rmatch2, rank, match.Status | MatchingStatus.AutoSynonym);
+                            var rank = (float)distance.GetRank(lelem2.Value, relem2.Value);
+                            yield return new Match(lelem2, relem2, rank, match.Status | MatchingStatus.AutoSynonym);
                         }
                     }
                 }
