@@ -90,13 +90,13 @@ namespace Alririo.Maths
             // 1. Only the leftovers go to the cost-based assignment.
             var pairs = this.Left.Intersect(this.Right);
 
-            var lleft = this.Left.Except(pairs.Select(p => p.Left)).ToArray();
-            var lright = this.Right.Except(pairs.Select(p => p.Left)).ToArray();
+            var leftoverLeft = this.Left.Except(pairs.Select(p => p.Left)).ToArray();
+            var leftoverRight = this.Right.Except(pairs.Select(p => p.Left)).ToArray();
 
             var pairedMatches = pairs.Select(pair => new Match(pair));
             // ToArray runs the lazy iterator once here, so the solver is not re-run when the set
             // below enumerates it.
-            var matches = BranchAndBind(lleft, lright, this.StringDistance).ToArray();
+            var matches = BranchAndBind(leftoverLeft, leftoverRight, this.StringDistance).ToArray();
 
             // The set compares matches by context and status. Keys are left/right index pairs, so
             // an exact pair and a solver match with the same indices would collapse to one.
