@@ -15,14 +15,14 @@ namespace Alririo.Maths
             if (s1Len == s2Len && s1 == s2)
                 return 0;
 
-            // prev[i, j] holds the distance between the first i characters of s1 and the first j
+            // distances[i, j] holds the distance between the first i characters of s1 and the first j
             // characters of s2.
-            var prev = new int[s1Len + 1, s2Len + 1];
+            var distances = new int[s1Len + 1, s2Len + 1];
 
             for (var i = 0; i <= s1Len; i++)
-                prev[i, 0] = i;
+                distances[i, 0] = i;
             for (var j = 1; j <= s2Len; j++)
-                prev[0, j] = j;
+                distances[0, j] = j;
 
             // calculate
             for (var i = 0; i < s1Len; i++)
@@ -32,13 +32,13 @@ namespace Alririo.Maths
                 var dCost = s1[i] == s2[j] ? 0 : 1;
                 // Row 0 and column 0 were seeded above, so each cell reads only neighbours that
                 // are already filled.
-                prev[i + 1, j + 1] = MathEx.Min3(prev[i, j + 1] + 1, // deletion
-                    prev[i + 1, j] + 1, // insertion
-                    prev[i, j] + dCost); // substitution
+                distances[i + 1, j + 1] = MathEx.Min3(distances[i, j + 1] + 1, // deletion
+                    distances[i + 1, j] + 1, // insertion
+                    distances[i, j] + dCost); // substitution
             }
 
             // return edit distance
-            return prev[s1Len, s2Len];
+            return distances[s1Len, s2Len];
         }
 
         /// <summary>
