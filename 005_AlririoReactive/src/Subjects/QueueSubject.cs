@@ -145,7 +145,7 @@ namespace Alririo.Reactive.Subjects
       var observers = ImmutableList<IObserver<T>>.Empty;
       var queue = Enumerable.Empty<T>();
       var exception = default(Exception);
-      var exists = default(IDisposable);
+      var subscription = default(IDisposable);
       var completed = false;
 
       lock (gate)
@@ -170,7 +170,7 @@ namespace Alririo.Reactive.Subjects
           if (this.queue.Count > 0)
             queue = Interlocked.Exchange(ref this.queue, new Queue<T>()).AsEnumerable();
 
-          exists = Disposable.Create(() =>
+          subscription = Disposable.Create(() =>
           {
             lock (gate)
             {
@@ -196,7 +196,7 @@ namespace Alririo.Reactive.Subjects
         return Disposable.Empty;
       }
 
-      return exists;
+      return subscription;
     }
 
     public override void Dispose()
