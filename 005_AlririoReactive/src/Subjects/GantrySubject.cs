@@ -110,18 +110,18 @@ namespace Alririo.Reactive.Subjects
     private bool Commit(U result)
     {
       var matchesCount = 0;
-      var matches = ImmutableList<IObserver<T>>.Empty;
+      var observersToComplete = ImmutableList<IObserver<T>>.Empty;
 
       lock (gate)
       {
         matchesCount = pending.RemoveAll(pendingValue => matchPredicate(pendingValue, result));
 
         if (matchesCount > 0 && pending.Count == 0)
-          matches = Interlocked.Exchange(ref pendingCompletionObservers, ImmutableList<IObserver<T>>.Empty);
+          observersToComplete = Interlocked.Exchange(ref pendingCompletionObservers, ImmutableList<IObserver<T>>.Empty);
       }
 
       // Runs outside the lock; with no stored observers it notifies nobody.
-      base.OnCompleted(matches);
+      base.OnCompleted(observersToComplete);
 
       return matchesCount > 0;
     }
