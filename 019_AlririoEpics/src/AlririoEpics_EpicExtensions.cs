@@ -636,7 +636,7 @@ namespace Alririo.Epics
 
 					// Epics stop arriving once the input completes. SpaceAndAlternate then
 					// releases them one at a time.
-					var o = epicS
+					var outputS = epicS
 						.CompleteWhen(hinputS)
 						.SpaceAndAlternate(triggerS, tracePrefix, trace)
 						.Publish(hioEpicS =>
@@ -667,7 +667,7 @@ namespace Alririo.Epics
 						.TraceX($"{tracePrefix}", "outer.OUT", trace.Value);
 
 					return new CompositeDisposable(
-						o.Subscribe(observer),
+						outputS.Subscribe(observer),
 						triggerSubscription,
 						triggerS
 					);
