@@ -44,15 +44,15 @@ namespace Quanotra.GardemexToolkit
 
         public static bool ProbePathIsV11(string path)
         {
-            var file1 = Path.Combine(path, GestionPEFac);
-            var file2 = Path.Combine(path, GestionPECrav);
+            var facPath = Path.Combine(path, GestionPEFac);
+            var cravPath = Path.Combine(path, GestionPECrav);
 
-            var doesExist1 = File.Exists(file1);
-            var doesExist2 = File.Exists(file2);
+            var facExists = File.Exists(facPath);
+            var cravExists = File.Exists(cravPath);
 
             // A folder counts as the newer layout only when the crav file exists and the fac file
             // does not; both present or both absent both give false.
-            if (doesExist2 && !doesExist1) return true;
+            if (cravExists && !facExists) return true;
             return false;
         }
 
