@@ -253,11 +253,11 @@ namespace Quanotra.GardemexToolkit
         //  la version sous la forme "Comptabilité 1.0.*".
         public static string GetCallerId()
         {
-            var frame = new StackTrace();
+            var stackTrace = new StackTrace();
             // Frame 0 is this method and frame 1 its caller, so frame 2 is the method that called
             // that caller.
-            var name = frame.GetFrame(2).GetMethod().DeclaringType.Assembly.GetName().Name;
-            var version = frame.GetFrame(2).GetMethod().DeclaringType.Assembly.GetName().Version.ToString();
+            var name = stackTrace.GetFrame(2).GetMethod().DeclaringType.Assembly.GetName().Name;
+            var version = stackTrace.GetFrame(2).GetMethod().DeclaringType.Assembly.GetName().Version.ToString();
             var id = name + " " + version;
 
             return id;
