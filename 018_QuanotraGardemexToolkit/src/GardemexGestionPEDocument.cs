@@ -850,12 +850,12 @@ namespace Quanotra.GardemexToolkit
             all.AddRange(this.GetFilesFullPathFromDirectory(bankingDirectoryPath));
 
             // Les fichiers des répertoires swissdec associés aux fichiers .salx.
-            var ecsFiles = all
+            var salxFileNames = all
                 .Where(f => Path.GetExtension(f) == ".salx")
                 .Select(f => Path.GetFileNameWithoutExtension(f));
 
             var swissDecList = new List<string>();
-            foreach (var fileName in ecsFiles)
+            foreach (var fileName in salxFileNames)
             {
                 var swissDecDirectoryPath = Path.Combine(this.GetDocumentDirectoryPath(), fileName + " (swissdec)");
                 swissDecList.AddRange(this.GetFilesFullPathFromDirectory(swissDecDirectoryPath));
