@@ -241,9 +241,9 @@ namespace Quanotra.GardemexToolkit
 
             //  Ajoute le #ECF juste avant #END.
             var date = DateTime.Now.ToString("dd.MM.yyyy hh:mm:ss");
-            var line2 = string.Format("#ECF\t1; {0}; \"{1}\"; {2}", date, this.EcfFilename, this.StringId);
+            var ecfLine = string.Format("#ECF\t1; {0}; \"{1}\"; {2}", date, this.EcfFilename, this.StringId);
             // Inserting at Count - 1 keeps the new #ECF just before "#END".
-            lines.Insert(lines.Count - 1, line2);
+            lines.Insert(lines.Count - 1, ecfLine);
 
             try
             {
