@@ -676,8 +676,7 @@ namespace Quanotra.GardemexToolkit
 
         private static string CreateOutFileDirective(string creName, int count, string startDate, string endDate, int unique)
         {
-            var result = "#OUTFILE\t" + count.ToString(CultureInfo.InvariantCulture) + "; " + startDate + "; " + endDate + "; \"" + creName + "\"; " + unique.ToString(CultureInfo.InvariantCulture);
-            return result;
+            return "#OUTFILE\t" + count.ToString(CultureInfo.InvariantCulture) + "; " + startDate + "; " + endDate + "; \"" + creName + "\"; " + unique.ToString(CultureInfo.InvariantCulture);
         }
 
         /// <summary>
