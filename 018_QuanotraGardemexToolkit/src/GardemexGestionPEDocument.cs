@@ -861,9 +861,7 @@ namespace Quanotra.GardemexToolkit
             }
             all.AddRange(swissDecList);
 
-            var result = all.Distinct();
-
-            return result;
+            return all.Distinct();
         }
 
         /// <summary>
