@@ -345,15 +345,15 @@ namespace Quanotra.GardemexToolkit
         {
             // Parent of the Folders directory, the Crésus Gestion PE directory under the data
             // root.
-            var quanotraDir = Path.GetDirectoryName(GardemexEnvironment.GetGestionPERootDataDirectory());
+            var gestionPEDir = Path.GetDirectoryName(GardemexEnvironment.GetGestionPERootDataDirectory());
 
-            return Path.Combine(quanotraDir, "history.log");
+            return Path.Combine(gestionPEDir, "history.log");
         }
 
         public static string GetCrashesDirectoryPath()
         {
-            var quanotraDir = Path.GetDirectoryName(GardemexEnvironment.GetGestionPERootDataDirectory());
-            var dir = Path.Combine(quanotraDir, "Crashes");
+            var gestionPEDir = Path.GetDirectoryName(GardemexEnvironment.GetGestionPERootDataDirectory());
+            var dir = Path.Combine(gestionPEDir, "Crashes");
 
             // CreateDirectory does nothing when the directory already exists, so no check is
             // needed.
