@@ -282,13 +282,13 @@ namespace Quanotra.GardemexToolkit
 
             while (true)
             {
-                var array = new System.Threading.WaitHandle[]
+                var waitHandles = new System.Threading.WaitHandle[]
                     {
                         this.abortEvent,
                         new Win32Event (this.process),
                     };
 
-                int i = System.Threading.WaitHandle.WaitAny(array);
+                int i = System.Threading.WaitHandle.WaitAny(waitHandles);
 
                 // Index 0 is the abort event; only index 1 means the process exited.
                 if (i < 1)
