@@ -18,8 +18,8 @@ namespace Quanotra.Auth.JsonConverters
         /// </summary>
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
-            var claimCollection = JObject.Load (reader);
-            var claims = claimCollection.Properties ().Select (p => new Claim (p.Name, (string)p.Value));
+            var jsonObject = JObject.Load (reader);
+            var claims = jsonObject.Properties ().Select (p => new Claim (p.Name, (string)p.Value));
 
             return ClaimCollection.From (claims);
         }
