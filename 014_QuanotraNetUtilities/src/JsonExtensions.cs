@@ -66,7 +66,6 @@ public static class JsonExtensions
     )
     {
         using var jsonDocument = JsonDocumentFromObject(value, type, options);
-        var element = jsonDocument.RootElement;
-        return element.Clone();
+        return jsonDocument.RootElement.Clone();
     }
 }
