@@ -72,8 +72,7 @@ namespace Quanotra.Bus
             // of that type or Invoke throws.
             var t = typeof(BusEnvelope<>).MakeGenericType(systemType);
             var c = t.GetConstructor(new[] { systemType, typeof(MessageId) })!;
-            var result = c.Invoke(new object[] { message, messageId });
-            return (BusEnvelope)result!;
+            return (BusEnvelope)c.Invoke(new object[] { message, messageId })!;
         }
 
         public bool Equals(BusEnvelope? other)
