@@ -63,10 +63,10 @@ namespace Alririo.Xml.Security
             var encryptedXml = new EncryptedXml(SoapParser.Document);
             using(var encryptionAlgorithm = GetEncryptionAlgorithm(decryptedKey))
             {
-                var keyValues = encryptedXml.DecryptData(encryptedData, encryptionAlgorithm);
+                var decryptedData = encryptedXml.DecryptData(encryptedData, encryptionAlgorithm);
                 // Replaces the EncryptedData element in the shared document with the decrypted
                 // content, so later lookups on the parser see plaintext.
-                encryptedXml.ReplaceData(XmlElement, keyValues);
+                encryptedXml.ReplaceData(XmlElement, decryptedData);
             }   
         }
         
