@@ -50,9 +50,9 @@ namespace Alririo.Xml.Security
     /// <returns>This instance.</returns>
     public WsseSignatureBuilder AppendTimeStamp(DateTimeOffset timestamp)
     {
-      var t = new WsseTimestamp(Options, timestamp);
-      _signatureElements.Add(t.Element);
-      _references.Add(t.Reference);
+      var timestampElement = new WsseTimestamp(Options, timestamp);
+      _signatureElements.Add(timestampElement.Element);
+      _references.Add(timestampElement.Reference);
       SetDocumentDirty();
       return this;
     }
