@@ -27,9 +27,7 @@ namespace Alririo.Net.Soap
 
         public SoapResponse ParseResponse(SoapResponseContext responseContext)
         {
-            var res         = this.SoapResponseParser.ParseResponse(responseContext);
-
-            return CommitResponse(res);
+            return CommitResponse(this.SoapResponseParser.ParseResponse(responseContext));
         }
 
         public virtual void OnSending(HttpRequestMessage httpRequest)
