@@ -37,9 +37,9 @@ namespace SecureFormsClient.Actions
                 var client = new JsonServiceClient(cloudUrl);
 
                 // get the employee ids of the mandate
-                var employees = client.Post(new GetEmployeesIdsFromMandate { ApiKey = apiKey });
+                var employeeIds = client.Post(new GetEmployeesIdsFromMandate { ApiKey = apiKey });
 
-                ResultBuilder.BuildEmployeeListJson(employees, result);
+                ResultBuilder.BuildEmployeeListJson(employeeIds, result);
 
                 Console.WriteLine("Done!");
                 System.Diagnostics.Trace.WriteLine("Done!");
