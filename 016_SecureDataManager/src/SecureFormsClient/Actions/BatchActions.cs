@@ -529,14 +529,12 @@ namespace SecureFormsClient.Actions
             // fields are serialized as a list so that import can read them as WebFormField[].
             var encryptedPayload = AES.Encrypt("0000000000000000" + employeeToExport.fields.ToList().ToJson(), masterKey, masterIv);
 
-            var result = new SecureFormDataObject
+            return new SecureFormDataObject
             {
                 EncryptedKeys = keys,
                 MasterIv = masterIv,
                 EncryptedPayload = Convert.ToBase64String(encryptedPayload)
             };
-
-            return result;
         }
 
         public static string GenerateStringKey()
@@ -556,14 +554,12 @@ namespace SecureFormsClient.Actions
             // Base64-decode after decrypting, as Import and UpdateEmployees do.
             var encryptedKey = AES.Encrypt(Convert.ToBase64String(masterKey), employeeKey, employeeIv);
 
-            var result = new EncryptedKey
+            return new EncryptedKey
             {
                 Key = encryptedKey,
                 Iv = employeeIv,
                 Role = "Employee"
             };
-
-            return result;
         }
 
         public static EncryptedKey GetEncryptedMasterKeyForManager(byte[] masterKey, byte[] managerKey)
@@ -571,14 +567,12 @@ namespace SecureFormsClient.Actions
             var managerIv = KeyGen.GenerateIv();
             var encryptedKey = AES.Encrypt(Convert.ToBase64String(masterKey), managerKey, managerIv);
 
-            var result = new EncryptedKey
+            return new EncryptedKey
             {
                 Key = encryptedKey,
                 Iv = managerIv,
                 Role = "Manager"
             };
-
-            return result;
         }
 
 
