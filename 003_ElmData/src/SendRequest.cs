@@ -662,13 +662,13 @@ namespace Elm.Data
             // One tax reference for each canton - not: for each canton and accounting period
             if (instantiateCantonsOfTaxation)
             {
-                var addresses = this.Job.Addressees.ToArraySlim();
+                var addressees = this.Job.Addressees.ToArraySlim();
                 // SingleOrDefault throws if the job holds more than one tax reference.
-                var taxReference = addresses.OfType<ITaxReference>().SingleOrDefault();
+                var taxReference = addressees.OfType<ITaxReference>().SingleOrDefault();
                 if (taxReference != null)
                 {
                     var cantonsOfTaxation = this.cantonsOfTaxation.Value;
-                    return addresses.Where(r => !(r is ITaxReference)).Concat
+                    return addressees.Where(r => !(r is ITaxReference)).Concat
                         (
                             cantonsOfTaxation.Select(cantonOfTaxation => new VTaxReference(taxReference, cantonOfTaxation))
                         );
