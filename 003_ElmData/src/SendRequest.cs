@@ -395,7 +395,7 @@ namespace Elm.Data
             comparer = comparer ?? ReceiverIdComparer.Loose;
             // The loose comparer by default matches within the domain, an id without instance name
             // matching every instance.
-            return this.Extract(testCase, r => referenceIds.Where(srid => comparer.Equals(srid, r.ReferenceId)).Any());
+            return this.Extract(testCase, r => referenceIds.Where(referenceId => comparer.Equals(referenceId, r.ReferenceId)).Any());
         }
 
         /// <summary>
