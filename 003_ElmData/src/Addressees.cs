@@ -83,7 +83,7 @@ namespace Elm.Data
 			IReceiverIdComparer comparer = strict ?
 				ReceiverIdComparer.Strict :
 				ReceiverIdComparer.Loose;
-			return All.Where(state => comparer.Equals(state.ReferenceId, referenceId));
+			return All.Where(reference => comparer.Equals(reference.ReferenceId, referenceId));
 		}
 
 		/// <summary>
