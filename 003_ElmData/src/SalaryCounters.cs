@@ -201,10 +201,10 @@ namespace Elm.Data
             foreach (var salary in countedSalaries)
                 salaryCounts[salary.RootSdTag]++;
 
-            foreach (var salary in tagsMap.Keys)
+            foreach (var salaryTag in tagsMap.Keys)
             {
-                var counter = tagsMap[salary];
-                SetCounter(counter, salaryCounts[salary]);
+                var counter = tagsMap[salaryTag];
+                SetCounter(counter, salaryCounts[salaryTag]);
             }
         }
         
