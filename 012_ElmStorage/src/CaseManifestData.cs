@@ -126,7 +126,7 @@ namespace Elm.Storage
         /// </summary>
         private static IEnumerable<ReceiverStep> ToReceiverSteps(this DocumentNameInfo self, Configuration configuration, Storage::IStoreNodeLocation caseLocation, IEnumerable<DocumentNameInfo> documentNameInfos, ref SendRequest sendRequest, ref IEnumerable<IReceiverInstance> instances, ref IEnumerable<ReceiverId> referenceIds, ref IDictionary<ReceiverId, ICompletionLoginInfo> loginInfos)
         {
-            var docFileName = (caseLocation.GetSubleaf (self.DocumentName) as Storage::IStoreLocation).FullName;
+            var docFileName = caseLocation.GetSubleaf (self.DocumentName).FullName;
 
             if (self.MessageKind == MessageKind.Request)
             {
@@ -183,7 +183,7 @@ namespace Elm.Storage
                             return null;
                         }
 
-                        var requestFileName = (caseLocation.GetSubleaf (associatedRequest.DocumentName) as Storage::IStoreLocation).FullName;
+                        var requestFileName = caseLocation.GetSubleaf (associatedRequest.DocumentName).FullName;
                         return ElmXmlTypeConverter.Instance.Deserialize<GetResultRequest> (requestFileName);
                     }
 
@@ -516,7 +516,7 @@ namespace Elm.Storage
                         throw new MessageTamperedException ("Salary declaration not found");
                     }
 
-                    var docFileName = (caseLocation.GetSubleaf (manifestSendRequestFileName) as Storage::IStoreLocation).FullName;
+                    var docFileName = caseLocation.GetSubleaf (manifestSendRequestFileName).FullName;
                     var sendRequest = ElmXmlTypeConverter.Instance.Deserialize<SendRequest> (docFileName);
                     // Single throws unless exactly one receiver is processed by the distributor.
                     // That is caught below and leads to the manifest fallback.
