@@ -59,7 +59,7 @@ namespace Elm.Model.Memos
                 // A success state must also carry a reference entity, whose domain id is passed
                 // on.
                 return ReceiverGetStatusSuccessMemo.Create(
-                    ((IReceiverReferenceEntity) state).ReferenceId.DomainId,
+                    state.ReferenceId.DomainId,
                     ((IPlausibilityStatusChoice)state).Success);
             }
 
