@@ -214,8 +214,8 @@ namespace Elm.Model
 						)
 						.Select
 							(
-								receiverIdFrame => receiverIdFrame
-									.Select(receiverId => receiverId.CaseId)
+								receiverFrame => receiverFrame
+									.Select(receiver => receiver.CaseId)
 									.Distinct()
 							)
 						.SelectMany
@@ -254,8 +254,8 @@ namespace Elm.Model
 						)
 						.Select
 							(
-								receiverIdFrame => receiverIdFrame
-									.Select(receiverId => receiverId.CaseId)
+								receiverFrame => receiverFrame
+									.Select(receiver => receiver.CaseId)
 									.Distinct()
 							)
 						.SelectMany
@@ -357,10 +357,10 @@ namespace Elm.Model
 						)
 					.Select
 						(
-							receiverIdFrame => receiverIdFrame
+							receiverFrame => receiverFrame
 								.Select
 									(
-										receiverId => receiverId.CaseId
+										receiver => receiver.CaseId
 									)
 								.Distinct()
 						)
