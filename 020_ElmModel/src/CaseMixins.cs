@@ -106,7 +106,7 @@ namespace Elm.Model
 			
 			return self.FirstOrDefaultAsync ()
 				.NonNull ()
-				.Select (rid => rid.Values.Where (receiverPredicate));
+				.Select (frame => frame.Values.Where (receiverPredicate));
 		}
 		
 		
