@@ -19,10 +19,10 @@ namespace Alririo.Nexus.Xsd
         {
             // A MatchContext resolves against all type manager instances ("Instances.Values"); any
             // other context uses the single "Instance".
-            var since = namespaceGenerator.Context is MatchContext ? "Instances.Values" : "Instance";
+            var typeManagers = namespaceGenerator.Context is MatchContext ? "Instances.Values" : "Instance";
             writer.WriteLine("public static readonly Alririo.Xml.IXmlTypeResolver Instance = new XmlTypeResolver();");
             writer.WriteLine();
-            writer.WriteLine($"public XmlTypeResolver() : base(LinqToXsdTypeManager.{since}) {{ }}");
+            writer.WriteLine($"public XmlTypeResolver() : base(LinqToXsdTypeManager.{typeManagers}) {{ }}");
         }
     }
 }
