@@ -10,8 +10,8 @@ namespace Alririo.Nexus.Xsd
     internal LetterCtorGenerator(ITypeGenerator declaringGen, MemberBase ctor, ITypeNameInfo typeNameInfo, IDomType? domBaseClass) : base(declaringGen, ctor, typeNameInfo)
     {
        var hd = $"{VisibilityModifier}{typeNameInfo.TypeName}({typeNameInfo.ConcreteName} letter)";
-       var b = domBaseClass == null ? string.Empty : " : base(letter)";
-       header = $"{hd}{b}";
+       var baseCall = domBaseClass == null ? string.Empty : " : base(letter)";
+       header = $"{hd}{baseCall}";
        body = "this.letter = letter;";
     }
 
