@@ -45,10 +45,10 @@ namespace Alririo.Nexus.Xsd
         var others = combos.Except(trustMatches).ToArray();
 
         var okmatches = trustMatches.Select(m => new BipartiteMatcher<Type>.Match(m.Left.TypeElement, m.Right.TypeElement, m.Rank, MatchingStatus.ForcedMatch)).ToArray();
-        var others1 = others.Select(m => new BipartiteMatcher<Type>.Match(m.Left.TypeElement, m.Right.TypeElement, m.Rank, MatchingStatus.Discarded)).SelectMany(m => m.Split()).ToArray();
-        var others2 = okmatches.Concat(others1).ToArray();
+        var discardedMatches = others.Select(m => new BipartiteMatcher<Type>.Match(m.Left.TypeElement, m.Right.TypeElement, m.Rank, MatchingStatus.Discarded)).SelectMany(m => m.Split()).ToArray();
+        var outmatches = okmatches.Concat(discardedMatches).ToArray();
 
-        return UpdateResult(others2);
+        return UpdateResult(outmatches);
         }
 
       return false;
