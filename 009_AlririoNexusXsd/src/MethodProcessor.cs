@@ -36,7 +36,7 @@ public class MethodProcessor
 				else
 				{
 					// Origin relative base matches
-					var bm = info.GetBaseStaticMethodMatches(baseInfo);
+					var baseMethodMatches = info.GetBaseStaticMethodMatches(baseInfo);
 
 					// Strategy groups are checked against base static matches only and are not
 					// validated.
@@ -45,18 +45,18 @@ public class MethodProcessor
 						// If not overriding, disable any conflicted matches.
 						// Always look at origin for base version sig.
 						// Don't need this for instance matches as non-virtual member get hidden 1-1
-						all = all.Disable(bm);
+						all = all.Disable(baseMethodMatches);
 						Matches = all;
 					}
 					else
 					{
 						// Relative base matchs
-						var bm2 = hierarchyInfo.InhMethodMatches;
+						var inhMethodMatches = hierarchyInfo.InhMethodMatches;
 
 						// If not overriding, disable any conflicted matches.
 						// Always look at origin for base version sig.
 						// Don't need this for instance matches as non-virtual member get hidden 1-1
-						all = all.Disable(bm2.Concat(bm)).Validate(classGroup.Context, typeModels);
+						all = all.Disable(inhMethodMatches.Concat(baseMethodMatches)).Validate(classGroup.Context, typeModels);
 						Matches = all;
 					}
 				}
