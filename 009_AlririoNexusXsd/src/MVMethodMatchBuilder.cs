@@ -76,7 +76,7 @@ namespace Alririo.Nexus.Xsd
             // Base groups are walked first (the self-and-base list is reversed), so a member
             // matched while processing a base group is recorded in processedMembers and skipped
             // when the derived group reaches it.
-            var solutions = typeGroups
+            var regularGroups = typeGroups
                .SelectMany(typeGroup => this.ProcessTypeGroup(typeGroup)).ToArray();
 
             // Core members are matched after the type groups, in a separate pass keyed by
@@ -88,10 +88,10 @@ namespace Alririo.Nexus.Xsd
             // modifiers are adjusted and again afterwards, because that adjustment can make two
             // matches share a signature; covariance conflicts are resolved only after that second
             // filter, and reflected types are set last.
-            var solutionsu = solutions.CreateMultiVersionMethods().FilterDuplicateSignatures().ProcessChanges(this.TypeGroup).AdjustInheritanceModifiers(this.TypeGroup, this.HierarchyInfo).FilterDuplicateSignatures().ResolveCovarianceConflicts(this.TypeGroup).AdjustModifiers(this.TypeGroup, this.HierarchyInfo).WithReflectedTypes(this.TypeGroup);
+            var regularMethods = regularGroups.CreateMultiVersionMethods().FilterDuplicateSignatures().ProcessChanges(this.TypeGroup).AdjustInheritanceModifiers(this.TypeGroup, this.HierarchyInfo).FilterDuplicateSignatures().ResolveCovarianceConflicts(this.TypeGroup).AdjustModifiers(this.TypeGroup, this.HierarchyInfo).WithReflectedTypes(this.TypeGroup);
             var coreMethods = methodGroups.CreateMultiVersionMethods().FilterDuplicateSignatures();
 
-            return solutionsu.Concat(coreMethods).ToArray();
+            return regularMethods.Concat(coreMethods).ToArray();
 
         }
 
