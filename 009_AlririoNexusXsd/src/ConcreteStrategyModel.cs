@@ -355,17 +355,17 @@ namespace Alririo.Nexus.Xsd
         /// <returns>Обновленная модель типа-конкретной-стратегии.</returns>
         public override ITypeModel UpdateBoolableConverters()
         {
-            var Properties = this.Properties.Select(prop => prop.UpdateBoolableConverters()).ToArray();
+            var properties = this.Properties.Select(prop => prop.UpdateBoolableConverters()).ToArray();
             var methods    = this.Methods.Select(meth => meth.UpdateBoolableConverters()).ToArray();
 
             // When no converter changed, this model is returned, so callers can detect "no change"
             // by reference.
-            if (Properties.SequenceEqual(this.Properties) && methods.SequenceEqual(Methods))
+            if (properties.SequenceEqual(this.Properties) && methods.SequenceEqual(Methods))
                 return this;
 
             // The domain base type is passed together with the core base, so the new model's
             // BaseClass follows the same precedence as before.
-            return new ConcreteStrategyModel(this, ClassBase, DomBaseType, CoreBaseClass, methods, Properties);
+            return new ConcreteStrategyModel(this, ClassBase, DomBaseType, CoreBaseClass, methods, properties);
         }
 
         /// <summary>
@@ -374,13 +374,13 @@ namespace Alririo.Nexus.Xsd
         /// <returns>Обновленная модель типа-конкретной-стратегии.</returns>
         public override ITypeModel UpdateEnumConverters()
         {
-            var Properties = this.Properties.Select(prop => prop.UpdateEnumConverters()).ToArray();
+            var properties = this.Properties.Select(prop => prop.UpdateEnumConverters()).ToArray();
             var methods    = this.Methods.Select(meth => meth.UpdateEnumConverters()).ToArray();
 
-            if (Properties.SequenceEqual(this.Properties) && methods.SequenceEqual(Methods))
+            if (properties.SequenceEqual(this.Properties) && methods.SequenceEqual(Methods))
                 return this;
 
-            return new ConcreteStrategyModel(this, ClassBase, DomBaseType, CoreBaseClass, methods, Properties);
+            return new ConcreteStrategyModel(this, ClassBase, DomBaseType, CoreBaseClass, methods, properties);
         }
 
         private IType ConcreteStrategyType => TypeInfo.Type;
