@@ -63,13 +63,13 @@ namespace Alririo.Nexus.Xsd
         /// The factory runs only on a miss, so the first type info stored for a type wins.
         /// </summary>
         private static ITypeInfo EnsureTypeInfo(Dictionary<IType, ITypeInfo> xmap, IType type, Func<ITypeInfo> factory)
-            => xmap.TryGetValue(type, out var tmp) ? tmp : xmap[type] = factory();
+            => xmap.TryGetValue(type, out var existing) ? existing : xmap[type] = factory();
 
         private static ITypeInfo UpdateTypeInfo(Dictionary<IType, ITypeInfo> xmap, IType type, ITypeInfo typeInfo)
         {
-            xmap.TryGetValue(type, out var tmp);
+            xmap.TryGetValue(type, out var previous);
             xmap[type] = typeInfo;
-            return tmp;
+            return previous;
         }
     }
 }
