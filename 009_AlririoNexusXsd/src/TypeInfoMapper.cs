@@ -142,10 +142,10 @@ namespace Alririo.Nexus.Xsd
             {
                 if (typeInfo == mapped)
                     throw new ArgumentException($"Cannot map type info to itself : '{typeInfo}'");
-                if(this.map.TryGetValue(typeInfo, out var tmp))
+                if(this.map.TryGetValue(typeInfo, out var existing))
                 {
-                    if (!object.Equals(tmp, mapped))
-                        throw new InvalidOperationException($"Cannot map type info '{typeInfo}' to '{mapped}' - already mapped to '{tmp}'");
+                    if (!object.Equals(existing, mapped))
+                        throw new InvalidOperationException($"Cannot map type info '{typeInfo}' to '{mapped}' - already mapped to '{existing}'");
                 }
                 else
                     this.map[typeInfo] = mapped;
