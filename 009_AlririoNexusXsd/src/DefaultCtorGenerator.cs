@@ -22,8 +22,7 @@ namespace Alririo.Nexus.Xsd
     public override void ImplementStrategy(Writer writer)
     {
       // The strategy's default constructor delegates to the currently selected global version.
-      var result = $"{left} : this({TypeGen.GlobalVersionName}) {{ }}";
-      writer.WriteLine(result);
+      writer.WriteLine($"{left} : this({TypeGen.GlobalVersionName}) {{ }}");
     }
   }
 }

@@ -24,12 +24,10 @@ namespace Alririo.Nexus.Xsd
       if (TypeGen.Model.TypeInfo.Type.IsL2XsdXRootType()) {
         var verEnum = TypeGen.GetVersionEnumName();
         var currentGlobalVersion = $"{TypeGen.GlobalVersionName} = {verEnum}.{TypeName};";
-        var result = $"{header.Align(writer[0])} {{ {body} {currentGlobalVersion} }}";
-        writer.WriteLine(result);
+        writer.WriteLine($"{header.Align(writer[0])} {{ {body} {currentGlobalVersion} }}");
         return;
       }
-      var result2 = $"{header.Align(writer[0])} => {body}";
-      writer.WriteLine(result2);
+      writer.WriteLine($"{header.Align(writer[0])} => {body}");
     }
 
     public override void ImplementStrategy(Writer writer)

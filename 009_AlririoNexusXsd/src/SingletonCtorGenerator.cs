@@ -17,8 +17,7 @@ namespace Alririo.Nexus.Xsd
 
     public override void ImplementConcreteStrategy(Writer writer)
     {
-      var result = $"{col0} : this({ConcreteName}.{singletonName}) {{ }}";
-      writer.WriteLine(result);
+      writer.WriteLine($"{col0} : this({ConcreteName}.{singletonName}) {{ }}");
     }
 
     public override void ImplementStrategy(Writer writer)
@@ -26,8 +25,7 @@ namespace Alririo.Nexus.Xsd
       // The strategy is always built from the first concrete strategy generator, so at least one
       // must exist.
       var firstConcreteTypeName = ((StrategyGenerator)TypeGen).ConcreteStrategyGens.First().TypeNameInfo.TypeName;
-      var result = $"{col0.Align(writer[0])} => this.strategy = new {firstConcreteTypeName}();";
-      writer.WriteLine(result);
+      writer.WriteLine($"{col0.Align(writer[0])} => this.strategy = new {firstConcreteTypeName}();");
     }
   }
 }
