@@ -78,12 +78,10 @@ namespace Alririo.Nexus.Xsd
                 // null.
                 if (lbareOrigType.IsCore && lbareTwinType.IsCore)
                 {
-                    var retval2 = context.CodeConverters.EnsureCompositeRawTypeConverter(context.RawTypeLayouts, lbareOrigType.RawType, lbareTwinType.RawType, null);
-                    return retval2;
+                    return context.CodeConverters.EnsureCompositeRawTypeConverter(context.RawTypeLayouts, lbareOrigType.RawType, lbareTwinType.RawType, null);
                 }
 
-                var retval = context.CodeConverters.EnsureClassTypeConverter(lbareOrigType, lbareTwinType, rbareOrigType, twinInfo.Match);
-                return retval;
+                return context.CodeConverters.EnsureClassTypeConverter(lbareOrigType, lbareTwinType, rbareOrigType, twinInfo.Match);
             }
 
             Type ltype = lhs.RawType;

@@ -100,8 +100,7 @@ namespace Alririo.Nexus.Xsd
                         return retval;
                     }
 
-                    var retval2 = context.CodeConverters.EnsureCompositeRawTypeConverter(context.RawTypeLayouts, rtype.RawType, ltype.RawType, retval);
-                    return retval2;
+                    return context.CodeConverters.EnsureCompositeRawTypeConverter(context.RawTypeLayouts, rtype.RawType, ltype.RawType, retval);
 
                 }
                 else
