@@ -92,15 +92,15 @@ namespace Alririo.Nexus.Xsd
                     var rbareType = rtype.BareElement();
 
                     var twinInfo = context.TwinInfos.EnsureTwinInfo(lorigParam.TypeInfo, rparam.TypeInfo);
-                    var retval = context.CodeConverters.EnsureClassTypeConverter(rbareType, lbareOrigType, lbareOrigType, twinInfo.Match);
+                    var bareConverter = context.CodeConverters.EnsureClassTypeConverter(rbareType, lbareOrigType, lbareOrigType, twinInfo.Match);
                     // The result is returned bare only when neither side is wrapped; otherwise it
                     // is put inside a composite converter.
                     if (lbareOrigType == ltype && rbareType == rtype)
                     {
-                        return retval;
+                        return bareConverter;
                     }
 
-                    return context.CodeConverters.EnsureCompositeRawTypeConverter(context.RawTypeLayouts, rtype.RawType, ltype.RawType, retval);
+                    return context.CodeConverters.EnsureCompositeRawTypeConverter(context.RawTypeLayouts, rtype.RawType, ltype.RawType, bareConverter);
 
                 }
                 else
