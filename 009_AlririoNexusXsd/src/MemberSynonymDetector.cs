@@ -74,8 +74,7 @@ namespace Alririo.Nexus.Xsd
 
         private Boolean DetectNewMemberMatches(BipartiteMatcher<Type>.Match typeMatch)
         {
-            var r = new Members(this.MatchContext, typeMatch, memberPredicate, TraceChanges);
-            return r.Run();
+            return new Members(this.MatchContext, typeMatch, memberPredicate, TraceChanges).Run();
         }
 
         private class Members : MembersProcessorBase

@@ -36,8 +36,7 @@ namespace Alririo.Nexus.Xsd
 		/// </summary>
 		public ParamMatch UpdateStatus()
 		{
-			var c = UpdateStatus(Param);
-			return With(c);
+			return With(UpdateStatus(Param));
 		}
 
 		public override string ToString()

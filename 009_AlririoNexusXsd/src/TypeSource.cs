@@ -505,8 +505,7 @@ namespace Alririo.Nexus.Xsd
             // Any class found, real or virtual, makes this interface a surrogate.
             if (TryGetSurrogateClass(type) != null)
             {
-                var virt = GetOrCreateVirtualSurrogate(type);
-                return virt;
+                return GetOrCreateVirtualSurrogate(type);
             }
             return type;
         }

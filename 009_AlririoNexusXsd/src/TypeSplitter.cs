@@ -30,8 +30,7 @@ namespace Alririo.Nexus.Xsd
     {
       // Split results whose type lies outside the DOM are dropped and never reach the shared
       // result.
-      var result = Input.SelectMany(m=>m.Split()).Where(m=>MatchContext.IsDom(m.AnyContext)).ToArray();
-      return UpdateResult(result);
+      return UpdateResult(Input.SelectMany(m=>m.Split()).Where(m=>MatchContext.IsDom(m.AnyContext)).ToArray());
     }
   }
 }

@@ -101,8 +101,7 @@ namespace Alririo.Nexus.Xsd
 
             // Statuses are updated once, after all rounds, so they reflect every synonym found.
             ParamMatches = paramMatchAcc.Select(paramMatch => paramMatch.UpdateStatus()).ToArray();
-            var input2 = ParamMatches.Select(paramMatch => paramMatch.Param).ToArray();
-            return UpdateResult(input2);
+            return UpdateResult(ParamMatches.Select(paramMatch => paramMatch.Param).ToArray());
         }
 
         private BipartiteMatcher<Type>.Match[] DetectNewTypeMatches(IEnumerable<BipartiteMatcher<System.Type>.Match> typeMatches)
