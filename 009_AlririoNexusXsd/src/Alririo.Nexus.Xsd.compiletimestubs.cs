@@ -85,8 +85,7 @@ namespace Alririo.Nexus.Xsd
 		{
 			// Materialized before UpdateResult so every nested validator runs exactly once, even
 			// if the result is enumerated again later.
-			var xV = this.Validate().ToArray();
-			return this.UpdateResult(xV);
+			return this.UpdateResult(this.Validate().ToArray());
 		}
 
 		IEnumerable<T.Match> Validate()
@@ -414,8 +413,7 @@ namespace Alririo.Nexus.Xsd
 			var xRight = self.Right.Context as Type;
 			var xLeftRaw = xLeft == null ? Enumerable.Empty<EValue>() : xLeft.CreateEValues();
 			var xRightRaw = xRight == null ? Enumerable.Empty<EValue>() : xRight.CreateEValues();
-			var xResult = new EValueMatcher(xLeftRaw, xRightRaw, context.Comparer, context.EValueComparer).GetResult();
-			return xResult;
+			return new EValueMatcher(xLeftRaw, xRightRaw, context.Comparer, context.EValueComparer).GetResult();
 		}
 
 		public static bool AreEquivalent(
@@ -423,12 +421,11 @@ namespace Alririo.Nexus.Xsd
 			IEnumerable<T.Match> typeMatches2)
 		{
 			// The differences are discarded; use the overload below to get them.
-			var xRes =
+			return
 				typeMatches1.AreEquivalent(
 					typeMatches2,
 					out IEnumerable<T.Match> xDiff1,
 					out IEnumerable<T.Match> xDiff2);
-			return xRes;
 		}
 
 		public static bool AreEquivalent(
@@ -443,8 +440,7 @@ namespace Alririo.Nexus.Xsd
 			var xIntersection = typeMatches1.Intersect(typeMatches2).ToArray();
 			diff1 = typeMatches1.Except(xIntersection).ToArray();
 			diff2 = typeMatches2.Except(xIntersection).ToArray();
-			var xRes = !diff1.Any() && !diff2.Any();
-			return xRes;
+			return !diff1.Any() && !diff2.Any();
 		}
 
 		/// <summary>
