@@ -247,10 +247,10 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         internal AHVAVSCustomerIdentificationNormalType(object value)
         {
-            Elm.Xsd.SalaryDeclaration.V5.AHVAVSCustomerIdentificationNormalType _tempStrategy = (value as Elm.Xsd.SalaryDeclaration.V5.AHVAVSCustomerIdentificationNormalType);
-            if ((_tempStrategy != null))
+            Elm.Xsd.SalaryDeclaration.V5.AHVAVSCustomerIdentificationNormalType v5 = (value as Elm.Xsd.SalaryDeclaration.V5.AHVAVSCustomerIdentificationNormalType);
+            if ((v5 != null))
             {
-                this.strategy = new V5(_tempStrategy);
+                this.strategy = new V5(v5);
             }
             else
             {

@@ -111,10 +111,10 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         internal static INotificationType Create(object value)
         {
-            Elm.Xsd.SalaryDeclaration.V4.NotificationType strategy = value as Elm.Xsd.SalaryDeclaration.V4.NotificationType;
-            if ((strategy != null))
+            Elm.Xsd.SalaryDeclaration.V4.NotificationType v4 = value as Elm.Xsd.SalaryDeclaration.V4.NotificationType;
+            if ((v4 != null))
             {
-                return new V4(strategy);
+                return new V4(v4);
             }
             else
             {

@@ -141,10 +141,10 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         internal static IWorkType Create(object value)
         {
-            Elm.Xsd.SalaryDeclaration.V4.WorkType strategy = value as Elm.Xsd.SalaryDeclaration.V4.WorkType;
-            if ((strategy != null))
+            Elm.Xsd.SalaryDeclaration.V4.WorkType v4 = value as Elm.Xsd.SalaryDeclaration.V4.WorkType;
+            if ((v4 != null))
             {
-                return new V4(strategy);
+                return new V4(v4);
             }
             else
             {

@@ -107,10 +107,10 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         internal static IWorkingTimeType Create(object value)
         {
-            Elm.Xsd.SalaryDeclaration.V4.WorkingTimeType strategy = value as Elm.Xsd.SalaryDeclaration.V4.WorkingTimeType;
-            if ((strategy != null))
+            Elm.Xsd.SalaryDeclaration.V4.WorkingTimeType v4 = value as Elm.Xsd.SalaryDeclaration.V4.WorkingTimeType;
+            if ((v4 != null))
             {
-                return new V4(strategy);
+                return new V4(v4);
             }
             else
             {

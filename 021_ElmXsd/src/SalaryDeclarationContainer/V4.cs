@@ -194,9 +194,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// is called on it in the failure branch; Create filters out null first.
         /// </summary>
         internal KTGAMCReducedDialogType(object value) {
-            Elm.Xsd.SalaryDeclarationContainer.V5.KTGAMCReducedDialogType strategy2 = (value as Elm.Xsd.SalaryDeclarationContainer.V5.KTGAMCReducedDialogType);
-            if ((strategy2 != null)) {
-                this.strategy = new KTGAMCReducedDialogType.V5(strategy2);
+            Elm.Xsd.SalaryDeclarationContainer.V5.KTGAMCReducedDialogType v5 = (value as Elm.Xsd.SalaryDeclarationContainer.V5.KTGAMCReducedDialogType);
+            if ((v5 != null)) {
+                this.strategy = new KTGAMCReducedDialogType.V5(v5);
             }
             else {
                 throw new System.ArgumentException((("Invalid object type. Expected: SalaryDeclarationContainer.V5.(KTGAMCReducedDialogT" +
