@@ -203,17 +203,17 @@ namespace Elm.Xsd.SalaryDeclaration
         internal FAKCAFTotalsType(object value)
         {
             IFAKCAFTotalsType be;
-            SalaryDeclaration.V5.FAKCAFTotalsType by5 = (value as SalaryDeclaration.V5.FAKCAFTotalsType);
-            if ((by5 != null))
+            SalaryDeclaration.V5.FAKCAFTotalsType v5 = (value as SalaryDeclaration.V5.FAKCAFTotalsType);
+            if ((v5 != null))
             {
-                be = new V5(by5);
+                be = new V5(v5);
             }
             else
             {
-                SalaryDeclaration.V4.FAKCAFTotalsType by4 = (value as SalaryDeclaration.V4.FAKCAFTotalsType);
-                if ((by4 != null))
+                SalaryDeclaration.V4.FAKCAFTotalsType v4 = (value as SalaryDeclaration.V4.FAKCAFTotalsType);
+                if ((v4 != null))
                 {
-                    be = new V4(by4);
+                    be = new V4(v4);
                 }
                 else
                 {

@@ -176,9 +176,9 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// </summary>
         internal SummaryPersonsType(object value) {
             ISummaryPersonsType strategyLocal;
-            global::Elm.Xsd.SalaryDeclaration.V4.SummaryPersonsType localizedValue1 = (value as global::Elm.Xsd.SalaryDeclaration.V4.SummaryPersonsType);
-            if ((localizedValue1 != null)) {
-                strategyLocal = new V4(localizedValue1);
+            global::Elm.Xsd.SalaryDeclaration.V4.SummaryPersonsType v4 = (value as global::Elm.Xsd.SalaryDeclaration.V4.SummaryPersonsType);
+            if ((v4 != null)) {
+                strategyLocal = new V4(v4);
             }
             else {
                 // Only the generated V4 element type is accepted here. Any other object, including
@@ -577,9 +577,9 @@ namespace Elm.Xsd.SalaryDeclaration {
         /// </summary>
         internal SummaryType(object value) {
             ISummaryType strategyLocal;
-            global::Elm.Xsd.SalaryDeclaration.V4.SummaryType localizedValue1 = (value as global::Elm.Xsd.SalaryDeclaration.V4.SummaryType);
-            if ((localizedValue1 != null)) {
-                strategyLocal = new V4(localizedValue1);
+            global::Elm.Xsd.SalaryDeclaration.V4.SummaryType v4 = (value as global::Elm.Xsd.SalaryDeclaration.V4.SummaryType);
+            if ((v4 != null)) {
+                strategyLocal = new V4(v4);
             }
             else {
                 throw new System.ArgumentException(("Invalid object type. Expected: SalaryDeclaration.V4.SummaryType or SalaryDeclarati"

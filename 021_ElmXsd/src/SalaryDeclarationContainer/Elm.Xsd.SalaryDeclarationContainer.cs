@@ -208,8 +208,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
         /// null out before it gets here.
         /// </summary>
         internal TaxStateSuccessType(object value) {
-            Elm.Xsd.SalaryDeclarationContainer.V5.TaxStateSuccessType os = (value as Elm.Xsd.SalaryDeclarationContainer.V5.TaxStateSuccessType);
-            if ((os == null)) {
+            Elm.Xsd.SalaryDeclarationContainer.V5.TaxStateSuccessType v5 = (value as Elm.Xsd.SalaryDeclarationContainer.V5.TaxStateSuccessType);
+            if ((v5 == null)) {
                 Elm.Xsd.SalaryDeclarationContainer.V4.TaxStateSuccessType v4 = (value as Elm.Xsd.SalaryDeclarationContainer.V4.TaxStateSuccessType);
                 if ((v4 == null)) {
                     throw new System.ArgumentException(("Invalid object type. Expected: SalaryDeclarationContainer.V5.TaxStateSuccessType or SalaryDeclarationContainer.V4.TaxStateSuccessType. Actual: \'" 
@@ -218,7 +218,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                 this.strategy = new V4(v4);
             }
             else {
-                this.strategy = new V5(os);
+                this.strategy = new V5(v5);
             }
         }
         

@@ -235,18 +235,18 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         internal TaxAtSourceProcessingType(object value)
         {
             ITaxAtSourceProcessingType strategy;
-            Elm.Xsd.SalaryDeclarationContainer.V5.TaxAtSourceProcessingType p1 = (value as Elm.Xsd.SalaryDeclarationContainer.V5.TaxAtSourceProcessingType);
-            if ((p1 != null))
+            Elm.Xsd.SalaryDeclarationContainer.V5.TaxAtSourceProcessingType v5Letter = (value as Elm.Xsd.SalaryDeclarationContainer.V5.TaxAtSourceProcessingType);
+            if ((v5Letter != null))
             {
-                TaxAtSourceProcessingType.V5 v5 = new TaxAtSourceProcessingType.V5(p1);
+                TaxAtSourceProcessingType.V5 v5 = new TaxAtSourceProcessingType.V5(v5Letter);
                 strategy = v5;
             }
             else
             {
-                Elm.Xsd.SalaryDeclarationContainer.V4.TaxAtSourceProcessingType p0 = (value as Elm.Xsd.SalaryDeclarationContainer.V4.TaxAtSourceProcessingType);
-                if ((p0 != null))
+                Elm.Xsd.SalaryDeclarationContainer.V4.TaxAtSourceProcessingType v4Letter = (value as Elm.Xsd.SalaryDeclarationContainer.V4.TaxAtSourceProcessingType);
+                if ((v4Letter != null))
                 {
-                    TaxAtSourceProcessingType.V4 v4 = new TaxAtSourceProcessingType.V4(p0);
+                    TaxAtSourceProcessingType.V4 v4 = new TaxAtSourceProcessingType.V4(v4Letter);
                     strategy = v4;
                 }
                 else

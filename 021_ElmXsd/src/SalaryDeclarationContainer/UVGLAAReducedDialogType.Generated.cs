@@ -239,9 +239,9 @@ namespace Elm.Xsd.SalaryDeclarationContainer
 		/// </summary>
 		internal UVGLAAReducedDialogType(object value)
 		{
-			var s3 = value as global::Elm.Xsd.SalaryDeclarationContainer.V5.UVGLAAReducedDialogType;
-			if (s3 != null) {
-				this.strategy = new V5(s3);
+			var v5 = value as global::Elm.Xsd.SalaryDeclarationContainer.V5.UVGLAAReducedDialogType;
+			if (v5 != null) {
+				this.strategy = new V5(v5);
 				return;
 			}
 			

@@ -136,14 +136,14 @@ namespace Elm.Xsd.SalaryDeclarationService {
             // Accepts the service-level V5 element first, then the container-level V5 type. Every
             // other type throws ArgumentException. Only V5 inputs get this far, because this
             // constructor always produces a V5 strategy.
-            Elm.Xsd.SalaryDeclarationService.V5.GetResultFromDeclareMonthTotalResponse local2 = (value as Elm.Xsd.SalaryDeclarationService.V5.GetResultFromDeclareMonthTotalResponse);
-            if ((local2 != null)) {
-                local = new GetResultFromDeclareMonthTotalResponse.V5(local2);
+            Elm.Xsd.SalaryDeclarationService.V5.GetResultFromDeclareMonthTotalResponse v5Response = (value as Elm.Xsd.SalaryDeclarationService.V5.GetResultFromDeclareMonthTotalResponse);
+            if ((v5Response != null)) {
+                local = new GetResultFromDeclareMonthTotalResponse.V5(v5Response);
             }
             else {
-                Elm.Xsd.SalaryDeclarationContainer.V5.GetResultFromDeclareMonthTotalResponseType local3 = (value as Elm.Xsd.SalaryDeclarationContainer.V5.GetResultFromDeclareMonthTotalResponseType);
-                if ((local3 != null)) {
-                    local = new GetResultFromDeclareMonthTotalResponse.V5(local3);
+                Elm.Xsd.SalaryDeclarationContainer.V5.GetResultFromDeclareMonthTotalResponseType v5ResponseType = (value as Elm.Xsd.SalaryDeclarationContainer.V5.GetResultFromDeclareMonthTotalResponseType);
+                if ((v5ResponseType != null)) {
+                    local = new GetResultFromDeclareMonthTotalResponse.V5(v5ResponseType);
                 }
                 else {
                     // The message names the actual runtime type to help find the caller that
