@@ -428,12 +428,12 @@ namespace Elm.Xsd.SalaryDeclaration {
             
             IEnvelope IEnvelope.Migrate() {
                 // Migration builds a fresh V5 handler and leaves this V4 data untouched.
-                var tov = new V5();
+                var migrated = new V5();
                 // Each item is migrated on its own and rewrapped from the migrated Letter. A null
                 // list stays null, and null items or null results become null entries. The V5
                 // setter then unwraps the items again and needs V5 letters.
-                tov.Contribution = Contribution?.Select(item => BVGLPPContributionType.Create(((IEnvelope)item)?.Migrate()?.Letter));
-                return (BVGLPPContributionsType)tov;
+                migrated.Contribution = Contribution?.Select(item => BVGLPPContributionType.Create(((IEnvelope)item)?.Migrate()?.Letter));
+                return (BVGLPPContributionsType)migrated;
             }
 
             IXTyped IBVGLPPContributionsType.Query {

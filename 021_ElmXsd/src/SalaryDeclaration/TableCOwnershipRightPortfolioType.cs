@@ -274,16 +274,16 @@ namespace Elm.Xsd.SalaryDeclaration
                 => ElmVersion.V4;
             IEnvelope IEnvelope.Migrate()
             {
-                var migratee = new V5();
+                var migrated = new V5();
                 // Each line is migrated on its own and its resulting letter is wrapped again. A
                 // null line, or one whose migration yields no letter, becomes a null entry rather
                 // than failing the whole table. The Select is lazy, but the V5 setter materializes
                 // it with ToList inside its try block, so a failing line is logged there.
-                migratee.Line = Line?.Select(item => TableCOwnershipRightPortfolioLineType.Create(((IEnvelope)item)?.Migrate()?.Letter));
-                migratee.TotalNumberOfOwnershipsAtEndOfPeriod = TotalNumberOfOwnershipsAtEndOfPeriod;
+                migrated.Line = Line?.Select(item => TableCOwnershipRightPortfolioLineType.Create(((IEnvelope)item)?.Migrate()?.Letter));
+                migrated.TotalNumberOfOwnershipsAtEndOfPeriod = TotalNumberOfOwnershipsAtEndOfPeriod;
                 // The result is wrapped through the V5 implicit conversion, so the migrated table
                 // always reports version V5.
-                return (TableCOwnershipRightPortfolioType)migratee;
+                return (TableCOwnershipRightPortfolioType)migrated;
             }
 
             IXTyped ITableCOwnershipRightPortfolioType.Query => base.Query;
