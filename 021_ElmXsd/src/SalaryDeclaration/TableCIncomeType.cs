@@ -241,10 +241,10 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// </summary>
             public virtual System.Collections.Generic.IEnumerable<TableCIncomeLineType> Line {
                 get {
-                    var ef = this.letter.Line;
-                    return ((null == ef) 
+                    var lines = this.letter.Line;
+                    return ((null == lines) 
                                 ? null 
-                                : ef.Select((item) => TableCIncomeLineType.Create(item)).ToArray());
+                                : lines.Select((item) => TableCIncomeLineType.Create(item)).ToArray());
                 }
                 // Stores each line's V5 letter. A null item stays null, and a line whose letter is
                 // not a V5 line makes the cast throw; that exception is only traced, leaving the
