@@ -206,14 +206,12 @@ namespace Elm.Xsd.SalaryDeclaration {
             // to the exception below.
             var v5 = value as Elm.Xsd.SalaryDeclaration.V5.WorkOrCompensatoryType;
             if ((v5 != null)) {
-                var s = new WorkOrCompensatoryType.V5(v5);
-                this.strategy = s;
+                this.strategy = new WorkOrCompensatoryType.V5(v5);
                 return;
             }
             var v4 = value as Elm.Xsd.SalaryDeclaration.V4.WorkOrCompensatoryType;
             if ((v4 != null)) {
-                var s = new WorkOrCompensatoryType.V4(v4);
-                this.strategy = s;
+                this.strategy = new WorkOrCompensatoryType.V4(v4);
                 return;
             }
             // A null value passes both as-casts and then fails on GetType() with a

@@ -219,8 +219,7 @@ namespace Elm.Xsd.SalaryDeclarationService
 		/// </summary>
 		internal DeclareMonthTotalResponse(SalaryDeclarationContainer.DeclareSalaryResponseType content)
 		{
-			Elm.Xsd.SalaryDeclarationContainer.DeclareSalaryResponseType by = content;
-			strategy = Create(((IEnvelope) by)?.Letter);
+			strategy = Create(((IEnvelope) content)?.Letter);
 		}
 	}
 }
