@@ -53,23 +53,23 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         public FAKCAFTotalsType(ElmVersion version)
         {
-            IFAKCAFTotalsType be;
+            IFAKCAFTotalsType strategy;
             if ((version == ElmVersion.V4))
             {
-                be = new V4();
+                strategy = new V4();
             }
             else
             {
                 if ((version == ElmVersion.V5))
                 {
-                    be = new V5();
+                    strategy = new V5();
                 }
                 else
                 {
                     throw new System.ArgumentException(string.Format("Invalid version: {0}.", version));
                 }
             }
-            this.strategy = be;
+            this.strategy = strategy;
         }
         
         public virtual System.Collections.Generic.IEnumerable<TotalFAKCAFPerCantonType> TotalFAKCAFPerCanton
@@ -202,18 +202,18 @@ namespace Elm.Xsd.SalaryDeclaration
         /// </summary>
         internal FAKCAFTotalsType(object value)
         {
-            IFAKCAFTotalsType be;
+            IFAKCAFTotalsType strategy;
             SalaryDeclaration.V5.FAKCAFTotalsType v5 = (value as SalaryDeclaration.V5.FAKCAFTotalsType);
             if ((v5 != null))
             {
-                be = new V5(v5);
+                strategy = new V5(v5);
             }
             else
             {
                 SalaryDeclaration.V4.FAKCAFTotalsType v4 = (value as SalaryDeclaration.V4.FAKCAFTotalsType);
                 if ((v4 != null))
                 {
-                    be = new V4(v4);
+                    strategy = new V4(v4);
                 }
                 else
                 {
@@ -221,7 +221,7 @@ namespace Elm.Xsd.SalaryDeclaration
                             "TotalsType. Actual: \'" + value.GetType().FullName + "\'", "value");
                 }
             }
-            this.strategy = be;
+            this.strategy = strategy;
         }
         
         /// <summary>
