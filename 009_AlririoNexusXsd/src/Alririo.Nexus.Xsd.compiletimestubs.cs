@@ -407,10 +407,10 @@ namespace Alririo.Nexus.Xsd
 			this T.Match self,
 			MatchContext context)
 		{
-			// The "as" cast turns a missing context into null, which then gives an empty value set
-			// instead of a call on null.
-			var xLeft = self.Left.Context as Type;
-			var xRight = self.Right.Context as Type;
+			// A missing context is null, which then gives an empty value set instead of a call on
+			// null.
+			var xLeft = self.Left.Context;
+			var xRight = self.Right.Context;
 			var xLeftRaw = xLeft == null ? Enumerable.Empty<EValue>() : xLeft.CreateEValues();
 			var xRightRaw = xRight == null ? Enumerable.Empty<EValue>() : xRight.CreateEValues();
 			return new EValueMatcher(xLeftRaw, xRightRaw, context.Comparer, context.EValueComparer).GetResult();
