@@ -395,9 +395,7 @@ namespace Alririo.Nexus.Xsd
 
         // Only properties are matched. Members are paired by their signature without the return
         // type, so a property whose type changed can still match.
-        var cms = new MemberMatcher(lprops, rprops, m => (m.SmartSigNoReturnType()), context.Comparer);
-
-        return cms.GetResult();
+        return new MemberMatcher(lprops, rprops, m => (m.SmartSigNoReturnType()), context.Comparer).GetResult();
         }
       }
     #endregion

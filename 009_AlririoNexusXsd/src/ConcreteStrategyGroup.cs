@@ -126,12 +126,10 @@ namespace Alririo.Nexus.Xsd
 					.Create(ConcreteStrategies.ToArray(), hierarchies, membersMany)
 					.ToArray();
 
-			var cgs =
+			this.TypeModels =
 				factories
 					.Select(factory => factory.CreateModel())
 					.ToArray();
-
-			this.TypeModels = cgs;
 
 			return this;
 		}
