@@ -91,13 +91,13 @@ namespace Alririo.Json
         /// </summary>
         public object FromJObject(JObject jobj)
         {
-            foreach (var group in jobjResolvers)
+            foreach (var resolver in jobjResolvers)
             {
-                var type = group.Resolver(jobj);
+                var type = resolver.Resolver(jobj);
                 if (type != null)
                 {
                     var value = jobj.ToObject(type);
-                    return group.Binder(value);
+                    return resolver.Binder(value);
                 }
             }
             return jobj;
