@@ -44,9 +44,9 @@ namespace Alririo.Json
     public class JObjectResolver<T, W> : JObjectResolver
     {
         /// <summary>
-        /// The converted value is cast to T, and the binder's result to W.
+        /// The converted value is cast to T.
         /// </summary>
-        public JObjectResolver(Func<JObject, bool> predicate, Func<T, W> binder = null) : base(jobj => predicate(jobj) ? typeof(T) : null, x => (W)binder((T)x)) { }
+        public JObjectResolver(Func<JObject, bool> predicate, Func<T, W> binder = null) : base(jobj => predicate(jobj) ? typeof(T) : null, x => binder((T)x)) { }
     }
 
     public static class AlririoJson_JsonConvertExtensions
