@@ -137,8 +137,8 @@ namespace Brivalor.Xsd.IncidentDeclaration {
         /// Create checks for null first.
         /// </summary>
         internal AbsenceType(object value) {
-            var t0 = value as Brivalor.Xsd.IncidentDeclaration.V1.AbsenceType;
-            this.strategy = (t0 != null) ? (new V1(t0)) : throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.AbsenceType. Actual: '" + value.GetType().FullName + "'", "value")
+            var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.AbsenceType;
+            this.strategy = (letter != null) ? (new V1(letter)) : throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.AbsenceType. Actual: '" + value.GetType().FullName + "'", "value")
                 ;
         }
 

@@ -131,8 +131,8 @@ namespace Brivalor.Xsd.IncidentDeclaration {
         /// callers should go through Create.
         /// </summary>
         internal AccidentAtLeisureType(object value) {
-            var t0 = value as Brivalor.Xsd.IncidentDeclaration.V1.AccidentAtLeisureType;
-            this.strategy = (t0 != null) ? (new V1(t0)) : throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.AccidentAtLeisureType. Actual: '" + value.GetType().FullName + "'", "value")
+            var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.AccidentAtLeisureType;
+            this.strategy = (letter != null) ? (new V1(letter)) : throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.AccidentAtLeisureType. Actual: '" + value.GetType().FullName + "'", "value")
                 ;
         }
 

@@ -123,8 +123,8 @@ namespace Brivalor.Xsd.IncidentDeclaration {
         /// guards against null.
         /// </summary>
         internal AccidentAtWorkType(object value) {
-            var t0 = value as Brivalor.Xsd.IncidentDeclaration.V1.AccidentAtWorkType;
-            this.strategy = (t0 != null) ? (new V1(t0)) : throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.AccidentAtWorkType. Actual: '" + value.GetType().FullName + "'", "value")
+            var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.AccidentAtWorkType;
+            this.strategy = (letter != null) ? (new V1(letter)) : throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.AccidentAtWorkType. Actual: '" + value.GetType().FullName + "'", "value")
                 ;
         }
 

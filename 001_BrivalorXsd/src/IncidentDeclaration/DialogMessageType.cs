@@ -267,9 +267,9 @@ namespace Brivalor.Xsd.IncidentDeclaration
         internal DialogMessageType(object value)
         {
             {
-                var that = value as Brivalor.Xsd.IncidentDeclaration.V1.DialogMessageType;
-                if (that != null) {
-                    this.strategy = new V1(that);
+                var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.DialogMessageType;
+                if (letter != null) {
+                    this.strategy = new V1(letter);
                     return;
                 }
             }

@@ -214,9 +214,9 @@ namespace Brivalor.Xsd.IncidentDeclaration
         internal ESRType(object value)
         {
             {
-                var that = value as Brivalor.Xsd.IncidentDeclaration.V1.ESRType;
-                if (that != null) {
-                    this.strategy = new V1(that);
+                var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.ESRType;
+                if (letter != null) {
+                    this.strategy = new V1(letter);
                     return;
                 }
             }

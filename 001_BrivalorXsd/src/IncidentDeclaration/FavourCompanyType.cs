@@ -188,9 +188,9 @@ namespace Brivalor.Xsd.IncidentDeclaration
         internal FavourCompanyType(object value)
         {
             {
-                var that = value as Brivalor.Xsd.IncidentDeclaration.V1.FavourCompanyType;
-                if (that != null) {
-                    this.strategy = new V1(that);
+                var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.FavourCompanyType;
+                if (letter != null) {
+                    this.strategy = new V1(letter);
                     return;
                 }
             }

@@ -185,10 +185,10 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal ChangeIdentitiesType(object value)
         {
-            var strategy = value as Xsd.IncidentDeclaration.V1.ChangeIdentitiesType;
-            if ((strategy != null))
+            var letter = value as Xsd.IncidentDeclaration.V1.ChangeIdentitiesType;
+            if ((letter != null))
             {
-                this.strategy = new V1(strategy);
+                this.strategy = new V1(letter);
                 return;
             }
             throw new System.ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.ChangeIdentitiesType. Actual: " + "\'" + value.GetType().FullName + "\'", "value");
@@ -570,10 +570,10 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal CaseOfDeathType(object value)
         {
-            var strategy = value as Xsd.IncidentDeclaration.V1.CaseOfDeathType;
-            if ((strategy != null))
+            var letter = value as Xsd.IncidentDeclaration.V1.CaseOfDeathType;
+            if ((letter != null))
             {
-                this.strategy = new V1(strategy);
+                this.strategy = new V1(letter);
                 return;
             }
             throw new System.ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.CaseOfDeathType. Actual: " + "\'" + value.GetType().FullName + "\'", "value");

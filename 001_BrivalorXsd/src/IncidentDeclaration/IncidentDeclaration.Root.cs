@@ -77,10 +77,10 @@ namespace Brivalor.Xsd.IncidentDeclaration
             // Only the V1 letter type is recognised, and any other type throws below. The V1
             // wrapper classes are not accepted here; they reach the strategy constructor through
             // the implicit operator.
-            var tmp1 = value as IncidentDeclaration.V1.SalaryRaiseType;
-            if (tmp1 != null)
+            var letter = value as IncidentDeclaration.V1.SalaryRaiseType;
+            if (letter != null)
             {
-                this.strategy = new SalaryRaiseType.V1(tmp1);
+                this.strategy = new SalaryRaiseType.V1(letter);
                 return;
             }
 
@@ -595,10 +595,10 @@ namespace Brivalor.Xsd.IncidentDeclaration
         {
             // Only IncidentDeclaration.V1.SectionType matches here. Passing a SectionType.V1
             // wrapper as object throws, because it is not the letter type.
-            var tmp1 = value as IncidentDeclaration.V1.SectionType;
-            if (tmp1 != null)
+            var letter = value as IncidentDeclaration.V1.SectionType;
+            if (letter != null)
             {
-                this.strategy = new SectionType.V1(tmp1);
+                this.strategy = new SectionType.V1(letter);
                 return;
             }
 

@@ -110,8 +110,8 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal InstitutionIdentitiesType(object value)
         {
-            var thing = value as Xsd.IncidentDeclaration.V1.InstitutionIdentitiesType;
-            var v1 = thing == null ? null : new V1(thing);
+            var letter = value as Xsd.IncidentDeclaration.V1.InstitutionIdentitiesType;
+            var v1 = letter == null ? null : new V1(letter);
             this.strategy = v1 ?? throw new ArgumentException("Invalid object type. " +
                 "Expected: IncidentDeclaration.V1.InstitutionIdentitiesType. Actual: '" +
                 value.GetType().FullName + "'", nameof(value));

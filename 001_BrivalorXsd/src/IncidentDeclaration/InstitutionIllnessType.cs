@@ -123,8 +123,8 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal InstitutionIllnessType(object value)
         {
-            var thing = value as Xsd.IncidentDeclaration.V1.InstitutionIllnessType;
-            var v1 = thing == null ? null : new V1(thing);
+            var letter = value as Xsd.IncidentDeclaration.V1.InstitutionIllnessType;
+            var v1 = letter == null ? null : new V1(letter);
             this.strategy = v1 ?? throw new ArgumentException("Invalid object type. " +
                 "Expected: IncidentDeclaration.V1.InstitutionIllnessType. Actual: '" +
                 value.GetType().FullName + "'", nameof(value));

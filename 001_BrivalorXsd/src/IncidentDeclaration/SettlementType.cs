@@ -140,11 +140,11 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal SettlementType(object value)
         {
-            var actual = value as Brivalor.Xsd.IncidentDeclaration.V1.SettlementType;
+            var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.SettlementType;
             // A null value here would throw NullReferenceException on GetType rather than
             // ArgumentException; Create guards against that by returning null first.
-            if (actual == null) throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.SettlementType. Actual: '" + value.GetType().FullName + "'", "value");
-            strategy = new Brivalor.Xsd.IncidentDeclaration.SettlementType.V1(actual);
+            if (letter == null) throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.SettlementType. Actual: '" + value.GetType().FullName + "'", "value");
+            strategy = new Brivalor.Xsd.IncidentDeclaration.SettlementType.V1(letter);
         }
 
         /// <summary>

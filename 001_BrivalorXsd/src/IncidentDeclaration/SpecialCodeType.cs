@@ -92,11 +92,11 @@ namespace Brivalor.Xsd.IncidentDeclaration
 
         internal SpecialCodeType(object value)
         {
-            var actual = value as Brivalor.Xsd.IncidentDeclaration.V1.SpecialCodeType;
+            var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.SpecialCodeType;
             // A wrong type throws ArgumentException showing the actual type name; a null value
             // fails on GetType, which is why Create checks for null first.
-            if (actual == null) throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.SpecialCodeType. Actual: '" + value.GetType().FullName + "'", "value");
-            strategy = new Brivalor.Xsd.IncidentDeclaration.SpecialCodeType.V1(actual);
+            if (letter == null) throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.SpecialCodeType. Actual: '" + value.GetType().FullName + "'", "value");
+            strategy = new Brivalor.Xsd.IncidentDeclaration.SpecialCodeType.V1(letter);
         }
 
         /// <summary>

@@ -100,11 +100,11 @@ namespace Brivalor.Xsd.IncidentDeclaration
 
         internal SpecialCoverageType(object value)
         {
-            var actual = value as Brivalor.Xsd.IncidentDeclaration.V1.SpecialCoverageType;
+            var letter = value as Brivalor.Xsd.IncidentDeclaration.V1.SpecialCoverageType;
             // Throws ArgumentException for any other type; a null value would fail on GetType
             // instead, which Create avoids.
-            if (actual == null) throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.SpecialCoverageType. Actual: '" + value.GetType().FullName + "'", "value");
-            strategy = new Brivalor.Xsd.IncidentDeclaration.SpecialCoverageType.V1(actual);
+            if (letter == null) throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.SpecialCoverageType. Actual: '" + value.GetType().FullName + "'", "value");
+            strategy = new Brivalor.Xsd.IncidentDeclaration.SpecialCoverageType.V1(letter);
         }
 
         /// <summary>

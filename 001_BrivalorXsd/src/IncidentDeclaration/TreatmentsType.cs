@@ -190,11 +190,11 @@ namespace Brivalor.Xsd.IncidentDeclaration
 
         internal TreatmentsType(object value)
         {
-            var xe = value as global::Brivalor.Xsd.IncidentDeclaration.V1.TreatmentsType;
+            var letter = value as global::Brivalor.Xsd.IncidentDeclaration.V1.TreatmentsType;
 
             // Any value that is not the V1 bound type throws, naming the actual runtime type in
             // the message.
-            this.strategy = xe != null ? new V1(xe) : throw new ArgumentException(
+            this.strategy = letter != null ? new V1(letter) : throw new ArgumentException(
 	            "Invalid object type. Expected: IncidentDeclaration.V1.TreatmentsType. Actual: '" + value.GetType().FullName + "'",
 	            nameof(value));
         }  

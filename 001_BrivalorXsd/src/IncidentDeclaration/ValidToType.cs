@@ -171,11 +171,11 @@ namespace Brivalor.Xsd.IncidentDeclaration
 
         internal ValidToType(object value)
         {
-            var xe = value as global::Brivalor.Xsd.IncidentDeclaration.V1.ValidToType;
+            var letter = value as global::Brivalor.Xsd.IncidentDeclaration.V1.ValidToType;
 
             // Only the V1 bound ValidToType is accepted; the message names the actual runtime
             // type.
-            this.strategy = xe != null ? new V1(xe) : throw new ArgumentException(
+            this.strategy = letter != null ? new V1(letter) : throw new ArgumentException(
 	            "Invalid object type. Expected: IncidentDeclaration.V1.ValidToType. Actual: '" + value.GetType().FullName + "'",
 	            nameof(value));
         }  
