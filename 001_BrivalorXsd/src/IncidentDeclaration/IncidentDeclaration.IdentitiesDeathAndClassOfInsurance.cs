@@ -924,22 +924,22 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal ClassOfInsuranceType(object value)
         {
-            var strategy1 = value as Xsd.IncidentDeclaration.V1.ClassOfInsuranceType;
-            if ((strategy1 != null))
+            var classOfInsurance = value as Xsd.IncidentDeclaration.V1.ClassOfInsuranceType;
+            if ((classOfInsurance != null))
             {
-                this.strategy = new V1(strategy1);
+                this.strategy = new V1(classOfInsurance);
                 return;
             }
-            var strategy2 = value as Xsd.IncidentDeclaration.V1.AccidentAtWorkType;
-            if ((strategy2 != null))
+            var accidentAtWork = value as Xsd.IncidentDeclaration.V1.AccidentAtWorkType;
+            if ((accidentAtWork != null))
             {
-                this.strategy = new V1(strategy2);
+                this.strategy = new V1(accidentAtWork);
                 return;
             }
-            var strategy3 = value as Xsd.IncidentDeclaration.V1.AccidentAtLeisureType;
-            if ((strategy3 != null))
+            var accidentAtLeisure = value as Xsd.IncidentDeclaration.V1.AccidentAtLeisureType;
+            if ((accidentAtLeisure != null))
             {
-                this.strategy = new V1(strategy3);
+                this.strategy = new V1(accidentAtLeisure);
                 return;
             }
             throw new System.ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.(ClassOfInsuranceType|AccidentAtWorkType|AccidentAtLeisureType). Actual: " + "\'" + value.GetType().FullName + "\'", "value");
