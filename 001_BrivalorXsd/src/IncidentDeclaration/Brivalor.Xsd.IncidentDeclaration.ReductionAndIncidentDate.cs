@@ -341,17 +341,17 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal ReductionType(object value)
         {
-            global::Brivalor.Xsd.IncidentDeclaration.V1.ReductionType temp11 = (value as global::Brivalor.Xsd.IncidentDeclaration.V1.ReductionType);
-            ReductionType.V1 temp12;
-            if ((temp11 is object))
+            global::Brivalor.Xsd.IncidentDeclaration.V1.ReductionType letter = (value as global::Brivalor.Xsd.IncidentDeclaration.V1.ReductionType);
+            ReductionType.V1 v1;
+            if ((letter is object))
             {
-                temp12 = new ReductionType.V1(temp11);
+                v1 = new ReductionType.V1(letter);
             }
             else
             {
                 throw new global::System.ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.ReductionType. Actual: \'" + value.GetType().FullName + "\'", "value");
             }
-            this.strategy = temp12;
+            this.strategy = v1;
         }
 
         /// <summary>
@@ -978,17 +978,17 @@ namespace Brivalor.Xsd.IncidentDeclaration
         /// </summary>
         internal RegistrationIncidentDateType(object value)
         {
-            global::Brivalor.Xsd.IncidentDeclaration.V1.RegistrationIncidentDateType temp11 = (value as global::Brivalor.Xsd.IncidentDeclaration.V1.RegistrationIncidentDateType);
-            RegistrationIncidentDateType.V1 temp12;
-            if ((temp11 is object))
+            global::Brivalor.Xsd.IncidentDeclaration.V1.RegistrationIncidentDateType letter = (value as global::Brivalor.Xsd.IncidentDeclaration.V1.RegistrationIncidentDateType);
+            RegistrationIncidentDateType.V1 v1;
+            if ((letter is object))
             {
-                temp12 = new RegistrationIncidentDateType.V1(temp11);
+                v1 = new RegistrationIncidentDateType.V1(letter);
             }
             else
             {
                 throw new global::System.ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.RegistrationIncidentDateType. Actual: \'" + value.GetType().FullName + "\'", "value");
             }
-            this.strategy = temp12;
+            this.strategy = v1;
         }
 
         Xml.Schema.Linq.IXTyped IRegistrationIncidentDateType.Query
