@@ -335,11 +335,11 @@ namespace Brivalor.Xsd.IncidentDeclaration
             {
                 get
                 {
-                    var tmp1 = this.letter.ManualAdditions;
+                    var manualAdditions = this.letter.ManualAdditions;
                     // The mapping is lazy: each enumeration builds new KindOfSalaryType wrappers
                     // over the current letter items. Comparing wrappers by reference therefore
                     // fails between two enumerations.
-                    return tmp1 == null ? null : tmp1.Select(item => KindOfSalaryType.Create(item));
+                    return manualAdditions == null ? null : manualAdditions.Select(item => KindOfSalaryType.Create(item));
                 }
 
                 set
