@@ -73,7 +73,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 		{
 			// Only the V1 schema class is accepted, so other types throw ArgumentException.
 			// Callers reach this through Create, which filters out null first.
-			if (value is v1.IncidentStoriesResponseType xe) { this.strategy = new V1(xe); }
+			if (value is v1.IncidentStoriesResponseType letter) { this.strategy = new V1(letter); }
 			else throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.IncidentStoriesResponseType. Actual: '" + value.GetType().FullName + "'", "value");
 		}
 		

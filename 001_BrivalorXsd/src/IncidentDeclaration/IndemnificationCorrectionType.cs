@@ -68,7 +68,7 @@ namespace Brivalor.Xsd.IncidentDeclaration
 		internal IndemnificationCorrectionType(object value)
 		{
 			// Only the V1 schema class is accepted. Create screens out null before this point.
-			if (value is v1.IndemnificationCorrectionType xe) { this.strategy = new V1(xe); }
+			if (value is v1.IndemnificationCorrectionType letter) { this.strategy = new V1(letter); }
 			else throw new ArgumentException("Invalid object type. Expected: IncidentDeclaration.V1.IndemnificationCorrectionType. Actual: '" + value.GetType().FullName + "'", "value");
 		}
 		

@@ -105,7 +105,7 @@ namespace Brivalor.Xsd.IncidentDeclaration {
 		/// screens out null before calling this.
 		/// </summary>
 		internal RegistrationResponseType (object value)
-			=> strategy = value is Brivalor.Xsd.IncidentDeclaration.V1.RegistrationResponseType v ? new V1 (v) :
+			=> strategy = value is Brivalor.Xsd.IncidentDeclaration.V1.RegistrationResponseType letter ? new V1 (letter) :
 				throw new ArgumentException (
 					"Invalid object type. Expected: IncidentDeclaration.V1.RegistrationResponseType. Actual: '" + value.GetType ().FullName + "'",
 					nameof (value));

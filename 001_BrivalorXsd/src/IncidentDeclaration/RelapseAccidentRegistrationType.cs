@@ -88,7 +88,7 @@ namespace Brivalor.Xsd.IncidentDeclaration {
 		/// first.
 		/// </summary>
 		internal RelapseAccidentRegistrationType (object value)
-			=> strategy = value is Brivalor.Xsd.IncidentDeclaration.V1.RelapseAccidentRegistrationType v ? new V1 (v) :
+			=> strategy = value is Brivalor.Xsd.IncidentDeclaration.V1.RelapseAccidentRegistrationType letter ? new V1 (letter) :
 				throw new ArgumentException (
 					"Invalid object type. Expected: IncidentDeclaration.V1.RelapseAccidentRegistrationType. Actual: '" + value.GetType ().FullName + "'",
 					nameof (value));

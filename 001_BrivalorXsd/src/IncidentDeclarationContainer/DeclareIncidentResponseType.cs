@@ -89,7 +89,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer
     /// </summary>
     internal DeclareIncidentResponseType(object value)
     {
-      strategy = value is Brivalor.Xsd.IncidentDeclarationContainer.V1.DeclareIncidentResponseType xe ? (IDeclareIncidentResponseType)new V1(xe) :
+      strategy = value is Brivalor.Xsd.IncidentDeclarationContainer.V1.DeclareIncidentResponseType letter ? (IDeclareIncidentResponseType)new V1(letter) :
       throw new System.ArgumentException("Invalid object type. Expected: IncidentDeclarationContainer.V1.DeclareIncidentResponseType. Actual: '" + value.GetType().FullName + "'", nameof(value));
     }
 

@@ -88,7 +88,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer
     /// </summary>
     internal ErrorResponseType(object value)
     {
-      strategy = value is Brivalor.Xsd.IncidentDeclarationContainer.V1.ErrorResponseType xe ? (IErrorResponseType)new V1(xe) :
+      strategy = value is Brivalor.Xsd.IncidentDeclarationContainer.V1.ErrorResponseType letter ? (IErrorResponseType)new V1(letter) :
       throw new System.ArgumentException("Invalid object type. Expected: IncidentDeclarationContainer.V1.ErrorResponseType. Actual: '" + value.GetType().FullName + "'", nameof(value));
     }
 

@@ -84,7 +84,7 @@ namespace Brivalor.Xsd.IncidentDeclarationContainer
     /// </summary>
     internal IncidentDeclarationConsumerFaultType(object value)
     {
-      strategy = value is Brivalor.Xsd.IncidentDeclarationContainer.V1.IncidentDeclarationConsumerFaultType xe ? (IIncidentDeclarationConsumerFaultType)new V1(xe) :
+      strategy = value is Brivalor.Xsd.IncidentDeclarationContainer.V1.IncidentDeclarationConsumerFaultType letter ? (IIncidentDeclarationConsumerFaultType)new V1(letter) :
       throw new System.ArgumentException("Invalid object type. Expected: IncidentDeclarationContainer.V1.IncidentDeclarationConsumerFaultType. Actual: '" + value.GetType().FullName + "'", nameof(value));
     }
 
