@@ -217,10 +217,10 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 		/// </summary>
 		internal CertificateSignResponseType(object value)
 		{
-			var v = value as OrganizationAuthentication.V1.CertificateSignResponseType;
-			strategy = v switch
+			var letter = value as OrganizationAuthentication.V1.CertificateSignResponseType;
+			strategy = letter switch
 			{
-				_ when v != null => new V1(v),
+				_ when letter != null => new V1(letter),
 				_ => throw new System.ArgumentException($"Invalid object type. Expected: OrganizationAuthentication.V1.CertificateSignResponseType. Actual: '{value.GetType().FullName}'", nameof(value))
 			};
 		}

@@ -203,10 +203,10 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 		/// </summary>
 		internal ContactPersonType(object value)
 		{
-			var v = value as OrganizationAuthentication.V1.ContactPersonType;
-			strategy = v switch
+			var letter = value as OrganizationAuthentication.V1.ContactPersonType;
+			strategy = letter switch
 			{
-				_ when v != null => new V1(v),
+				_ when letter != null => new V1(letter),
 				_ => throw new System.ArgumentException($"Invalid object type. Expected: OrganizationAuthentication.V1.ContactPersonType. Actual: '{value.GetType().FullName}'", nameof(value))
 			};
 		}

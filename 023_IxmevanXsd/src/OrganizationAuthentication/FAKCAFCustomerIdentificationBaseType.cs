@@ -175,10 +175,10 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
 		/// </summary>
 		internal FAKCAFCustomerIdentificationBaseType(object value)
 		{
-			var v = value as OrganizationAuthentication.V1.FAKCAFCustomerIdentificationBaseType;
-			strategy = v switch
+			var letter = value as OrganizationAuthentication.V1.FAKCAFCustomerIdentificationBaseType;
+			strategy = letter switch
 			{
-				_ when v != null => new V1(v),
+				_ when letter != null => new V1(letter),
 				_ => throw new System.ArgumentException($"Invalid object type. Expected: OrganizationAuthentication.V1.FAKCAFCustomerIdentificationBaseType. Actual: '{value.GetType().FullName}'", nameof(value))
 			};
 		}

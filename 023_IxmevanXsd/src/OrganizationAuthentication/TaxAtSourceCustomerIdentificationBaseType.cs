@@ -102,10 +102,10 @@ namespace Ixmevan.Xsd.OrganizationAuthentication
     /// </summary>
     internal TaxAtSourceCustomerIdentificationBaseType( object value )
     {
-      OrganizationAuthentication.V1.TaxAtSourceCustomerIdentificationBaseType x = value as OrganizationAuthentication.V1.TaxAtSourceCustomerIdentificationBaseType;
-      if( x != null )
+      OrganizationAuthentication.V1.TaxAtSourceCustomerIdentificationBaseType letter = value as OrganizationAuthentication.V1.TaxAtSourceCustomerIdentificationBaseType;
+      if( letter != null )
       {
-        strategy = new V1( x );
+        strategy = new V1( letter );
       }
       else throw new System.ArgumentException( "Invalid object type. Expected: OrganizationAuthentication.V1.TaxAtSourceCustomerIdentificationBaseType. Actual: '" + value.GetType().FullName + "'", "value" );
     }

@@ -247,10 +247,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
         /// </summary>
         internal GetResultFromOrganizationRegistrationRequestType(object value)
         {
-            var backing = value as Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.GetResultFromOrganizationRegistrationRequestType;
-            if (backing != null)
+            var letter = value as Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.GetResultFromOrganizationRegistrationRequestType;
+            if (letter != null)
             {
-                this.strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.GetResultFromOrganizationRegistrationRequestType.V1(backing);
+                this.strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.GetResultFromOrganizationRegistrationRequestType.V1(letter);
             }
             else
             {
@@ -738,10 +738,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
         /// </summary>
         internal GetResultFromOrganizationRegistrationResponseType(object value)
         {
-            var backing = value as Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.GetResultFromOrganizationRegistrationResponseType;
-            if (backing != null)
+            var letter = value as Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.GetResultFromOrganizationRegistrationResponseType;
+            if (letter != null)
             {
-                this.strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.GetResultFromOrganizationRegistrationResponseType.V1(backing);
+                this.strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.GetResultFromOrganizationRegistrationResponseType.V1(letter);
             }
             else
             {
@@ -1169,10 +1169,10 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationContainer
         /// </summary>
         internal OrganizationAuthenticationFaultType(object value)
         {
-            var backing = value as Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.OrganizationAuthenticationFaultType;
-            if (backing != null)
+            var letter = value as Ixmevan.Xsd.OrganizationAuthenticationContainer.V1.OrganizationAuthenticationFaultType;
+            if (letter != null)
             {
-                this.strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.OrganizationAuthenticationFaultType.V1(backing);
+                this.strategy = new Ixmevan.Xsd.OrganizationAuthenticationContainer.OrganizationAuthenticationFaultType.V1(letter);
             }
             else
             {

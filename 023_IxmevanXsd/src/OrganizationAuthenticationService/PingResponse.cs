@@ -134,7 +134,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     /// Both a whole message and its bare content type are accepted. The content type is placed
     /// inside a new V1 message.
     /// </summary>
-    internal PingResponse(object value)           { this.strategy = (value is OrganizationAuthenticationService.V1.PingResponse x) ? new V1(x) : (value is Brivalor.Xsd.Common.V1.PingResponseType content) ? new V1(content) : throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.PingResponse or Brivalor.Xsd.Common.V1.PingResponseType. Actual: '" + value.GetType().FullName + "'",nameof(value)); }
+    internal PingResponse(object value)           { this.strategy = (value is OrganizationAuthenticationService.V1.PingResponse letter) ? new V1(letter) : (value is Brivalor.Xsd.Common.V1.PingResponseType content) ? new V1(content) : throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.PingResponse or Brivalor.Xsd.Common.V1.PingResponseType. Actual: '" + value.GetType().FullName + "'",nameof(value)); }
     /// <summary>
     /// The strategy becomes another facade built from the content's letter. Null content leaves the
     /// strategy null, so later member access fails.

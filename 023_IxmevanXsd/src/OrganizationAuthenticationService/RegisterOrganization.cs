@@ -127,7 +127,7 @@ namespace Ixmevan.Xsd.OrganizationAuthenticationService {
     /// A whole V1 message or a bare V1 request content is accepted. The content is placed inside a
     /// new V1 message.
     /// </summary>
-    internal RegisterOrganization(object value)           { this.strategy = (value is OrganizationAuthenticationService.V1.RegisterOrganization x) ? new V1(x) : (value is OrganizationAuthenticationContainer.V1.RegisterOrganizationRequestType content) ? new V1(content) : throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.RegisterOrganization or OrganizationAuthenticationContainer.V1.RegisterOrganizationRequestType. Actual: '" + value.GetType().FullName + "'",nameof(value)); }
+    internal RegisterOrganization(object value)           { this.strategy = (value is OrganizationAuthenticationService.V1.RegisterOrganization letter) ? new V1(letter) : (value is OrganizationAuthenticationContainer.V1.RegisterOrganizationRequestType content) ? new V1(content) : throw new ArgumentException("Invalid object type. Expected: OrganizationAuthenticationService.V1.RegisterOrganization or OrganizationAuthenticationContainer.V1.RegisterOrganizationRequestType. Actual: '" + value.GetType().FullName + "'",nameof(value)); }
     /// <summary>
     /// The strategy becomes a facade created from the content's letter. Null content leaves it
     /// null, so any later member call fails.
