@@ -165,5 +165,28 @@ namespace Tests.P012
 			Assert.Equal (6, rebuilt.Documents ().Count ());
 			Assert.Equal (new[] { "AHV-AVS[AK1] GetTransmission", "FAK-CAF[FK1] GetStatus" }, rebuilt.Manifest.ReceiverManifests ().Select (r => r.Id + " " + r.StepKind).OrderBy (x => x));
 		}
+
+		[Fact]
+		public void ManifestIsKeptWhenTheNewSchemeFailsToSaveIt()
+		{
+			var store = this.NewCabinetWithOneCase ("cabinet", out var caseId);
+			var manifestPath = store.GetCase (caseId).Manifest.Location.FullName;
+
+			Assert.Throws<IOException> (() => store.ChangeCaseManifestScheme (new UnwritableManifestScheme ()));
+
+			Assert.True (File.Exists (manifestPath));
+		}
+
+		/// <summary>
+		/// A manifest scheme of another name whose save fails, as on a full disk.
+		/// </summary>
+		sealed class UnwritableManifestScheme : ICaseManifestScheme
+		{
+			public int Revision => 3;
+			public string ManifestName => "cm3.json";
+			public bool Matches(string name) => name == this.ManifestName;
+			public ICaseManifestData Create(IStoreNodeLocation caseLocation, CaseManifestBuildInfo buildInfo = null) => throw new IOException ("disk full");
+			public ICaseManifestData Save(IStoreNodeLocation caseLocation, ICaseManifestData source) => throw new IOException ("disk full");
+		}
 	}
 }

@@ -31,13 +31,13 @@ namespace Elm.Storage.Files
 
         public override CaseManifestInfo Visit(CaseManifestInfo oldManifestInfo)
         {
-            // The old manifest file is deleted before the new scheme writes its data; a failed
-            // save leaves the case with no manifest.
+            // The old manifest file is deleted only once the new scheme has written its data; a
+            // failed save leaves the old manifest in place.
             var parentLocation = this.newManifestId.CaseId.Location;
             var manifestData = this.oldManifest.Data;
 
-            oldManifestInfo.Location.Delete ();
             this.newScheme.Save (parentLocation, manifestData);
+            oldManifestInfo.Location.Delete ();
 
             return base.Visit (oldManifestInfo.With (id: this.newManifestId, scheme: this.newScheme));
         }
