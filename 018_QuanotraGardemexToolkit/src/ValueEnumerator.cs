@@ -50,11 +50,10 @@ namespace Quanotra.GardemexToolkit
             // implementing IEquatable<T>.
             if (default(T) is System.IEquatable<T>)
             {
-                // Only the length of a drives the loop; extra trailing items in b are never read,
-                // and b running out compares against default(T).
+                // b running out before a, or items left in b after a, make the collections differ.
                 foreach (var ea in a)
                 {
-                    if (!((System.IEquatable<T>)ea).Equals(eb.GetNextValue()))
+                    if (eb.values?.MoveNext() != true || !((System.IEquatable<T>)ea).Equals(eb.values.Current))
                     {
                         return false;
                     }
@@ -64,14 +63,14 @@ namespace Quanotra.GardemexToolkit
             {
                 foreach (var ea in a)
                 {
-                    if (!object.Equals(ea, eb.GetNextValue()))
+                    if (eb.values?.MoveNext() != true || !object.Equals(ea, eb.values.Current))
                     {
                         return false;
                     }
                 }
             }
 
-            return true;
+            return eb.values?.MoveNext() != true;
         }
 
         /// <summary>

@@ -103,5 +103,21 @@ namespace Tests.P018
                 Assert.Equal(new[] { "pe-2024.cre", "pe-2024.crp" }, archive.Entries.Select(x => x.FullName).OrderBy(x => x));
             }
         }
+
+        [Fact]
+        public void FilesThumbprint_IsNotSame_OnceACompanionFileIsAdded()
+        {
+            var folder = TestFolder.Create("thumbprint");
+            var document = new GardemexComptaDocument(Path.Combine(folder, "c-2024.cre"));
+            File.WriteAllText(document.GetDocumentPath(), "ledger");
+
+            var thumbprint = new GardemexFilesThumbprint(document);
+            Assert.True(thumbprint.IsSame());
+
+            File.WriteAllText(Path.Combine(folder, "c-2024.crp"), "TITLE=Acme");
+            Assert.False(thumbprint.IsSame());
+            // A missing item is not taken for a default one either.
+            Assert.False(ValueEnumerator<int>.AreEqual(new[] { 1, 0 }, new[] { 1 }));
+        }
     }
 }
