@@ -50,6 +50,7 @@ namespace Elm.Model
 		{
 			cancellationToken.ThrowIfCancellationRequested();
 			var requestDocument = store.GetCase(this.BundleId.CaseId).AddDocument();
+			requestDocument.Save(this.SignedRequest.Document, DocumentSettings.Unsigned);
 
 			cancellationToken.ThrowIfCancellationRequested();
 			// The signed XML is stored as a separate document with the Signed kind, next to the

@@ -71,6 +71,24 @@ namespace Tests.P020
 			Assert.True (services.StoreService.CurrentStore.Wait ().GetCase (newCase.Id).IsStowed ());
 		}
 
+		[Fact]
+		public void ExportedDeclarationIsSavedWithTheContextItWasSignedWith()
+		{
+			var settings = new CaseSettings (Configuration.Elm5, 5.0m, null, null);
+			var declaration = SendRequest.Extract (Path.Combine (AppContext.BaseDirectory, "012_ElmStorage", "declaration.xml"));
+			var initialBundle = FileStore.Create (new StoreNodeLocation (Path.Combine (this.root, "cabinet")), settings).CreateActiveCase (settings, declaration);
+			var services = new CabinetServices (initialBundle.Store);
+
+			// As the export does before signing: the request gets a new request id.
+			declaration.RequestContext.RequestId = "exported-request";
+			var signed = new System.Xml.XmlDocument ();
+			signed.LoadXml ("<Envelope/>");
+			new SignedEivBundle (initialBundle.Id, new SignedRequest (declaration, signed), null).SaveAsync (services).Timeout (TimeSpan.FromSeconds (30)).Wait ();
+
+			var requestDocument = Assert.Single (services.StoreService.CurrentStore.Wait ().GetCase (initialBundle.Id.CaseId).Documents (), d => d.IsInitialRequestXml ());
+			Assert.Contains ("exported-request", File.ReadAllText (requestDocument.Path ()));
+		}
+
 		/// <summary>
 		/// The store service of a cabinet that nothing runs: it keeps the current snapshot and takes
 		/// the changes one at a time.
