@@ -64,8 +64,8 @@ namespace Alririo.Nexus.Xsd
             // One switch arm per distinct return raw type, ordered most derived first so that a
             // more specific type pattern is tested before its base.
             var gens = this.PropGens
-                .Distinct(gen => gen.ReturnParam.Type.RawType)
                 .Where(gen => gen.IsValidXRootValueSwitchArm)
+                .Distinct(gen => gen.ReturnParam.Type.RawType)
                 .OrderBy(gen => gen.ReturnParam.Type.RawType, RawTypeComparer.MostDerived)
                 .Select(gen => new XRootValueSwitchArmGenerator(gen))
                 .ToArray();
