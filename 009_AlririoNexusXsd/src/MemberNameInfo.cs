@@ -13,8 +13,8 @@ namespace Alririo.Nexus.Xsd
 
 		public static MemberNameInfo Create(MemberBase original, IType declaringType, MethodFlags newFlags, string nameSuffix)
 		{
-			// Reuses the existing name info when the flags are unchanged.
-			return original.Flags == newFlags ? original.NameInfo : new MemberNameInfo(original, declaringType, newFlags, nameSuffix);
+			// Reuses the existing name info when the flags and the suffix are unchanged.
+			return original.Flags == newFlags && original.NameSuffix == nameSuffix ? original.NameInfo : new MemberNameInfo(original, declaringType, newFlags, nameSuffix);
 		}
 
 		public MemberNameInfo(string fullName, IType declaringType, MethodFlags initialFlags)

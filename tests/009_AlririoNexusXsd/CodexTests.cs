@@ -146,6 +146,16 @@ namespace Tests.P009
         }
 
         [Fact]
+        public void NameInfoTakesTheRequestedSuffix()
+        {
+            // Same flags, new suffix: the name info carries the suffix asked for.
+            var name = new Property(typeof(Sample.V1.Person).GetProperty("Name"), V1.TypeSource.EnsureConcrete(typeof(Sample.V1.Person)));
+            var info = MemberNameInfo.Create(name, name.DeclaringType, name.Flags, "2");
+            Assert.Equal("Name2", info.Name);
+            Assert.Equal("2", info.NameSuffix);
+        }
+
+        [Fact]
         public void OneOrTwoTypeManagersOnly()
         {
             Assert.Contains("public partial class Person", Codex.Create(V1).Generate());
