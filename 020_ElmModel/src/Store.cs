@@ -114,16 +114,15 @@ namespace Elm.Model
 									(
 										(dataStore, ct) =>
 										{
-											// Merge runs before the merged cases are disposed, and
+											// The cases the merge will update, those the other
+											// store also holds, are disposed before it runs, and
 											// both happen inside the modify callback.
-											// GetMergedCases needs mergeInfo, so it cannot run
-											// before the merge.
+											other.CaseIds()
+												.Where(caseFrame.ContainsKey)
+												.ForEach(caseId => caseFrame[caseId].Dispose());
+
 											var mergeInfo = dataStore
 												.Merge(other, deleteSourceFolder, Enumerable.Empty<CaseId>(), ct);
-
-											caseFrame
-												.GetMergedCases(mergeInfo)
-												.ForEach(mergedCase => mergedCase.Dispose());
 
 											return mergeInfo;
 										},
