@@ -301,7 +301,7 @@ public class UBean : UType {
 		if (prop.CanWrite) {
 			// The setter unwraps the incoming envelope and casts it back to the raw type before
 			// storing it on the letter.
-			writer.WriteLine($"set => this.letter.{prop.Name} = ({RawTypeFullName}){Envelope.GetLetter("this")};");
+			writer.WriteLine($"set => this.letter.{prop.Name} = ({RawTypeFullName}){Envelope.GetLetter("value")};");
 		}
 	}
 
@@ -311,7 +311,7 @@ public class UBean : UType {
 			writer.WriteLine($"get => this.{prop.FieldName};");
 		}
 		if (prop.CanWrite) {
-			writer.WriteLine($"set => this.letter.{prop.Name} = this.{prop.FieldName}.Select(item => ({RawTypeFullName}){Envelope.GetLetter("item")}).{coll.ConversionMethodName}();");
+			writer.WriteLine($"set => this.letter.{prop.Name} = value.Select(item => ({RawTypeFullName}){Envelope.GetLetter("item")}).{coll.ConversionMethodName}();");
 		}
 	}
 
