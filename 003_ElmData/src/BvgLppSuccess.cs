@@ -62,9 +62,8 @@ namespace Elm.Data {
 		/// Data consistency problems.
 		/// </summary>
 		public INotifications Warning {
-			// Reads the same Notifications element as Info, so both return equal content.
 			get {
-				XElement e = Element(CSdTag.Notifications);
+				XElement e = Element(SdcTag.WarningSdc);
 				if (e != null) return new SdNotifications(e, Version);
 				return null;
 			}
@@ -74,9 +73,8 @@ namespace Elm.Data {
 		/// Miscellaneous, additional information.
 		/// </summary>
 		public INotifications Info {
-			// Reads the same Notifications element as Warning.
 			get {
-				XElement e = Element(CSdTag.Notifications);
+				XElement e = Element(SdcTag.InfoSdc);
 				if (e != null) return new SdNotifications(e, Version);
 				return null;
 			}

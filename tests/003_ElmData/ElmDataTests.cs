@@ -203,6 +203,24 @@ namespace Tests.P003
         }
 
         [Fact]
+        public void BvgLppSuccessReadsItsWarningAndInfoApart()
+        {
+            var response = ReadBack<GetResultFromDeclareSalaryResponse>(XDocument.Parse(
+                $@"<r:GetResultFromDeclareSalaryResponse xmlns:r='{SdsV5}' xmlns:sdc='{SdcV5}' xmlns:c='{CommonV5}'>
+                     <sdc:ResponseContext><sdc:RequestID>req-1</sdc:RequestID></sdc:ResponseContext>
+                     <sdc:SalaryResult><sdc:BVG-LPP><sdc:Success>
+                       <sdc:ChangesConsideredUpTo>2024-01-01</sdc:ChangesConsideredUpTo>
+                       <sdc:Warning><c:Notification><c:QualityLevel>Plausibility</c:QualityLevel><c:DescriptionCode>1</c:DescriptionCode><c:Description>late</c:Description></c:Notification></sdc:Warning>
+                       <sdc:Info><c:Notification><c:QualityLevel>Plausibility</c:QualityLevel><c:DescriptionCode>2</c:DescriptionCode><c:Description>noted</c:Description></c:Notification></sdc:Info>
+                     </sdc:Success></sdc:BVG-LPP></sdc:SalaryResult>
+                   </r:GetResultFromDeclareSalaryResponse>"));
+
+            var success = Assert.IsType<BvgLppSuccess>(response.SalaryResult.Status);
+            Assert.Equal("late", Assert.Single(success.Warning).Description);
+            Assert.Equal("noted", Assert.Single(success.Info).Description);
+        }
+
+        [Fact]
         public void MessagesOfAnUnsupportedElmVersionAreRefused()
         {
             const string elm3 = "http://www.swissdec.ch/schema/sd/20090803/SalaryDeclarationServiceTypes";
