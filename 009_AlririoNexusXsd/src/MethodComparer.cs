@@ -81,14 +81,11 @@ namespace Alririo.Nexus.Xsd
 			public int GetHashCode(Method obj)
 			{
 				int hash = HashOffset;
-				// The name and return type are left out of the hash for cast operators to stay
-				// consistent with Equals.
+				// The name is left out of the hash for cast operators, and the return type for all
+				// methods since Equals ignores it for new methods, to stay consistent with Equals.
 				if (!obj.IsCastOp)
 				{
 					hash = NameHashCode(obj, hash);
-					// The return type is hashed even though Equals ignores it for new methods, so
-					// two such methods differing only in return type can get different hashes.
-					hash = ReturnTypeHashCode(obj, hash);
 				}
 				hash = InputTypesHashCode(obj, hash);
 				return hash;

@@ -161,5 +161,15 @@ namespace Tests.P009
             Assert.Contains("public partial class Person", Codex.Create(V1).Generate());
             Assert.Throws<ArgumentOutOfRangeException>(() => Codex.Create(V1, V2, V1));
         }
+
+        [Fact]
+        public void NewMethodsEqualBySignatureHashAlike()
+        {
+            // get_Language returns Core.LanguageCode in V1 and V2.LanguageCode in V2; a new method ignores the return type.
+            Method Getter(TypeManager manager, Type type) =>
+                new Method(type.GetProperty("Language").GetMethod, manager.TypeSource.EnsureConcrete(type)).WithFlags(MethodFlags.New).AsMethod();
+            var methods = new[] { Getter(V1, typeof(Sample.V1.Person)), Getter(V2, typeof(Sample.V2.Person)) };
+            Assert.Single(methods.Distinct(MethodComparer.BySignature));
+        }
     }
 }
