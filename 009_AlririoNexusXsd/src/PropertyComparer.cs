@@ -22,14 +22,13 @@ public static class PropertyComparer
         /// </summary>
         public bool Equals( Property? x, Property? y ) => ReferenceEquals( x, y ) || NameEquals( x!, y! ) && TypeEquals( x!, y! );
         /// <summary>
-        /// The type is part of this hash even though IsNew skips the type check in Equals, so two
-        /// IsNew properties with different types are equal but can hash differently.
+        /// The type is left out of this hash because IsNew skips the type check in Equals, so
+        /// equal properties always hash alike.
         /// </summary>
         public int GetHashCode( Property? obj )
         {
             var hashCode = 0x486d8d8c;
             hashCode = NameHashCode( obj!, hashCode );
-            hashCode = TypeHashCode( obj!, hashCode );
 
             return hashCode;
         }

@@ -171,5 +171,15 @@ namespace Tests.P009
             var methods = new[] { Getter(V1, typeof(Sample.V1.Person)), Getter(V2, typeof(Sample.V2.Person)) };
             Assert.Single(methods.Distinct(MethodComparer.BySignature));
         }
+
+        [Fact]
+        public void NewPropertiesEqualBySignatureHashAlike()
+        {
+            // Language has another type in each version; a new property matches on its name alone.
+            Property Language(TypeManager manager, Type type) =>
+                new Property(type.GetProperty("Language"), manager.TypeSource.EnsureConcrete(type)).WithFlags(MethodFlags.New).AsProperty();
+            var properties = new[] { Language(V1, typeof(Sample.V1.Person)), Language(V2, typeof(Sample.V2.Person)) };
+            Assert.Single(properties.Distinct(PropertyComparer.BySignature));
+        }
     }
 }
