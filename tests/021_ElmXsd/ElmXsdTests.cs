@@ -59,6 +59,23 @@ namespace Tests.P021
         }
 
         [Fact]
+        public void V4CrossborderResult_MigratesItsSuccess_AsCrossborderSuccess()
+        {
+            // The success keeps its own type through Migrate, with the quittance held only in V4 memory.
+            var success = new Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderResultSuccessType(ElmVersion.V4)
+            {
+                AddresseeContext = new Elm.Xsd.SalaryDeclarationContainer.AddresseeContextType(ElmVersion.V4) { InstitutionName = "KSTA Bern" },
+                TaxCrossborderQuittanceWithoutCompletion = new Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsConsumerType(ElmVersion.V4),
+            };
+            var result = new Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType(ElmVersion.V4) { Success = success };
+
+            var migrated = (Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType)((IEnvelope)result).Migrate();
+            Assert.Equal(ElmVersion.V5, ((IEnvelope)migrated.Success).Version);
+            Assert.Equal("KSTA Bern", migrated.Success.AddresseeContext.InstitutionName);
+            Assert.NotNull(migrated.Success.TaxCrossborderQuittanceWithoutCompletion);
+        }
+
+        [Fact]
         public void WrongValues_AreRefused_ByGeneratedClassesAndBySchemas()
         {
             // The generated setter checks the facets: MonitoringID is 1 to 32 characters.

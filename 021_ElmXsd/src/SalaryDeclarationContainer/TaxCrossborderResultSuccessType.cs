@@ -279,8 +279,8 @@ namespace Elm.Xsd.SalaryDeclarationContainer
         }
 
         /// <summary>
-        /// Version-4 strategy. Except for TaxCrossborderQuittanceWithoutCompletion, all members
-        /// come from the version-4 base type.
+        /// Version-4 strategy. Except for TaxCrossborderQuittanceWithoutCompletion and Migrate, all
+        /// members come from the version-4 base type.
         /// </summary>
         public class V4 : TaxAtSourceMinimalResultStateType.V4, ITaxCrossborderResultSuccessType,
             ITaxAtSourceMinimalResultStateType, IResultStateBaseType, Xml.Schema.Linq.IXMetaData, Xml.Schema.Linq.IXTyped,
@@ -299,6 +299,21 @@ namespace Elm.Xsd.SalaryDeclarationContainer
             {
                 get;
                 set;
+            }
+
+            /// <summary>
+            /// Builds a version-5 cross-border success, so the result keeps this type and the
+            /// in-memory quittance; each child is migrated through its own envelope.
+            /// </summary>
+            IEnvelope IEnvelope.Migrate()
+            {
+                return (TaxCrossborderResultSuccessType) new V5
+                {
+                    AddresseeContext = AddresseeContextType.Create(((IEnvelope) this.AddresseeContext)?.Migrate()?.Letter),
+                    Institution = Elm.Xsd.SalaryDeclaration.TaxAtSourceCustomerIdentificationConsumerType.Create(((IEnvelope) this.Institution)?.Migrate()?.Letter),
+                    Company = ResultCompanyNameType.Create(((IEnvelope) this.Company)?.Migrate()?.Letter),
+                    TaxCrossborderQuittanceWithoutCompletion = Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsConsumerType.Create(((IEnvelope) this.TaxCrossborderQuittanceWithoutCompletion)?.Migrate()?.Letter)
+                };
             }
 
             Xml.Schema.Linq.IXTyped IResultStateBaseType.Query
