@@ -79,8 +79,8 @@ namespace Alririo.Nexus.Xsd
         if (baseStrategyType != null)
         {
           var baseStrategyTypeType = baseStrategyType.GetNestedType(concreteStrategyType.Name);
-          // With a factory, the type from the new model replaces the nested type found.
-          if (baseStrategyTypeType != null && createBaseConcreteStrategyModel != null)
+          // Without the nested type, a factory builds the base model and its type is taken.
+          if (baseStrategyTypeType == null && createBaseConcreteStrategyModel != null)
           {
             baseStrategyTypeType = createBaseConcreteStrategyModel(baseStrategyType).TypeInfo.Type;
           }
