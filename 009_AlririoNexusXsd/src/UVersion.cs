@@ -7,7 +7,7 @@ public class UVersion {
 
 	public static bool operator ==(UVersion left, UVersion right) {
 		// This compares through the implicit string conversion, so it ignores case, while Equals
-		// is case-sensitive; both operands must be non-null.
+		// is case-sensitive; a null operand converts to null.
 		return StringComparer.OrdinalIgnoreCase.Equals(left, right);
 	}
 
@@ -16,7 +16,7 @@ public class UVersion {
 	}
 
 	public static implicit operator string(UVersion version) {
-		return version.version;
+		return version?.version;
 	}
 
 	/*--------------------------------------------------------------------------
