@@ -222,7 +222,9 @@ public class UBean : UType {
 
 	//.........................................................................
 	private void ConstructValue(Writer writer) {
-		writer.WriteLine($"public {VxClassName}({RawTypeFullName} value)");
+		// A wrapper deriving from a base bean's wrapper hands the value on, so the base fields wrap it too.
+		string baseCall = BaseType is UBean ? " : base(value)" : "";
+		writer.WriteLine($"public {VxClassName}({RawTypeFullName} value){baseCall}");
 		writer.WriteLine("{");
 		var indent = writer.Indent();
 		InitLetter(indent);
