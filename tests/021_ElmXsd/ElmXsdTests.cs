@@ -76,6 +76,19 @@ namespace Tests.P021
         }
 
         [Fact]
+        public void V4ReducedMonthTotalResult_MigratesAsReducedResult()
+        {
+            var result = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType(ElmVersion.V4)
+            {
+                Warning = new Elm.Xsd.Common.NotificationsType(ElmVersion.V4),
+            };
+
+            var migrated = (Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType)((IEnvelope)result).Migrate();
+            Assert.Equal(ElmVersion.V5, ((IEnvelope)migrated).Version);
+            Assert.NotNull(migrated.Warning);
+        }
+
+        [Fact]
         public void WrongValues_AreRefused_ByGeneratedClassesAndBySchemas()
         {
             // The generated setter checks the facets: MonitoringID is 1 to 32 characters.

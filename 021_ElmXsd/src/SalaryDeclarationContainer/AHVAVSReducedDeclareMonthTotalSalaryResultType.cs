@@ -472,6 +472,21 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             public static implicit operator AHVAVSReducedDeclareMonthTotalSalaryResultType(AHVAVSReducedDeclareMonthTotalSalaryResultType.V4 v4) {
                 return new AHVAVSReducedDeclareMonthTotalSalaryResultType(v4);
             }
+            
+            /// <summary>
+            /// Builds a V5 reduced result, so migration keeps the reduced type as the V5 strategy
+            /// does; each part is migrated on its own as in the full result's V4 Migrate.
+            /// </summary>
+            IEnvelope IEnvelope.Migrate() {
+                return ((AHVAVSReducedDeclareMonthTotalSalaryResultType)(new V5 {
+                            Warning = Elm.Xsd.Common.NotificationsType.Create(((IEnvelope)(this.Warning))?.Migrate()?.Letter),
+                            Info = Elm.Xsd.Common.NotificationsType.Create(((IEnvelope)(this.Info))?.Migrate()?.Letter),
+                            NotSupported = AHVAVSMinimalResultStateType.Create(((IEnvelope)(this.NotSupported))?.Migrate()?.Letter),
+                            CompletionReleaseIsMissing = AHVAVSMinimalResultStateType.Create(((IEnvelope)(this.CompletionReleaseIsMissing))?.Migrate()?.Letter),
+                            Processing = AHVAVSProcessingType.Create(((IEnvelope)(this.Processing))?.Migrate()?.Letter),
+                            Error = ErrorResponseType.Create(((IEnvelope)(this.Error))?.Migrate()?.Letter),
+                            Success = AHVAVSDeclareMonthTotalSuccessType.Create(((IEnvelope)(this.Success))?.Migrate()?.Letter)}));
+            }
             Xml.Schema.Linq.IXTyped IAHVAVSDeclareMonthTotalSalaryResultType.Query {
                 get {
                     return base.Query;
