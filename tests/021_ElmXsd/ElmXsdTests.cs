@@ -168,5 +168,13 @@ namespace Tests.P021
             Assert.Equal(ElmVersion.V5, ((IEnvelope)migratedTotals).Version);
             Assert.Equal("I1", migratedTotals.institutionIDRef);
         }
+
+        [Fact]
+        public void V5AhvAvsSalary_WithoutDegreeOfRelationship_ReadsNull()
+        {
+            // DegreeOfRelationship is optional (minOccurs 0); a salary without it reads as absent.
+            var salary = new Elm.Xsd.SalaryDeclaration.AHVAVSSalaryType(ElmVersion.V5) { AHVAVSIncome = 1000m };
+            Assert.Null(salary.DegreeOfRelationship);
+        }
     }
 }

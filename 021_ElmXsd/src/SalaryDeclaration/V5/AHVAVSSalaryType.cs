@@ -208,21 +208,23 @@ namespace Elm.Xsd.SalaryDeclaration.V5 {
         /// </list>
         /// </para>
         /// </summary>
-        public virtual DegreeOfRelationshipType DegreeOfRelationship {
-            // The getter has no absence check, even though the element is optional. If the element
-            // is missing, Enum.Parse receives no usable text and throws. Text that is not an
-            // exact, case-sensitive enum member name also throws.
+        public virtual global::System.Nullable<DegreeOfRelationshipType> DegreeOfRelationship {
+            // The element is optional and reads as null when it is absent. Text that is not an
+            // exact, case-sensitive enum member name throws.
             get {
                 global::System.Xml.Linq.XElement _element = base.GetElement(global::System.Xml.Linq.XName.Get("DegreeOfRelationship", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"));
+                if ((_element == null)) {
+                    return default(global::System.Nullable<DegreeOfRelationshipType>);
+                }
                 // The NMTOKEN text is mapped to the enum by member name, so enum member names must
                 // match the schema tokens exactly.
                 return ((DegreeOfRelationshipType)(global::System.Enum.Parse(typeof(DegreeOfRelationshipType), global::Xml.Schema.Linq.XTypedServices.ParseValue<string>(_element, global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NmToken).Datatype))));
             }
             set {
                 // The enum is written as its member name via ToString and checked by
-                // DegreeOfRelationshipTypeValidator. Renaming an enum member therefore changes the
-                // XML that gets emitted.
-                base.SetElementWithValidation(global::System.Xml.Linq.XName.Get("DegreeOfRelationship", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value.ToString(), "DegreeOfRelationship", DegreeOfRelationshipTypeValidator.TypeDefinition);
+                // DegreeOfRelationshipTypeValidator; null removes the element. Renaming an enum
+                // member therefore changes the XML that gets emitted.
+                base.SetElementWithValidation(global::System.Xml.Linq.XName.Get("DegreeOfRelationship", "http://www.swissdec.ch/schema/sd/20200220/SalaryDeclaration"), value?.ToString(), "DegreeOfRelationship", DegreeOfRelationshipTypeValidator.TypeDefinition);
             }
         }
         
