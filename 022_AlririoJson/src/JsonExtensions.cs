@@ -430,7 +430,7 @@ namespace Alririo.Json
                 }
                 return jsonProperty;
             }
-            internal static object GetPropertyValue(object instance, JsonProperty jsonProperty) => instance?.GetType().GetProperty(jsonProperty.PropertyName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.GetValue(instance);
+            internal static object GetPropertyValue(object instance, JsonProperty jsonProperty) => instance?.GetType().GetProperty(jsonProperty.UnderlyingName, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic)?.GetValue(instance);
 
             private static readonly StringEnumConverter EnumConverter = new StringEnumConverter();
 

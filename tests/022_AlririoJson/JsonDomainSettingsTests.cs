@@ -29,5 +29,18 @@ namespace Tests.P022.Domain
             // Outside the domain no type marker is written.
             Assert.DoesNotContain("kind", new PingMemo { Text = "x" }.ToJson(JsonSmartSettings.Default));
         }
+
+        public class RenamedList
+        {
+            [JsonProperty("names")]
+            public System.Collections.Generic.List<string> Items { get; set; } = new System.Collections.Generic.List<string> { "a" };
+        }
+
+        [Fact]
+        public void RenamedCollection_IsWrittenWhenNotEmpty()
+        {
+            Assert.Contains("\"names\"", new RenamedList().ToJson(JsonSmartSettings.Default));
+            Assert.DoesNotContain("names", new RenamedList { Items = new System.Collections.Generic.List<string>() }.ToJson(JsonSmartSettings.Default));
+        }
     }
 }
