@@ -167,6 +167,14 @@ namespace Tests.P021
             var migratedTotals = Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsType.Create(((IEnvelope)totals).Migrate().Letter);
             Assert.Equal(ElmVersion.V5, ((IEnvelope)migratedTotals).Version);
             Assert.Equal("I1", migratedTotals.institutionIDRef);
+
+            // A V4 share plan line keeps its values in memory; migrating its table carries them into a V5 line.
+            var line = new Elm.Xsd.SalaryDeclaration.TableAIncomeLineType(ElmVersion.V4) { SharePlanDescription = "Plan", CurrencyRate = 1.0875m, IncomeDeclaredInSalaryCertificate = 505m };
+            var table = new Elm.Xsd.SalaryDeclaration.TableAIncomeType(ElmVersion.V4) { Line = new[] { line } };
+            var migratedLine = Assert.Single(((Elm.Xsd.SalaryDeclaration.TableAIncomeType)((IEnvelope)table).Migrate()).Line);
+            Assert.Equal("Plan", migratedLine.SharePlanDescription);
+            Assert.Equal(1.0875m, migratedLine.CurrencyRate);
+            Assert.Equal(505m, migratedLine.IncomeDeclaredInSalaryCertificate);
         }
 
         [Fact]

@@ -379,6 +379,27 @@ namespace Elm.Xsd.SalaryDeclaration {
       public virtual Decimal CurrencyRate { get; set; }
       public virtual Decimal IncomeDeclaredInSalaryCertificate { get; set; }
 
+      /// <summary>
+      /// Builds a V5 line from all stored values; the base row's Migrate would give a bare row with
+      /// the share plan description only, which no table line accepts.
+      /// </summary>
+      IEnvelope IEnvelope.Migrate() => (TableAIncomeLineType)new V5 {
+        SharePlanDescription = SharePlanDescription,
+        AcquisitionDate = AcquisitionDate,
+        ExpiryDateBlockingPeriod = ExpiryDateBlockingPeriod,
+        ReductionIncomePercentage = ReductionIncomePercentage,
+        NumberOfOwnershipsAcquired = NumberOfOwnershipsAcquired,
+        MarketValueAtAcquisitionDate = MarketValueAtAcquisitionDate,
+        MarketValueFormula = MarketValueFormula,
+        Formula = Formula,
+        DurationObligationToReturn = DurationObligationToReturn,
+        AcquisitionPricePerParticipation = AcquisitionPricePerParticipation,
+        MonetaryValuesServicesPerShare = MonetaryValuesServicesPerShare,
+        MonetaryValuesServicesTotal = MonetaryValuesServicesTotal,
+        CurrencyRate = CurrencyRate,
+        IncomeDeclaredInSalaryCertificate = IncomeDeclaredInSalaryCertificate,
+      };
+
       global::Xml.Schema.Linq.IXTyped IFormularRowBaseType.Query => base.Query;
     }
   }
