@@ -163,23 +163,15 @@ namespace Tests.P009
         }
 
         [Fact]
-        public void NewMethodsEqualBySignatureHashAlike()
+        public void NewMembersEqualBySignatureHashAlike()
         {
-            // get_Language returns Core.LanguageCode in V1 and V2.LanguageCode in V2; a new method ignores the return type.
-            Method Getter(TypeManager manager, Type type) =>
-                new Method(type.GetProperty("Language").GetMethod, manager.TypeSource.EnsureConcrete(type)).WithFlags(MethodFlags.New).AsMethod();
-            var methods = new[] { Getter(V1, typeof(Sample.V1.Person)), Getter(V2, typeof(Sample.V2.Person)) };
-            Assert.Single(methods.Distinct(MethodComparer.BySignature));
-        }
-
-        [Fact]
-        public void NewPropertiesEqualBySignatureHashAlike()
-        {
-            // Language has another type in each version; a new property matches on its name alone.
+            // Language has another type in each version; a new property or getter matches on its signature without it.
             Property Language(TypeManager manager, Type type) =>
                 new Property(type.GetProperty("Language"), manager.TypeSource.EnsureConcrete(type)).WithFlags(MethodFlags.New).AsProperty();
-            var properties = new[] { Language(V1, typeof(Sample.V1.Person)), Language(V2, typeof(Sample.V2.Person)) };
-            Assert.Single(properties.Distinct(PropertyComparer.BySignature));
+            Method Getter(TypeManager manager, Type type) =>
+                new Method(type.GetProperty("Language").GetMethod, manager.TypeSource.EnsureConcrete(type)).WithFlags(MethodFlags.New).AsMethod();
+            Assert.Single(new[] { Language(V1, typeof(Sample.V1.Person)), Language(V2, typeof(Sample.V2.Person)) }.Distinct(PropertyComparer.BySignature));
+            Assert.Single(new[] { Getter(V1, typeof(Sample.V1.Person)), Getter(V2, typeof(Sample.V2.Person)) }.Distinct(MethodComparer.BySignature));
         }
     }
 }

@@ -59,36 +59,6 @@ namespace Tests.P021
         }
 
         [Fact]
-        public void V4CrossborderResult_MigratesItsSuccess_AsCrossborderSuccess()
-        {
-            // The success keeps its own type through Migrate, with the quittance held only in V4 memory.
-            var success = new Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderResultSuccessType(ElmVersion.V4)
-            {
-                AddresseeContext = new Elm.Xsd.SalaryDeclarationContainer.AddresseeContextType(ElmVersion.V4) { InstitutionName = "KSTA Bern" },
-                TaxCrossborderQuittanceWithoutCompletion = new Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsConsumerType(ElmVersion.V4),
-            };
-            var result = new Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType(ElmVersion.V4) { Success = success };
-
-            var migrated = (Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType)((IEnvelope)result).Migrate();
-            Assert.Equal(ElmVersion.V5, ((IEnvelope)migrated.Success).Version);
-            Assert.Equal("KSTA Bern", migrated.Success.AddresseeContext.InstitutionName);
-            Assert.NotNull(migrated.Success.TaxCrossborderQuittanceWithoutCompletion);
-        }
-
-        [Fact]
-        public void V4ReducedMonthTotalResult_MigratesAsReducedResult()
-        {
-            var result = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType(ElmVersion.V4)
-            {
-                Warning = new Elm.Xsd.Common.NotificationsType(ElmVersion.V4),
-            };
-
-            var migrated = (Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType)((IEnvelope)result).Migrate();
-            Assert.Equal(ElmVersion.V5, ((IEnvelope)migrated).Version);
-            Assert.NotNull(migrated.Warning);
-        }
-
-        [Fact]
         public void WrongValues_AreRefused_ByGeneratedClassesAndBySchemas()
         {
             // The generated setter checks the facets: MonitoringID is 1 to 32 characters.
@@ -175,6 +145,23 @@ namespace Tests.P021
             Assert.Equal("Plan", migratedLine.SharePlanDescription);
             Assert.Equal(1.0875m, migratedLine.CurrencyRate);
             Assert.Equal(505m, migratedLine.IncomeDeclaredInSalaryCertificate);
+
+            // A V4 cross-border success keeps its type and its in-memory quittance, and a V4 reduced result stays reduced.
+            var success = new Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderResultSuccessType(ElmVersion.V4)
+            {
+                AddresseeContext = new Elm.Xsd.SalaryDeclarationContainer.AddresseeContextType(ElmVersion.V4) { InstitutionName = "KSTA Bern" },
+                TaxCrossborderQuittanceWithoutCompletion = new Elm.Xsd.SalaryDeclaration.TaxCrossborderTotalsConsumerType(ElmVersion.V4),
+            };
+            var result = new Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType(ElmVersion.V4) { Success = success };
+            var migratedResult = (Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderSalaryResultType)((IEnvelope)result).Migrate();
+            Assert.Equal(ElmVersion.V5, ((IEnvelope)migratedResult.Success).Version);
+            Assert.Equal("KSTA Bern", migratedResult.Success.AddresseeContext.InstitutionName);
+            Assert.NotNull(migratedResult.Success.TaxCrossborderQuittanceWithoutCompletion);
+
+            var reduced = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType(ElmVersion.V4) { Warning = new Elm.Xsd.Common.NotificationsType(ElmVersion.V4) };
+            var migratedReduced = (Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType)((IEnvelope)reduced).Migrate();
+            Assert.Equal(ElmVersion.V5, ((IEnvelope)migratedReduced).Version);
+            Assert.NotNull(migratedReduced.Warning);
         }
 
         [Fact]
