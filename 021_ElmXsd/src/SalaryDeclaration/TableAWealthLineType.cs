@@ -579,6 +579,28 @@ namespace Elm.Xsd.SalaryDeclaration
         get;
         set;
       }
+
+      /// <summary>
+      /// Builds a V5 line from all stored values; the base row's Migrate would give a bare row with
+      /// the share plan description only, which no table line accepts.
+      /// </summary>
+      IEnvelope IEnvelope.Migrate() => (TableAWealthLineType)new V5
+      {
+        SharePlanDescription = SharePlanDescription,
+        AcquisitionDate = AcquisitionDate,
+        ExpiryDateBlockingPeriod = ExpiryDateBlockingPeriod,
+        DurationOfRemainingBlockingPeriod = DurationOfRemainingBlockingPeriod,
+        ReductionAssetPercentage = ReductionAssetPercentage,
+        NumberOfOwnershipsAcquired = NumberOfOwnershipsAcquired,
+        DurationObligationToReturn = DurationObligationToReturn,
+        NumberOfOwnershipsAtEndOfPeriod = NumberOfOwnershipsAtEndOfPeriod,
+        MarketValueAtEndOfPeriod = MarketValueAtEndOfPeriod,
+        MarketValueFormula = MarketValueFormula,
+        DiscountedMarketValue = DiscountedMarketValue,
+        TotalValueExpected = TotalValueExpected,
+        CurrencyRate = CurrencyRate,
+        TaxableWealthInCH = TaxableWealthInCH,
+      };
     }
   }
 
