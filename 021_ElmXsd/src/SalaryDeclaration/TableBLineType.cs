@@ -564,6 +564,30 @@ namespace Elm.Xsd.SalaryDeclaration
             /// </summary>
             public V4() : base() {}
             
+            /// <summary>
+            /// Builds a V5 line from all stored values; the base row's Migrate would give a bare row
+            /// with the share plan description only, which no table line accepts.
+            /// </summary>
+            IEnvelope IEnvelope.Migrate() => (TableBLineType)new V5
+            {
+                SharePlanDescription = SharePlanDescription,
+                ExpiryDateBeforeReleaseBlockingPeriod = ExpiryDateBeforeReleaseBlockingPeriod,
+                NumberOfOwnershipsUnlockedOrReturned = NumberOfOwnershipsUnlockedOrReturned,
+                MarketValueAtTimeOfUnlockingOrRestitution = MarketValueAtTimeOfUnlockingOrRestitution,
+                MarketValueFormula = MarketValueFormula,
+                Formula = Formula,
+                RestitutionPrice = RestitutionPrice,
+                AcquisitionDateOfShare = AcquisitionDateOfShare,
+                OriginalExpiryDateBlockingPeriod = OriginalExpiryDateBlockingPeriod,
+                DurationOfRemainingBlockingPeriod = DurationOfRemainingBlockingPeriod,
+                ReductionAssetPercentage = ReductionAssetPercentage,
+                ReducedMarketValue = ReducedMarketValue,
+                MonetaryValuesAdvantagesPerShare = MonetaryValuesAdvantagesPerShare,
+                MonetaryValuesAdvantagesTotal = MonetaryValuesAdvantagesTotal,
+                CurrencyRate = CurrencyRate,
+                TaxableIncomeOrFiscaleDeduction = TaxableIncomeOrFiscaleDeduction,
+            };
+
             IXTyped IFormularRowBaseType.Query => Query;
         }
     }
