@@ -323,6 +323,34 @@ namespace Elm.Xsd.SalaryDeclaration {
 			/// </summary>
 			public V4() { }
 
+			/// <summary>
+			/// Builds a V5 line from all stored values; the base row's Migrate would give a bare row
+			/// with the share plan description only, which no table line accepts.
+			/// </summary>
+			IEnvelope IEnvelope.Migrate()
+			{
+				return (TableCIncomeLineType)new V5
+				{
+					SharePlanDescription = SharePlanDescription,
+					RealizationDate = RealizationDate,
+					NumberOfOwnershipsRealizedDuringPeriod = NumberOfOwnershipsRealizedDuringPeriod,
+					GrantDate = GrantDate,
+					VestingDate = VestingDate,
+					PotentialExercisePrice = PotentialExercisePrice,
+					MarketValueAtTimeOfRealization = MarketValueAtTimeOfRealization,
+					MarketValueFormula = MarketValueFormula,
+					ExpiryDateOfPossibleBlockingPeriodOfSharesHeld = ExpiryDateOfPossibleBlockingPeriodOfSharesHeld,
+					DurationBlockingPeriod = DurationBlockingPeriod,
+					ReductionIncomePercentage = ReductionIncomePercentage,
+					IncomeTimeOfRealisation = IncomeTimeOfRealisation,
+					CurrencyRateAtRealization = CurrencyRateAtRealization,
+					TotalIncomeAtRealization = TotalIncomeAtRealization,
+					PartInCHPercentage = PartInCHPercentage,
+					PartIncomeCH = PartIncomeCH,
+					PartIncomeAbroad = PartIncomeAbroad,
+				};
+			}
+
 			IXTyped IFormularRowBaseType.Query => base.Query;
 		}
 
