@@ -514,6 +514,29 @@ namespace Elm.Xsd.SalaryDeclaration
             public virtual Nullable<decimal> PartRealizedInCHPercentage { get; set; }
             public virtual decimal NumberOfOwnershipsAtEndOfPeriod { get; set; }
             public V4() {}
+            /// <summary>
+            /// Builds a V5 line from all stored values; the base row's Migrate would give a bare row
+            /// with the share plan description only, which no table line accepts.
+            /// </summary>
+            IEnvelope IEnvelope.Migrate() => (TableCOwnershipRightPortfolioLineType)new V5
+            {
+                SharePlanDescription = SharePlanDescription,
+                GrantDate = GrantDate,
+                WorkplaceAtTimeOfGrantedParticipations = WorkplaceAtTimeOfGrantedParticipations,
+                NumberOfOwnershipsGranted = NumberOfOwnershipsGranted,
+                VestingDateSpecifiedInPlan = VestingDateSpecifiedInPlan,
+                ExpiryDateOfPossibleBlockingPeriodOfSharesHeld = ExpiryDateOfPossibleBlockingPeriodOfSharesHeld,
+                PotentialExercisePrice = PotentialExercisePrice,
+                ExpiryDate = ExpiryDate,
+                VestingDate = VestingDate,
+                WorkplaceAtVestingDate = WorkplaceAtVestingDate,
+                NumberOfOwnershipsRealizedSinceGrant = NumberOfOwnershipsRealizedSinceGrant,
+                NumberCancelled = NumberCancelled,
+                WorkingDaysInCHEmissionVesting = WorkingDaysInCHEmissionVesting,
+                DaysEmissionVesting = DaysEmissionVesting,
+                PartRealizedInCHPercentage = PartRealizedInCHPercentage,
+                NumberOfOwnershipsAtEndOfPeriod = NumberOfOwnershipsAtEndOfPeriod,
+            };
             IXTyped IFormularRowBaseType.Query => this.Query;
         }
     }
