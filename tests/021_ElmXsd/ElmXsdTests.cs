@@ -146,7 +146,7 @@ namespace Tests.P021
             Assert.Equal(1.0875m, migratedLine.CurrencyRate);
             Assert.Equal(505m, migratedLine.IncomeDeclaredInSalaryCertificate);
 
-            // A V4 cross-border success keeps its type and its in-memory quittance, and a V4 reduced result stays reduced.
+            // A V4 cross-border success keeps its type and its in-memory quittance, and a V4 reduced result stays reduced with its success.
             var success = new Elm.Xsd.SalaryDeclarationContainer.TaxCrossborderResultSuccessType(ElmVersion.V4)
             {
                 AddresseeContext = new Elm.Xsd.SalaryDeclarationContainer.AddresseeContextType(ElmVersion.V4) { InstitutionName = "KSTA Bern" },
@@ -158,10 +158,15 @@ namespace Tests.P021
             Assert.Equal("KSTA Bern", migratedResult.Success.AddresseeContext.InstitutionName);
             Assert.NotNull(migratedResult.Success.TaxCrossborderQuittanceWithoutCompletion);
 
-            var reduced = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType(ElmVersion.V4) { Warning = new Elm.Xsd.Common.NotificationsType(ElmVersion.V4) };
+            var monthSuccess = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSDeclareMonthTotalSuccessType(ElmVersion.V4)
+            {
+                AddresseeContext = new Elm.Xsd.SalaryDeclarationContainer.AddresseeContextType(ElmVersion.V4) { InstitutionName = "AK Bern" },
+            };
+            var reduced = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType(ElmVersion.V4) { Warning = new Elm.Xsd.Common.NotificationsType(ElmVersion.V4), Success = monthSuccess };
             var migratedReduced = (Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType)((IEnvelope)reduced).Migrate();
             Assert.Equal(ElmVersion.V5, ((IEnvelope)migratedReduced).Version);
             Assert.NotNull(migratedReduced.Warning);
+            Assert.Equal("AK Bern", migratedReduced.Success.AddresseeContext.InstitutionName);
         }
 
         [Fact]

@@ -373,7 +373,7 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
             
             /// <summary>
             /// Converting a V4 object keeps it as the strategy. The resulting wrapper reports V4
-            /// and passes Migrate on to the V4 base implementation.
+            /// and passes Migrate on to this strategy.
             /// </summary>
             public static implicit operator AHVAVSDeclareMonthTotalSuccessType(V4 v4) {
                 return new AHVAVSDeclareMonthTotalSuccessType((IAHVAVSDeclareMonthTotalSuccessType)v4);
@@ -394,6 +394,18 @@ namespace Elm.Xsd.SalaryDeclarationContainer {
                 // in memory, are not part of Untyped or serialization, and start as null.
                 get;
                 set;
+            }
+
+            /// <summary>
+            /// Builds a V5 success, so the result keeps this type and the in-memory quittance;
+            /// each child is migrated through its own envelope.
+            /// </summary>
+            IEnvelope IEnvelope.Migrate() {
+                return (AHVAVSDeclareMonthTotalSuccessType)new AHVAVSDeclareMonthTotalSuccessType.V5 {
+                    AddresseeContext = AddresseeContextType.Create(((IEnvelope)this.AddresseeContext)?.Migrate()?.Letter),
+                    Institution = InstitutionType.Create(((IEnvelope)this.Institution)?.Migrate()?.Letter),
+                    AHVAVSQuittanceWithoutCompletion = this.AHVAVSQuittanceWithoutCompletion?.Select(item => MonthTotalType.Create(((IEnvelope)item)?.Migrate()?.Letter))
+                };
             }
             
             /// <summary>
