@@ -161,12 +161,14 @@ namespace Tests.P021
             var monthSuccess = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSDeclareMonthTotalSuccessType(ElmVersion.V4)
             {
                 AddresseeContext = new Elm.Xsd.SalaryDeclarationContainer.AddresseeContextType(ElmVersion.V4) { InstitutionName = "AK Bern" },
+                AHVAVSQuittanceWithoutCompletion = new[] { new Elm.Xsd.SalaryDeclaration.AHVAVSMonthTotalType(ElmVersion.V4) { Month = new DateTime(2024, 3, 1) } },
             };
             var reduced = new Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType(ElmVersion.V4) { Warning = new Elm.Xsd.Common.NotificationsType(ElmVersion.V4), Success = monthSuccess };
             var migratedReduced = (Elm.Xsd.SalaryDeclarationContainer.AHVAVSReducedDeclareMonthTotalSalaryResultType)((IEnvelope)reduced).Migrate();
             Assert.Equal(ElmVersion.V5, ((IEnvelope)migratedReduced).Version);
             Assert.NotNull(migratedReduced.Warning);
             Assert.Equal("AK Bern", migratedReduced.Success.AddresseeContext.InstitutionName);
+            Assert.Equal(new DateTime(2024, 3, 1), Assert.Single(migratedReduced.Success.AHVAVSQuittanceWithoutCompletion).Month);
         }
 
         [Fact]

@@ -541,7 +541,7 @@ namespace Elm.Xsd.SalaryDeclaration {
             
             /// <summary>
             /// In V4, Month is a plain field on this object and is not written into any XML
-            /// element. It is also not carried over by anything shown here.
+            /// element. Migrate carries it over into the V5 element.
             /// </summary>
             public virtual System.DateTime Month { get; set;}
 
@@ -549,6 +549,23 @@ namespace Elm.Xsd.SalaryDeclaration {
             /// Nothing is set up here, so Month starts at DateTime's default value.
             /// </summary>
             public V4() {
+            }
+            
+            /// <summary>
+            /// Builds a V5 month total, so migration keeps this type and the in-memory Month; the
+            /// totals are copied as in the base type's Migrate.
+            /// </summary>
+            IEnvelope IEnvelope.Migrate() {
+                return ((AHVAVSMonthTotalType)(new AHVAVSMonthTotalType.V5() {
+                            TotalAHVAVSIncomes = this.TotalAHVAVSIncomes,
+                            TotalAHVAVSOpen = this.TotalAHVAVSOpen,
+                            TotalALVACIncomes = this.TotalALVACIncomes,
+                            TotalALVZACSIncomes = this.TotalALVZACSIncomes,
+                            TotalALVACOpen = this.TotalALVACOpen,
+                            TotalFLGLFAIncomes = this.TotalFLGLFAIncomes,
+                            TotalFLGLFAFamilyIncomeSupplement = this.TotalFLGLFAFamilyIncomeSupplement,
+                            institutionIDRef = this.institutionIDRef,
+                            Month = this.Month}));
             }
             
             IXTyped IAHVAVSTotalsConsumerType.Query {
