@@ -112,6 +112,20 @@ namespace Tests.P005
             Assert.True(completed);
         }
 
+        [Fact]
+        public void UsingOnFirstReleasesTheResourceWhenTheSubscriberLeavesEarly()
+        {
+            var source = new System.Reactive.Subjects.Subject<int>();
+            var disposed = 0;
+            var taken = new System.Collections.Generic.List<int>();
+            source.UsingOnFirst(() => System.Reactive.Disposables.Disposable.Create(() => disposed++)).Take(1).Subscribe(taken.Add);
+
+            source.OnNext(1);
+
+            Assert.Equal(new[] { 1 }, taken);
+            Assert.Equal(1, disposed);
+        }
+
         private static void InterlockedMax(ref int target, int value)
         {
             int seen;

@@ -882,7 +882,8 @@ namespace Alririo.Reactive.Linq
         public static IObservable<T> Empty<T>(this IObservable<T> self) => self.Where(_ => false);
 
         /// <summary>
-        /// The resource is created at the first value and then held until the sequence terminates.
+        /// The resource is created at the first value and then held until the sequence terminates
+        /// or the subscription is disposed.
         /// If the factory throws, the value is not emitted and the error goes downstream.
         /// </summary>
         public static IObservable<T> UsingOnFirst<T>(this IObservable<T> self, Func<IDisposable> resourceFactory)
@@ -890,7 +891,7 @@ namespace Alririo.Reactive.Linq
             {
                 IDisposable resource = null;
 
-                return self.Subscribe
+                return new CompositeDisposable(self.Subscribe
                 (
                     x =>
                     {
@@ -913,13 +914,13 @@ namespace Alririo.Reactive.Linq
                     },
                     ex =>
                     {
-                        // The resource is disposed on error or completion only. Unsubscribing does
-                        // not dispose it.
+                        // The resource is disposed once: on error, on completion or when the
+                        // subscription is disposed, whichever comes first.
                         if (resource != null)
                         {
                             try
                             {
-                                resource.Dispose();
+                                Interlocked.Exchange(ref resource, null)?.Dispose();
                                 o.OnError(ex);
                             }
                             catch (Exception e)
@@ -940,7 +941,7 @@ namespace Alririo.Reactive.Linq
                         {
                             try
                             {
-                                resource.Dispose();
+                                Interlocked.Exchange(ref resource, null)?.Dispose();
                                 o.OnCompleted();
                             }
                             catch (Exception e)
@@ -953,7 +954,7 @@ namespace Alririo.Reactive.Linq
                             o.OnCompleted();
                         }
                     }
-                );
+                ), Disposable.Create(() => Interlocked.Exchange(ref resource, null)?.Dispose()));
             });
 
         /// <devdoc>
