@@ -348,7 +348,7 @@ public class UBean : UType {
 		}
 
 		foreach (var type in RawType.GetInterfaces()) {
-			yield return type.Name;
+			yield return type.GetSmartName();
 		}
 
 		if (Interface is UBeanInterface) {
