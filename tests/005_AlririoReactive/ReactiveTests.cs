@@ -98,6 +98,16 @@ namespace Tests.P005
             responses.OnNext("re:a");
 
             Assert.Equal(new[] { "(CommandCompleted, b, re:b)", "(CommandCompleted, a, re:a)" }, bundles);
+
+            // ToBundles completes with the responses, also when no request is left waiting.
+            var requestS = new System.Reactive.Subjects.Subject<string>();
+            var responseS = new System.Reactive.Subjects.Subject<string>();
+            var completed = false;
+            using var pairing = requestS.ToBundles(responseS, (q, r) => r == "re:" + q).Subscribe(_ => { }, () => completed = true);
+            requestS.OnNext("a");
+            responseS.OnNext("re:a");
+            responseS.OnCompleted();
+            Assert.True(completed);
         }
 
         [Fact]

@@ -994,7 +994,7 @@ namespace Alririo.Reactive.Linq
                         .Forward(o)
                 ))
                 .Merge()
-                .Subscribe()
+                .Subscribe(_ => { }, o.OnCompleted)
             )
             .Trace("ToBundles.bundle");
 
