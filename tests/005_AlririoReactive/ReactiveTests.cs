@@ -111,6 +111,22 @@ namespace Tests.P005
         }
 
         [Fact]
+        public void RetryWithBackoffStrategyRetriesTheGivenCount()
+        {
+            var subscriptions = 0;
+            var failing = Observable.Defer(() => { subscriptions++; return Observable.Throw<int>(new InvalidOperationException("down")); });
+
+            // Two retries follow the first failure, then the error goes on.
+            Assert.Throws<InvalidOperationException>(() => failing.RetryWithBackoffStrategy_(2, retryStrategy: _ => TimeSpan.Zero, scheduler: Scheduler.Immediate).Wait());
+            Assert.Equal(3, subscriptions);
+
+            // No retry still runs the source once.
+            subscriptions = 0;
+            failing.RetryWithBackoffStrategy(0, Scheduler.Immediate).Subscribe(_ => { }, _ => { });
+            Assert.Equal(1, subscriptions);
+        }
+
+        [Fact]
         public void DistributionSubjectCompletesAWaitingOperatorChain()
         {
             var subject = new Alririo.Reactive.Subjects.DistributionSubject<int>();

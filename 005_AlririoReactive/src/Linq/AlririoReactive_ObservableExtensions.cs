@@ -1153,7 +1153,7 @@ namespace Alririo.Reactive.Linq
                 // With no strategy, errors pass through after being reported once. With a strategy but
                 // no count, Retry resubscribes without limit.
                 return retryStrategy is not null
-                    ? retryCount is null ? retryS.Retry() : retryS.Retry(retryCount.Value)
+                    ? retryCount is null ? retryS.Retry() : retryS.Retry(retryCount.Value + 1)
                     : retryS;
             });
         }
@@ -1202,7 +1202,7 @@ namespace Alririo.Reactive.Linq
 
                 if (retryStrategy is not null)
                 {
-                    retryS = retryCount is not null ? retryS.Retry(retryCount.Value) : retryS.Retry();
+                    retryS = retryCount is not null ? retryS.Retry(retryCount.Value + 1) : retryS.Retry();
                 }
 
                 return retryS
