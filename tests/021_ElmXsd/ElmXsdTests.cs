@@ -178,5 +178,16 @@ namespace Tests.P021
             var salary = new Elm.Xsd.SalaryDeclaration.AHVAVSSalaryType(ElmVersion.V5) { AHVAVSIncome = 1000m };
             Assert.Null(salary.DegreeOfRelationship);
         }
+
+        [Fact]
+        public void V4Daily_BuildsAV4DailyResidence()
+        {
+            // The residence constructor that takes the Daily choice (internal, so reached by reflection).
+            var ctor = typeof(Elm.Xsd.SalaryDeclaration.KindOfResidenceType).GetConstructor(
+                System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new[] { typeof(Elm.Xsd.Common.EmptyType) }, null);
+            var residence = (Elm.Xsd.SalaryDeclaration.KindOfResidenceType)ctor.Invoke(new object[] { new Elm.Xsd.Common.EmptyType(ElmVersion.V4) });
+            Assert.Equal(ElmVersion.V4, ((IEnvelope)residence).Version);
+            Assert.True(residence.Daily);
+        }
     }
 }

@@ -140,9 +140,10 @@ namespace Elm.Xsd.SalaryDeclaration
         /// <summary>
         /// The wrapper is unwrapped to its schema object, and Create then picks the V4 or V5
         /// strategy from that object's runtime type. The outer type is itself an
-        /// IKindOfResidenceType, so it can serve as the strategy.
+        /// IKindOfResidenceType, so it can serve as the strategy. A V4 EmptyType holds a service
+        /// schema object, so a V4 Daily builds the V4 strategy with Daily set instead.
         /// </summary>
-        internal KindOfResidenceType(Common.EmptyType Daily) => strategy = Create(((IEnvelope) Daily)?.Letter);
+        internal KindOfResidenceType(Common.EmptyType Daily) => strategy = ((IEnvelope) Daily)?.Version == ElmVersion.V4 ? new V4 { Daily = true } : Create(((IEnvelope) Daily)?.Letter);
         internal KindOfResidenceType(Common.AddressType Weekly) => strategy = Create(((IEnvelope) Weekly)?.Letter);
 
         public class V5 : XTypedElement, IKindOfResidenceType, IXMetaData, IXTyped, IXmlSerializable, IEnvelope {
