@@ -115,10 +115,12 @@ namespace Tests.P005
         {
             var subscriptions = 0;
             var failing = Observable.Defer(() => { subscriptions++; return Observable.Throw<int>(new InvalidOperationException("down")); });
+            var waits = new System.Collections.Generic.List<int>();
 
-            // Two retries follow the first failure, then the error goes on.
-            Assert.Throws<InvalidOperationException>(() => failing.RetryWithBackoffStrategy_(2, retryStrategy: _ => TimeSpan.Zero, scheduler: Scheduler.Immediate).Wait());
+            // Two retries follow the first failure, waiting the strategy's delay for retry 1 and 2, then the error goes on.
+            Assert.Throws<InvalidOperationException>(() => failing.RetryWithBackoffStrategy_(2, retryStrategy: n => { waits.Add(n); return TimeSpan.Zero; }, scheduler: Scheduler.Immediate).Wait());
             Assert.Equal(3, subscriptions);
+            Assert.Equal(new[] { 1, 2 }, waits);
 
             // No retry still runs the source once.
             subscriptions = 0;

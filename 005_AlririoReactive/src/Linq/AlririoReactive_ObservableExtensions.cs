@@ -1143,7 +1143,7 @@ namespace Alririo.Reactive.Linq
                 // subscribes directly and later passes wait retryStrategy(1), retryStrategy(2), and so
                 // on. Example: with a constant one second strategy, the second subscription starts one
                 // second after the first failure.
-                var retryS = Observable.Defer(() => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt), scheduler))
+                var retryS = Observable.Defer(() => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt - 1), scheduler))
                     .Select(value => new Bumpy<T>(value))
                     .Catch<Bumpy<T>, Exception>(e => Observable.Concat(
                         Observable.Return(new Bumpy<T>(e)),
@@ -1184,7 +1184,7 @@ namespace Alririo.Reactive.Linq
                 // and retried.
                 var retryS = Observable.Defer
                 (
-                    () => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt), scheduler))
+                    () => (attempt++ == 0 ? self : self.DelaySubscription(retryStrategy(attempt - 1), scheduler))
                         .Select(item => Tuple.Create<T, Exception>(item, null))
                         .Catch<Tuple<T, Exception>, Exception>(e =>
                         {
